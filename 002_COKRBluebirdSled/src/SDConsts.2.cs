@@ -1,0 +1,4 @@
+namespace CO.KR.Bluebird.Sled {
+	public partial class SDConsts {
+	}
+}
