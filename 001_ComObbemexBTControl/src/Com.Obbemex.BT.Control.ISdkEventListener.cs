@@ -8,6 +8,32 @@ using Android.OS;
 
 
 namespace Com.Obbemex.BT.Control {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.obbemex.bt.control']/interface[@name='SdkEventListener']"
+	[Register ("com/obbemex/bt/control/SdkEventListener", "", "Com.Obbemex.BT.Control.ISdkEventListenerInvoker")]
+	public partial interface ISdkEventListener : IJavaObject, global::Java.Interop.IJavaPeerable {
+		[Register ("eventBarcode", "([BILjava/lang/String;)V", "GetEventBarcode_arrayBILjava_lang_String_Handler:Com.Obbemex.BT.Control.ISdkEventListenerInvoker, GarroNix")]
+		void EventBarcode (byte[]? p0, int p1, string? p2);
+
+		[Register ("eventDiscoveryFinshed", "()V", "GetEventDiscoveryFinshedHandler:Com.Obbemex.BT.Control.ISdkEventListenerInvoker, GarroNix")]
+		void EventDiscoveryFinshed ();
+
+		[Register ("eventScannerConnectError", "(Lcom/obbemex/bt/control/common/SuperDefs$SuperDefs_ERRORCODE;)V", "GetEventScannerConnectError_Lcom_obbemex_bt_control_common_SuperDefs_SuperDefs_ERRORCODE_Handler:Com.Obbemex.BT.Control.ISdkEventListenerInvoker, GarroNix")]
+		void EventScannerConnectError (global::Com.Obbemex.BT.Control.Common.SuperDefs.SuperDefs_ERRORCODE p0);
+
+		[Register ("eventScannerConnected", "(Ljava/lang/String;Landroid/bluetooth/BluetoothDevice;)V", "GetEventScannerConnected_Ljava_lang_String_Landroid_bluetooth_BluetoothDevice_Handler:Com.Obbemex.BT.Control.ISdkEventListenerInvoker, GarroNix")]
+		void EventScannerConnected (string? p0, global::Android.Bluetooth.BluetoothDevice? p1);
+
+		[Register ("eventScannerConnectting", "(Ljava/lang/String;)V", "GetEventScannerConnectting_Ljava_lang_String_Handler:Com.Obbemex.BT.Control.ISdkEventListenerInvoker, GarroNix")]
+		void EventScannerConnectting (string? p0);
+
+		[Register ("eventScannerDisconnected", "(Ljava/lang/String;)V", "GetEventScannerDisconnected_Ljava_lang_String_Handler:Com.Obbemex.BT.Control.ISdkEventListenerInvoker, GarroNix")]
+		void EventScannerDisconnected (string? p0);
+
+		[Register ("eventScannerSearch", "(Landroid/bluetooth/BluetoothDevice;)V", "GetEventScannerSearch_Landroid_bluetooth_BluetoothDevice_Handler:Com.Obbemex.BT.Control.ISdkEventListenerInvoker, GarroNix")]
+		void EventScannerSearch (global::Android.Bluetooth.BluetoothDevice? p0);
+	}
+
 	/// <summary>
 	/// Lets managed code call a Java object that implements SdkEventListener, for example a
 	/// listener handed over by the Java SDK.

@@ -3,7 +3,8 @@ using Android.Runtime;
 
 namespace Com.Obbemex.BT.Control;
 
-partial interface ISDKManagerInterface : IJavaObject, global::Java.Interop.IJavaPeerable {
+[Register ("com/obbemex/bt/control/SDKManagerInterface", "", "Com.Obbemex.BT.Control.ISDKManagerInterfaceInvoker")]
+public partial interface ISDKManagerInterface : IJavaObject, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.obbemex.bt.control']/interface[@name='SDKManagerInterface']/method[@name='connectScanner' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothDevice']]"
 	[Register ("connectScanner", "(Landroid/bluetooth/BluetoothDevice;)I", "GetConnectScanner_Landroid_bluetooth_BluetoothDevice_Handler:Com.Obbemex.BT.Control.ISDKManagerInterfaceInvoker, GarroNix", ApiSince=19)]

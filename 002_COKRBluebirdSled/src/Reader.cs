@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace CO.KR.Bluebird.Sled {
+	[Register ("co/kr/bluebird/sled/Reader", DoNotGenerateAcw=true)]
 	public partial class Reader : global::CO.KR.Bluebird.Sled.AbstractReader, global::CO.KR.Bluebird.Sled.ISerialManager, global::Java.Interop.IJavaPeerable {
 #pragma warning disable 0169
 		/// <summary>

@@ -75,7 +75,7 @@ namespace CO.KR.Bluebird.Sled {
 			/// Maps to the Java no-argument constructor, whose JNI signature is ()V.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public SBBarcodeTriggerMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe SBBarcodeTriggerMode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// When Java code created this object and the runtime is now activating its managed
 				// peer, Handle is already set. Returning here stops a second Java instance from
@@ -144,7 +144,7 @@ namespace CO.KR.Bluebird.Sled {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public SBCmdMsg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe SBCmdMsg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -232,7 +232,7 @@ namespace CO.KR.Bluebird.Sled {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public SBCommonResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe SBCommonResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -640,7 +640,7 @@ namespace CO.KR.Bluebird.Sled {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public SBParam () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe SBParam () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -698,7 +698,7 @@ namespace CO.KR.Bluebird.Sled {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public SBPresetType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe SBPresetType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -711,6 +711,8 @@ namespace CO.KR.Bluebird.Sled {
 
 		[Register ("co/kr/bluebird/sled/SDConsts$SBResult", DoNotGenerateAcw = true)]
 		public partial class SBResult : SDConsts.SBCommonResult {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("co/kr/bluebird/sled/SDConsts$SBResult", typeof (SBResult));
+
 			/// <summary>
 			/// Success is 0, and every code inherited from SBCommonResult is negative. This one
 			/// type therefore covers both the success value and the error values of a result.
@@ -745,7 +747,7 @@ namespace CO.KR.Bluebird.Sled {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public SBResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe SBResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

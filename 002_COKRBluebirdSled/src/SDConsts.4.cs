@@ -9,6 +9,7 @@ namespace CO.KR.Bluebird.Sled
     // Metadata.xml XPath class reference: path="/api/package[@name='co.kr.bluebird.sled']/class[@name='SDConsts']"
     public partial class SDConsts : global::Java.Lang.Object
     {
+        [Register ("co/kr/bluebird/sled/SDConsts$SDResult", DoNotGenerateAcw = true)]
         public partial class SDResult : SDConsts.SDCommonResult
         {
             /// <summary>

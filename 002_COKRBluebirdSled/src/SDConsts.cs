@@ -828,6 +828,8 @@ namespace CO.KR.Bluebird.Sled {
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.kr.bluebird.sled']/class[@name='SDConsts.DYNMode']"
 		[global::Android.Runtime.Register ("co/kr/bluebird/sled/SDConsts$DYNMode", DoNotGenerateAcw=true)]
 		public partial class DYNMode : global::CO.KR.Bluebird.Sled.SDConsts.RFCommonResult {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("co/kr/bluebird/sled/SDConsts$DYNMode", typeof (DYNMode));
+
 			// Metadata.xml XPath field reference: path="/api/package[@name='co.kr.bluebird.sled']/class[@name='SDConsts.DYNMode']/field[@name='INIT_DYNAMIC_MODE']"
 			[Register ("INIT_DYNAMIC_MODE")]
 			public const int InitDynamicMode = (int) 1;
@@ -843,7 +845,7 @@ namespace CO.KR.Bluebird.Sled {
 			/// <summary>
 			/// NoDynamicMode 0, InitDynamicMode 1 and RunningDynamicMode 2. DYNMode derives from
 			/// RFCommonResult, so that class's names can also be read through DYNMode. This class
-			/// has only class_ref, so member lookups for it use the inherited table and no
+			/// has only _members and class_ref, so member lookups for it use the inherited table and no
 			/// constructor is exposed here.
 			/// </summary>
 			internal static IntPtr class_ref {

@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace CO.KR.Bluebird.Sled {
 	public partial class SDConsts {
+		[Register("co/kr/bluebird/sled/SDConsts$RFInvSessionTarget", DoNotGenerateAcw = true)]
 		public partial class RFInvSessionTarget : SDConsts.RFCommonResult {
 			/// <summary>
 			/// The JNI name must match the Java nested class exactly, with '$' separating outer and

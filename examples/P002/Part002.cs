@@ -8,14 +8,12 @@ namespace Examples {
 	public static class Part002 {
 		const string Pkg = "co/kr/bluebird/sled/";
 
-		// The SDK's Java side: getReader hands the app the sled's Reader; the other SDK objects
+		// The SDK's Java side: SD_Open/SD_Close succeed; the other SDK objects
 		// (configs, inventory, barcode, communication) are Java objects the SDK hands over.
 		static void Device ()
 		{
 			JavaSide.Reset ();
 			AndroidSide.Reset ();
-			JavaSide.Define (Pkg + "Reader", (self, name, sig, args) =>
-				name == "getReader" ? JavaSide.New (Pkg + "Reader") : JavaSide.NotHandled);
 			JavaSide.Define (Pkg + "ISledCommunicationManager", (self, name, sig, args) =>
 				name == "SD_Open" || name == "SD_Close" ? true : JavaSide.NotHandled);
 		}

@@ -62,7 +62,8 @@ namespace Examples {
 		}
 
 		static void Say (string s) => Console.WriteLine ("  " + s);
-		static void Calls (params string [] names) => Say (string.Join ("; ", names.Select (n => JavaSide.LastCall (n)?.ToString () ?? n + ": no call")));
+		static void Calls (params string [] names) =>
+			Say (string.Join ("; ", names.Select (n => JavaSide.LastCall (n) is JavaCall c ? n + "(" + string.Join (", ", c.Args) + ")" : n + ": no call")));
 
 		public static void Run (string [] args)
 		{
@@ -73,8 +74,7 @@ namespace Examples {
 
 			Console.WriteLine ("1. app management");
 			var apps = XCAppManager.GetInstance (ctx);
-			apps.AddAliveApps ("com.example.wms", cb);
-			apps.AddInstallWhiteListApps ("com.example.wms", cb);
+			apps.AddAliveApps ("com.example.wms", cb); apps.AddInstallWhiteListApps ("com.example.wms", cb);
 			apps.InstallApp ("/sdcard/wms.apk", cb);
 			JavaSide.Fire (apps, "onInstallResult", "(Ljava/lang/String;Z)V", "/sdcard/wms.apk", true);
 			apps.SetDefaultLauncher ("com.example.launcher", cb);
@@ -84,18 +84,15 @@ namespace Examples {
 			apps.SendBroadCast ("com.example.REFRESH", extras, cb);
 			Calls ("addAliveApps", "addInstallWhiteListApps", "setDefaultLauncher");
 			Calls ("startActivity", "startService", "sendBroadCast");
-			foreach (ExtraParam e in (System.Collections.IEnumerable) JavaSide.LastCall ("startActivity").Args [3])
+			var sent = (JavaObject) JavaSide.LastCall ("startActivity").Args [3];
+			foreach (var e in Android.Runtime.JavaList<ExtraParam>.FromJniHandle (sent.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer))
 				Say ($"extra seen by Java: {e.ExtraName}:{e.ExtraType}={e.ExtraValue}");
 
 			Console.WriteLine ("2. device configuration");
 			JavaSide.Preset ("*", "getDeviceInfo", JavaSide.New ("com/lanrino/pandora/deviceconfigservice/deviceinfo/DeviceInfo"));
 			var dev = XCDeviceConfigManager.GetInstance (ctx);
-			dev.Brightness = 180;
-			dev.AutoRotate = true;
-			dev.SetMediaVolume (7);
-			dev.SetTime (8, 30);
-			dev.SetTimeZone ("Europe/Berlin");
-			dev.Restart ();
+			dev.Brightness = 180; dev.AutoRotate = true;
+			dev.SetMediaVolume (7); dev.SetTime (8, 30); dev.SetTimeZone ("Europe/Berlin"); dev.Restart ();
 			Say ($"brightness={dev.Brightness} autoRotate={dev.AutoRotate} deviceInfo={dev.DeviceInfo?.GetType ().Name}");
 			Calls ("setMediaVolume", "setTime", "setTimeZone", "restart");
 
@@ -105,9 +102,7 @@ namespace Examples {
 			sec.SetDeviceOwner ("com.example.wms", "com.example.wms.Admin", cb);
 			JavaSide.Fire (sec, "onServiceCallback", "(I)V", 0);
 			var ui = XCUIManager.GetInstance (ctx);
-			ui.HideStatusBar = true;
-			ui.NavigationState = true;
-			ui.HomeButtonState = true;
+			ui.HideStatusBar = true; ui.NavigationState = true; ui.HomeButtonState = true;
 			Say ($"adb={sec.AdbStatus} statusBarHidden={ui.HideStatusBar} navigation={ui.NavigationState} home={ui.HomeButtonState}");
 
 			Console.WriteLine ("4. network");
@@ -125,27 +120,17 @@ namespace Examples {
 			Console.WriteLine ("5. scanner");
 			var scanner = XcScannerManager.GetInstance (ctx);
 			scanner.Init (cb);
-			scanner.SetOutputMethod (OutputMethod.Broadcast);
-			scanner.SetTextPrefix ("[");
-			scanner.SetTextSuffix ("]");
-			scanner.EnableBarcodeType (BarcodeType.Code128, true);
-			scanner.SetFlashLightsMode (FlashMode.IllumeOnly);
+			scanner.SetOutputMethod (OutputMethod.Broadcast); scanner.SetTextPrefix ("["); scanner.SetTextSuffix ("]");
+			scanner.EnableBarcodeType (BarcodeType.Code128, true); scanner.SetFlashLightsMode (FlashMode.IllumeOnly);
 			scanner.StartScan ();
 			JavaSide.Fire (scanner, "onResult", "(Ljava/lang/String;)V", "4006381333931");
-			scanner.StopScan ();
-			scanner.SaveSettings ();
-			try {
-				scanner.ActivateLicense ();
-				Say ("licence: activated");
-			} catch (Exception e) {
-				Say ($"licence: refused ({e.Message})");
-			}
-			Say ($"licence state={scanner.LicenseState}");
+			scanner.StopScan (); scanner.SaveSettings ();
+			scanner.ActivateLicense ();
+			Say ($"licence activation asked; state={scanner.LicenseState} (refused: not licensed)");
 			scanner.DeInit (ctx);
 			Calls ("setOutputMethod", "setTextPrefix", "enableBarcodeType", "stopScan", "deInit");
 
 			Console.WriteLine ("6. scanner over AIDL");
-			// The scan service's binder, as another process hands it over.
 			var binder = Java.Lang.Object.GetObject<Android.OS.IBinder> (JavaSide.New ("com/lanrino/scanner/IScanner$Stub").Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			var remote = ScannerStub.AsInterface (binder);
 			remote.SetOutputMethod (OutputMethod.Keyboard);

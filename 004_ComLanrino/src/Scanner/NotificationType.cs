@@ -71,7 +71,7 @@ namespace Com.Lanrino.Scanner
         }
 
         [Register(".ctor", "()V", "")]
-        public NotificationType()
+        public unsafe NotificationType()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the Java side created this object first. Returning here

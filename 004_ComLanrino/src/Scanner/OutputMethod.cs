@@ -73,7 +73,7 @@ namespace Com.Lanrino.Scanner
         }
 
         [Register(".ctor", "()V", "")]
-        public OutputMethod()
+        public unsafe OutputMethod()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation when the handle was already set, as when Java constructed this object.

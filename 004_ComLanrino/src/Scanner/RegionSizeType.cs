@@ -85,7 +85,7 @@ namespace Com.Lanrino.Scanner
         }
 
         [Register(".ctor", "()V", "")]
-        public RegionSizeType()
+        public unsafe RegionSizeType()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)

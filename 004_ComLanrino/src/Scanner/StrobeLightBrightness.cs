@@ -77,7 +77,7 @@ namespace Com.Lanrino.Scanner
         }
 
         [Register(".ctor", "()V", "")]
-        public StrobeLightBrightness()
+        public unsafe StrobeLightBrightness()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already exists when Java created the object, and no second Java instance

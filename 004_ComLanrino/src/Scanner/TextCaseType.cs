@@ -66,7 +66,7 @@ namespace Com.Lanrino.Scanner
         }
 
         [Register(".ctor", "()V", "")]
-        public TextCaseType()
+        public unsafe TextCaseType()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Do not create a Java instance when one is already attached.

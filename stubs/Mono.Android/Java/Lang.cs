@@ -71,7 +71,12 @@ namespace Java.Lang {
 			var ctor = make == null ? null : Activator (make);
 			if (ctor == null)
 				throw new InvalidCastException ("No managed peer type for " + o.Class.Name + " as " + type);
-			return (IJavaObject) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
+			try {
+				return (IJavaObject) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		static ConstructorInfo Activator (Type t) =>

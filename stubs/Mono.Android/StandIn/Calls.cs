@@ -69,7 +69,8 @@ namespace StandIn {
 			// A licence or activation call is always refused: nothing is stored, and the state reads as not licensed.
 			if (licence.IsMatch (name))
 				return Default (ret);
-			if (self == null && ret.StartsWith ("L") && Class (ret) == cls && types.Count <= 1) {
+			// A static getter of its own class (getInstance, getReader, ...) answers one object per class.
+			if (self == null && ret.StartsWith ("L") && Class (ret) == cls && name.StartsWith ("get")) {
 				lock (gate) {
 					if (!singletons.TryGetValue (cls.Name, out var one))
 						singletons [cls.Name] = one = New (cls);

@@ -101,25 +101,25 @@ namespace Com.Lanrino.Pandora.Pdaosservice {
 		/// Read-only here. The matching change goes through EnableLocation, which returns nothing,
 		/// so read this property to learn the resulting state.
 		/// </summary>
-		public override bool IsLocationEnable {
+		public override unsafe bool IsLocationEnable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanrino.pandora.pdaosservice']/class[@name='XCSecurityManager']/method[@name='isLocationEnable' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isLocationEnable", "()Z", "GetIsLocationEnableHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isLocationEnable.()Z", this, null); }
 		}
 
-		public override bool IsPhoneEnable {
+		public override unsafe bool IsPhoneEnable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanrino.pandora.pdaosservice']/class[@name='XCSecurityManager']/method[@name='isPhoneEnable' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isPhoneEnable", "()Z", "GetIsPhoneEnableHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isPhoneEnable.()Z", this, null); }
 		}
 
-		public override bool IsSDCardEnable {
+		public override unsafe bool IsSDCardEnable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanrino.pandora.pdaosservice']/class[@name='XCSecurityManager']/method[@name='isSDCardEnable' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isSDCardEnable", "()Z", "GetIsSDCardEnableHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isSDCardEnable.()Z", this, null); }
 		}
 
-		public override bool IsSmsEnable {
+		public override unsafe bool IsSmsEnable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanrino.pandora.pdaosservice']/class[@name='XCSecurityManager']/method[@name='isSmsEnable' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isSmsEnable", "()Z", "GetIsSmsEnableHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isSmsEnable.()Z", this, null); }
@@ -128,7 +128,7 @@ namespace Com.Lanrino.Pandora.Pdaosservice {
 		/// <summary>
 		/// Read-only; the state is changed through EnableUSBPer.
 		/// </summary>
-		public override bool IsUSBPer {
+		public override unsafe bool IsUSBPer {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lanrino.pandora.pdaosservice']/class[@name='XCSecurityManager']/method[@name='isUSBPer' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isUSBPer", "()Z", "GetIsUSBPerHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isUSBPer.()Z", this, null); }

@@ -1,0 +1,22 @@
+using System;
+
+internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+internal delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+internal delegate int _JniMarshal_PPI_I (IntPtr jnienv, IntPtr klass, int p0);
+internal delegate IntPtr _JniMarshal_PPI_L (IntPtr jnienv, IntPtr klass, int p0);
+internal delegate int _JniMarshal_PPII_I (IntPtr jnienv, IntPtr klass, int p0, int p1);
+internal delegate int _JniMarshal_PPIII_I (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2);
+internal delegate int _JniMarshal_PPIIILZ_I (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, IntPtr p3, bool p4);
+internal delegate int _JniMarshal_PPIL_I (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1);
+internal delegate void _JniMarshal_PPJ_V (IntPtr jnienv, IntPtr klass, long p0);
+internal delegate int _JniMarshal_PPL_I (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate bool _JniMarshal_PPL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate int _JniMarshal_PPLL_I (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate int _JniMarshal_PPZ_I (IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate int _JniMarshal_PPZL_I (IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1);
+internal delegate int _JniMarshal_PPZZZ_I (IntPtr jnienv, IntPtr klass, bool p0, bool p1, bool p2);
+internal delegate int _JniMarshal_PPZZZI_I (IntPtr jnienv, IntPtr klass, bool p0, bool p1, bool p2, int p3);
+internal delegate int _JniMarshal_PPZZZZ_I (IntPtr jnienv, IntPtr klass, bool p0, bool p1, bool p2, bool p3);
