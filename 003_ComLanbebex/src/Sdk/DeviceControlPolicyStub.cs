@@ -66,7 +66,7 @@ namespace Com.Lanbebex.Sdk {
         /// block below creates one.
         /// </summary>
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public DeviceControlPolicyStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DeviceControlPolicyStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero Handle means the Java object already exists, for example when the runtime
             // builds this peer for a Java-created instance. Going on would create a second Java
@@ -88,7 +88,7 @@ namespace Com.Lanbebex.Sdk {
             }
         }
 
-        public static global::Com.Lanbebex.Sdk.IDeviceControlPolicy DefaultImpl {
+        public static unsafe global::Com.Lanbebex.Sdk.IDeviceControlPolicy DefaultImpl {
             [global::Android.Runtime.Register ("getDefaultImpl", "()Lcom/lanbebex/sdk/IDeviceControlPolicy;", "")]
             get {
                 // Method keys take the form "name.signature": the Java method name, a dot, then

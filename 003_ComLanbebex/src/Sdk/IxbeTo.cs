@@ -1,5 +1,6 @@
 using Android.Runtime;
 using System;
+using Java.Interop;
 
 namespace Com.Lanbebex.Sdk {
 

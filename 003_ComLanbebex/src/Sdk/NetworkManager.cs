@@ -32,7 +32,7 @@ namespace Com.Lanbebex.Sdk
 		[Register ("WIFI_BAND_AUTO")]
 		public const int WifiBandAuto = 0;
 
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.XAPeerMembers ("com/lanbebex/sdk/NetworkManager", typeof (NetworkManager));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lanbebex/sdk/NetworkManager", typeof (NetworkManager));
 
 		internal static new nint class_ref {
 			get {

@@ -58,7 +58,7 @@ namespace Com.Lanbebex.Sdk {
 		/// Registered as the Java no-argument constructor.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NetworkManagerStub () :
+		public unsafe NetworkManagerStub () :
 			base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java itself constructs a subclass instance, this constructor runs with the

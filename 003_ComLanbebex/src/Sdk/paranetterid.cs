@@ -363,7 +363,7 @@ namespace Com.Lanbebex.Sdk
         /// that call runs the Java constructor on the object this peer now points at.
         /// </summary>
         [Register (".ctor", "()V", "")]
-        public ParameterID () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe ParameterID () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means this peer is already bound to a Java object, so creating a
             // second one is skipped.

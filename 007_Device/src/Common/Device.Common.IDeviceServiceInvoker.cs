@@ -4,46 +4,12 @@ using Android.Runtime;
 
 namespace Device.Common {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']"
-	[global::Android.Runtime.RegisterAttribute ("device/common/IDeviceService", DoNotGenerateAcw=true)]
 	internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global::Device.Common.IDeviceService {
 		/// <summary>
 		/// Wraps a Java object that implements device.common.IDeviceService so managed code can use
 		/// it through the IDeviceService interface. Each id_ field caches the JNI method ID for one
-		/// Java method. IntPtr.Zero means it has not been looked up yet. The IDs are static, so one
-		/// lookup serves every instance. If two threads race, the lookup just runs twice and stores
-		/// the same ID.
+		/// Java method. IntPtr.Zero means it has not been looked up yet.
 		/// </summary>
-		static IntPtr id_getDhcpNtpServer;
-		static IntPtr id_setDhcpNtpServer_I;
-		static IntPtr id_getDisplayType;
-		static IntPtr id_getEnable11d;
-		static IntPtr id_setEnable11d_Z;
-		static IntPtr id_getEnableAirplaneModeMenu;
-		static IntPtr id_setEnableAirplaneModeMenu_I;
-		static IntPtr id_getEnableFOTAClientMenu;
-		static IntPtr id_setEnableFOTAClientMenu_I;
-		static IntPtr id_isEnabledOtherSoundsAll;
-		static IntPtr id_setEnabledOtherSoundsAll_Z;
-		static IntPtr id_isEnabledScreenCapture;
-		static IntPtr id_setEnabledScreenCapture_Z;
-		static IntPtr id_isEnabledStayAwake;
-		static IntPtr id_setEnabledStayAwake_Z;
-		static IntPtr id_getEnhanced4GLTEMode;
-		static IntPtr id_setEnhanced4GLTEMode_Z;
-		static IntPtr id_getExpansion3p3vPower;
-		static IntPtr id_getExpansion5vPower;
-		static IntPtr id_getExpansionGpio;
-		static IntPtr id_getExtensionBrightness;
-		static IntPtr id_setExtensionBrightness_Z;
-		static IntPtr id_getFingerprintType;
-		static IntPtr id_getFiscalType;
-		static IntPtr id_getGpsPower;
-		static IntPtr id_getGpsStatus;
-		static IntPtr id_getGpsType;
-		static IntPtr id_getHardwareRevision;
-		static IntPtr id_getHostname;
-		static IntPtr id_getHotspotStatus;
-		static IntPtr id_getIccrType;
 		
 		/// <summary>
 		/// Signature "()I" and "(I)V" mean the NTP server setting crosses JNI as a plain Java int.
@@ -78,7 +44,6 @@ namespace Device.Common {
 		/// Keeping it in a static field stops the garbage collector from collecting a delegate
 		/// whose native entry point Java may still call.
 		/// </summary>
-		static Delegate cb_getDisplayType;
 #pragma warning restore 0169
 
 		/// <summary>
@@ -115,7 +80,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getEnable11d;
 #pragma warning restore 0169
 
 		/// <summary>
@@ -136,7 +100,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setEnable11d_Z;
 #pragma warning restore 0169
 
 		/// <summary>
@@ -179,7 +142,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getEnableAirplaneModeMenu;
 #pragma warning restore 0169
 
 		static Delegate GetGetEnableAirplaneModeMenuHandler ()
@@ -196,7 +158,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setEnableAirplaneModeMenu_I;
 #pragma warning restore 0169
 
 		/// <summary>
@@ -236,7 +197,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getEnableFOTAClientMenu;
 #pragma warning restore 0169
 
 		static Delegate GetGetEnableFOTAClientMenuHandler ()
@@ -253,7 +213,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setEnableFOTAClientMenu_I;
 #pragma warning restore 0169
 
 		static Delegate GetSetEnableFOTAClientMenu_IHandler ()
@@ -288,7 +247,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_isEnabledOtherSoundsAll;
 #pragma warning restore 0169
 
 		static Delegate GetIsEnabledOtherSoundsAllHandler ()
@@ -305,7 +263,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setEnabledOtherSoundsAll_Z;
 #pragma warning restore 0169
 
 		static Delegate GetSetEnabledOtherSoundsAll_ZHandler ()
@@ -341,7 +298,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_isEnabledScreenCapture;
 #pragma warning restore 0169
 
 		static Delegate GetIsEnabledScreenCaptureHandler ()
@@ -358,7 +314,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setEnabledScreenCapture_Z;
 #pragma warning restore 0169
 
 		static Delegate GetSetEnabledScreenCapture_ZHandler ()
@@ -390,7 +345,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_isEnabledStayAwake;
 #pragma warning restore 0169
 
 		static Delegate GetIsEnabledStayAwakeHandler ()
@@ -407,7 +361,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setEnabledStayAwake_Z;
 #pragma warning restore 0169
 
 		static Delegate GetSetEnabledStayAwake_ZHandler ()
@@ -439,7 +392,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getEnhanced4GLTEMode;
 #pragma warning restore 0169
 
 		static Delegate GetGetEnhanced4GLTEModeHandler ()
@@ -456,7 +408,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setEnhanced4GLTEMode_Z;
 #pragma warning restore 0169
 
 		static Delegate GetSetEnhanced4GLTEMode_ZHandler ()
@@ -488,7 +439,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getExpansion3p3vPower;
 #pragma warning restore 0169
 
 		/// <summary>
@@ -528,7 +478,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getExpansion5vPower;
 #pragma warning restore 0169
 
 		static Delegate GetGetExpansion5vPowerHandler ()
@@ -557,7 +506,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getExpansionGpio;
 #pragma warning restore 0169
 
 		static Delegate GetGetExpansionGpioHandler ()
@@ -586,7 +534,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getExtensionBrightness;
 #pragma warning restore 0169
 
 		static Delegate GetGetExtensionBrightnessHandler ()
@@ -603,7 +550,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_setExtensionBrightness_Z;
 #pragma warning restore 0169
 
 		static Delegate GetSetExtensionBrightness_ZHandler ()
@@ -639,7 +585,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getFingerprintType;
 #pragma warning restore 0169
 
 		static Delegate GetGetFingerprintTypeHandler ()
@@ -668,7 +613,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getFiscalType;
 #pragma warning restore 0169
 
 		static Delegate GetGetFiscalTypeHandler ()
@@ -696,7 +640,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getGpsPower;
 #pragma warning restore 0169
 
 		static Delegate GetGetGpsPowerHandler ()
@@ -725,7 +668,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getGpsStatus;
 #pragma warning restore 0169
 
 		static Delegate GetGetGpsStatusHandler ()
@@ -753,7 +695,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getGpsType;
 #pragma warning restore 0169
 
 		static Delegate GetGetGpsTypeHandler ()
@@ -778,7 +719,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getHardwareRevision;
 #pragma warning restore 0169
 
 		static Delegate GetGetHardwareRevisionHandler ()
@@ -807,7 +747,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getHostname;
 #pragma warning restore 0169
 
 		static Delegate GetGetHostnameHandler ()
@@ -835,7 +774,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getHotspotStatus;
 #pragma warning restore 0169
 
 		static Delegate GetGetHotspotStatusHandler ()
@@ -864,7 +802,6 @@ namespace Device.Common {
 		}
 
 #pragma warning disable 0169
-		static Delegate cb_getIccrType;
 #pragma warning restore 0169
 
 		/// <summary>

@@ -3,41 +3,12 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Device.Common {
-	[global::Android.Runtime.Register ("device/common/IDeviceService$Default", DoNotGenerateAcw=true)]
 	public partial class DeviceServiceDefault : global::Java.Lang.Object, global::Device.Common.IDeviceService {
 		/// <summary>
 		/// Each cb_ field caches the delegate that Java native method registration binds to a
 		/// managed handler. Keeping it in a static field keeps it reachable for the life of the
 		/// process, because native code holds a pointer to it.
 		/// </summary>
-		static Delegate cb_isRestrictedMtp;
-		static Delegate cb_isRotationLockToggleVisible;
-		static Delegate cb_isRotationLocked;
-		static Delegate cb_isVolumeFixed;
-		static Delegate cb_isWifiApEnabled;
-		static Delegate cb_getJeitaTestMode;
-		static Delegate cb_getKeepAliveMode;
-		static Delegate cb_setKeepAliveMode_Z;
-		static Delegate cb_getKernelImageVersion;
-		static Delegate cb_getKernelVersion;
-		static Delegate cb_getKeyboardBacklightEnabled;
-		static Delegate cb_setKeyboardBacklightEnabled_Z;
-		static Delegate cb_getKeyboardType;
-		static Delegate cb_getLowBatteryWarningLevel;
-		static Delegate cb_getMainBatteryCurrent;
-		static Delegate cb_getMainBatteryRealSoc;
-		static Delegate cb_getMainBatteryStatus;
-		static Delegate cb_getMajorNumber;
-		static Delegate cb_getManufactureDate;
-		static Delegate cb_getManufacturer;
-		static Delegate cb_getMockLocationApp;
-		static Delegate cb_getModelName;
-		static Delegate cb_getModelNumber;
-		static Delegate cb_getMsrType;
-		static Delegate cb_getNandType;
-		static Delegate cb_getNavigationBarHide;
-		static Delegate cb_setNavigationBarHide_Z;
-		static Delegate cb_getNfcEnabled;
 
 		public unsafe virtual bool IsRestricted {
 			// The three strings are the Java method name, its JNI signature and the name of the

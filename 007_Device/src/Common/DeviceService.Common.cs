@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Device.Common
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='device.common']/class[@name='IDeviceService.Stub']"
-	[global::Android.Runtime.Register ("device/common/IDeviceService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class DeviceServiceStub : global::Android.OS.Binder, global::Device.Common.IDeviceService
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/class[@name='IDeviceService.Stub']/method[@name='setWifiApEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"

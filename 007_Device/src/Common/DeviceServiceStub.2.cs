@@ -5,7 +5,6 @@ using Android.Runtime;
 
 namespace Device.Common
 {
-	[global::Android.Runtime.Register ("device/common/IDeviceService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class DeviceServiceStub : global::Android.OS.Binder, global::Device.Common.IDeviceService {
 		#pragma warning disable 0169
 

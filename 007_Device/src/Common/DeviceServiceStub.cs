@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 namespace Device.Common
 {
-    [Register("device/common/IDeviceService$Stub", DoNotGenerateAcw = true)]
     public abstract partial class DeviceServiceStub : Android.OS.Binder, IDeviceService
     {
         /// <summary>

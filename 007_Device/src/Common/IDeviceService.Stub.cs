@@ -14,7 +14,6 @@ namespace Device.Common {
 	public abstract partial class DeviceServiceStub : global::Android.OS.Binder, global::Device.Common.IDeviceService
 	{
 
-		static Delegate cb_setEnabledOtherSoundsAll_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the delegate only on the first request and returns the same instance after that.
@@ -54,7 +53,6 @@ namespace Device.Common {
 		/// Getter bridge. _JniMarshal_PP_Z takes only the environment and object pointers and
 		/// returns a Java boolean.
 		/// </summary>
-		static Delegate cb_isEnabledScreenCapture;
 #pragma warning disable 0169
 		static Delegate GetIsEnabledScreenCaptureHandler ()
 		{
@@ -75,7 +73,6 @@ namespace Device.Common {
 		/// Paired with the getter above. Java reads through one bridge and writes through the
 		/// other, and both reach the same EnabledScreenCapture property.
 		/// </summary>
-		static Delegate cb_setEnabledScreenCapture_Z;
 #pragma warning disable 0169
 		static Delegate GetSetEnabledScreenCapture_ZHandler ()
 		{
@@ -91,7 +88,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_isEnabledStayAwake;
 #pragma warning disable 0169
 		static Delegate GetIsEnabledStayAwakeHandler ()
 		{
@@ -107,7 +103,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setEnabledStayAwake_Z;
 #pragma warning disable 0169
 		static Delegate GetSetEnabledStayAwake_ZHandler ()
 		{
@@ -127,7 +122,6 @@ namespace Device.Common {
 		/// The Java method carries a get prefix even though it returns a boolean. The delegate
 		/// field keeps the Java name, while the property drops the prefix.
 		/// </summary>
-		static Delegate cb_getEnhanced4GLTEMode;
 #pragma warning disable 0169
 		static Delegate GetGetEnhanced4GLTEModeHandler ()
 		{
@@ -143,7 +137,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setEnhanced4GLTEMode_Z;
 #pragma warning disable 0169
 		static Delegate GetSetEnhanced4GLTEMode_ZHandler ()
 		{
@@ -163,7 +156,6 @@ namespace Device.Common {
 		/// _JniMarshal_PP_L returns an object reference as a raw IntPtr, not a managed string.
 		/// Every string getter therefore has to convert its value before returning.
 		/// </summary>
-		static Delegate cb_getExpansion3p3vPower;
 #pragma warning disable 0169
 		static Delegate GetGetExpansion3p3vPowerHandler ()
 		{
@@ -182,7 +174,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getExpansion5vPower;
 #pragma warning disable 0169
 		static Delegate GetGetExpansion5vPowerHandler ()
 		{
@@ -200,7 +191,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getExpansionGpio;
 #pragma warning disable 0169
 		static Delegate GetGetExpansionGpioHandler ()
 		{
@@ -218,7 +208,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getExtensionBrightness;
 #pragma warning disable 0169
 		static Delegate GetGetExtensionBrightnessHandler ()
 		{
@@ -234,7 +223,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setExtensionBrightness_Z;
 #pragma warning disable 0169
 		static Delegate GetSetExtensionBrightness_ZHandler ()
 		{
@@ -255,7 +243,6 @@ namespace Device.Common {
 		/// no range check here, so any meaning given to particular values belongs to the subclass
 		/// and its Java callers.
 		/// </summary>
-		static Delegate cb_getFingerprintType;
 #pragma warning disable 0169
 		static Delegate GetGetFingerprintTypeHandler ()
 		{
@@ -271,7 +258,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getFiscalType;
 #pragma warning disable 0169
 		static Delegate GetGetFiscalTypeHandler ()
 		{
@@ -292,7 +278,6 @@ namespace Device.Common {
 		/// GpsType below come back as ints. The marshal type differs between them, so a change to
 		/// one property's type has to be matched in its handler's cast.
 		/// </summary>
-		static Delegate cb_getGpsPower;
 #pragma warning disable 0169
 		static Delegate GetGetGpsPowerHandler ()
 		{
@@ -308,7 +293,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getGpsStatus;
 #pragma warning disable 0169
 		static Delegate GetGetGpsStatusHandler ()
 		{
@@ -324,7 +308,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getGpsType;
 #pragma warning disable 0169
 		static Delegate GetGetGpsTypeHandler ()
 		{
@@ -340,7 +323,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getHardwareRevision;
 #pragma warning disable 0169
 		static Delegate GetGetHardwareRevisionHandler ()
 		{
@@ -360,7 +342,6 @@ namespace Device.Common {
 		/// Hostname is converted with NewString in the same way as the other string getters. Its
 		/// length or format is not checked on this side.
 		/// </summary>
-		static Delegate cb_getHostname;
 #pragma warning disable 0169
 		static Delegate GetGetHostnameHandler ()
 		{
@@ -376,7 +357,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getHotspotStatus;
 #pragma warning disable 0169
 		static Delegate GetGetHotspotStatusHandler ()
 		{
@@ -392,7 +372,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getIccrType;
 #pragma warning disable 0169
 		static Delegate GetGetIccrTypeHandler ()
 		{
@@ -408,7 +387,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getInterSubnetRoaming;
 #pragma warning disable 0169
 		static Delegate GetGetInterSubnetRoamingHandler ()
 		{
@@ -424,7 +402,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setInterSubnetRoaming_Z;
 #pragma warning disable 0169
 		static Delegate GetSetInterSubnetRoaming_ZHandler ()
 		{
@@ -440,7 +417,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getInternetAccessCheck;
 #pragma warning disable 0169
 		static Delegate GetGetInternetAccessCheckHandler ()
 		{
@@ -456,7 +432,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setInternetAccessCheck_Z;
 #pragma warning disable 0169
 		static Delegate GetSetInternetAccessCheck_ZHandler ()
 		{
@@ -477,7 +452,6 @@ namespace Device.Common {
 		/// Is prefix. When matching a property to its Java method, go by the delegate field name
 		/// rather than the property name.
 		/// </summary>
-		static Delegate cb_isNonMarketAppsAllowed;
 #pragma warning disable 0169
 		static Delegate GetIsNonMarketAppsAllowedHandler ()
 		{
@@ -497,7 +471,6 @@ namespace Device.Common {
 		/// IsRestricted and IsRestrictedMtp below are separate bridges with separate cached
 		/// delegates. Changing one does not affect the other.
 		/// </summary>
-		static Delegate cb_isRestricted;
 #pragma warning disable 0169
 		static Delegate GetIsRestrictedHandler ()
 		{
@@ -513,7 +486,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_isRestrictedMtp;
 #pragma warning disable 0169
 		static Delegate GetIsRestrictedMtpHandler ()
 		{
@@ -533,7 +505,6 @@ namespace Device.Common {
 		/// The rotation lock toggle's visibility and the lock state below are two independent
 		/// boolean getters. The bridge keeps no link between their values.
 		/// </summary>
-		static Delegate cb_isRotationLockToggleVisible;
 #pragma warning disable 0169
 		static Delegate GetIsRotationLockToggleVisibleHandler ()
 		{
@@ -549,7 +520,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_isRotationLocked;
 #pragma warning disable 0169
 		static Delegate GetIsRotationLockedHandler ()
 		{
@@ -565,7 +535,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_isVolumeFixed;
 #pragma warning disable 0169
 		static Delegate GetIsVolumeFixedHandler ()
 		{
@@ -581,7 +550,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_isWifiApEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsWifiApEnabledHandler ()
 		{
@@ -601,7 +569,6 @@ namespace Device.Common {
 		/// JeitaTestMode is exposed as an int, not a boolean. Java can receive any int the subclass
 		/// returns.
 		/// </summary>
-		static Delegate cb_getJeitaTestMode;
 #pragma warning disable 0169
 		static Delegate GetGetJeitaTestModeHandler ()
 		{
@@ -621,7 +588,6 @@ namespace Device.Common {
 		/// KeepAliveMode, like the other boolean settings, has a matching getter and setter bridge.
 		/// The setter follows immediately after the getter and uses the PPZ_V shape.
 		/// </summary>
-		static Delegate cb_getKeepAliveMode;
 #pragma warning disable 0169
 		static Delegate GetGetKeepAliveModeHandler ()
 		{
@@ -637,7 +603,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setKeepAliveMode_Z;
 #pragma warning disable 0169
 		static Delegate GetSetKeepAliveMode_ZHandler ()
 		{
@@ -657,7 +622,6 @@ namespace Device.Common {
 		/// The kernel image version and the kernel version are read through separate string
 		/// bridges. Each call allocates a fresh Java string.
 		/// </summary>
-		static Delegate cb_getKernelImageVersion;
 #pragma warning disable 0169
 		static Delegate GetGetKernelImageVersionHandler ()
 		{
@@ -673,7 +637,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getKernelVersion;
 #pragma warning disable 0169
 		static Delegate GetGetKernelVersionHandler ()
 		{
@@ -693,7 +656,6 @@ namespace Device.Common {
 		/// Setting KeyboardBacklightEnabled goes through the boolean setter pair that follows. No
 		/// value is stored on this side; every read goes back to the subclass property.
 		/// </summary>
-		static Delegate cb_getKeyboardBacklightEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetKeyboardBacklightEnabledHandler ()
 		{
@@ -709,7 +671,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setKeyboardBacklightEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetKeyboardBacklightEnabled_ZHandler ()
 		{
@@ -725,7 +686,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getKeyboardType;
 #pragma warning disable 0169
 		static Delegate GetGetKeyboardTypeHandler ()
 		{
@@ -745,7 +705,6 @@ namespace Device.Common {
 		/// LowBatteryWarningLevel is returned as a string rather than an int. Callers comparing it
 		/// numerically have to parse it first.
 		/// </summary>
-		static Delegate cb_getLowBatteryWarningLevel;
 #pragma warning disable 0169
 		static Delegate GetGetLowBatteryWarningLevelHandler ()
 		{
@@ -766,7 +725,6 @@ namespace Device.Common {
 		/// strings through the reference shape. Each is read from the subclass at the moment of the
 		/// call.
 		/// </summary>
-		static Delegate cb_getMainBatteryCurrent;
 #pragma warning disable 0169
 		static Delegate GetGetMainBatteryCurrentHandler ()
 		{
@@ -782,7 +740,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getMainBatteryRealSoc;
 #pragma warning disable 0169
 		static Delegate GetGetMainBatteryRealSocHandler ()
 		{
@@ -798,7 +755,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getMainBatteryStatus;
 #pragma warning disable 0169
 		static Delegate GetGetMainBatteryStatusHandler ()
 		{
@@ -817,7 +773,6 @@ namespace Device.Common {
 		/// <summary>
 		/// MajorNumber uses the int shape, unlike the string-valued version getters above.
 		/// </summary>
-		static Delegate cb_getMajorNumber;
 #pragma warning disable 0169
 		static Delegate GetGetMajorNumberHandler ()
 		{
@@ -836,7 +791,6 @@ namespace Device.Common {
 		/// <summary>
 		/// ManufactureDate crosses as a string. Its format is whatever the subclass produces.
 		/// </summary>
-		static Delegate cb_getManufactureDate;
 #pragma warning disable 0169
 		static Delegate GetGetManufactureDateHandler ()
 		{
@@ -852,7 +806,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getManufacturer;
 #pragma warning disable 0169
 		static Delegate GetGetManufacturerHandler ()
 		{
@@ -872,7 +825,6 @@ namespace Device.Common {
 		/// MockLocationApp is returned as a string through NewString, in the same way as the other
 		/// text getters. This is the last bridge in this part of the class.
 		/// </summary>
-		static Delegate cb_getMockLocationApp;
 #pragma warning disable 0169
 		static Delegate GetGetMockLocationAppHandler ()
 		{

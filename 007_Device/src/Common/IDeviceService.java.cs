@@ -47,7 +47,7 @@ namespace Device.Common {
 		protected DeviceServiceStub (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DeviceServiceStub () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe DeviceServiceStub () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A Java-side construction of a managed subclass has already bound a handle before
 			// this constructor body runs, so returning here stops a second Java object from being
@@ -72,7 +72,7 @@ namespace Device.Common {
 			}
 		}
 
-		static IDeviceService _Dispatch_getDefaultImpl ()
+		static unsafe IDeviceService _Dispatch_getDefaultImpl ()
 		{
 			// The method key is "name.descriptor" and must match the Java declaration exactly, or
 			// the lookup fails at run time.

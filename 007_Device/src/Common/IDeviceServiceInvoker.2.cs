@@ -37,7 +37,6 @@ namespace Device.Common {
 		/// The delegate is kept in a static field so the garbage collector never frees it. Java may
 		/// call through its native pointer at any time after registration.
 		/// </summary>
-		static Delegate cb_getAndroidImageVersion;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the marshaling delegate for the native getAndroidImageVersion callback.
@@ -68,7 +67,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getAndroidImageVersion;
 		public unsafe string AndroidImageVersion {
 			get {
 				if (id_getAndroidImageVersion == IntPtr.Zero)
@@ -80,7 +78,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getAndroidVersion;
 #pragma warning disable 0169
 		static Delegate GetGetAndroidVersionHandler ()
 		{
@@ -96,7 +93,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getAndroidVersion;
 		public unsafe string AndroidVersion {
 			get {
 				if (id_getAndroidVersion == IntPtr.Zero)
@@ -105,7 +101,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_isAutoJoin;
 #pragma warning disable 0169
 		static Delegate GetIsAutoJoinHandler ()
 		{
@@ -125,7 +120,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setAutoJoin_Z;
 #pragma warning disable 0169
 		static Delegate GetSetAutoJoin_ZHandler ()
 		{
@@ -145,8 +139,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_isAutoJoin;
-		IntPtr id_setAutoJoin_Z;
 		/// <summary>
 		/// The Java getter here is named "isAutoJoin", not "getAutoJoin". The name and the "()Z"
 		/// signature must match the Java method exactly, or the lookup fails on first access.
@@ -166,7 +158,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBackgroundScanTrigger;
 #pragma warning disable 0169
 		static Delegate GetGetBackgroundScanTriggerHandler ()
 		{
@@ -186,7 +177,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackgroundScanTrigger_I;
 #pragma warning disable 0169
 		static Delegate GetSetBackgroundScanTrigger_IHandler ()
 		{
@@ -202,8 +192,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackgroundScanTrigger;
-		IntPtr id_setBackgroundScanTrigger_I;
 		/// <summary>
 		/// This property forwards the int to Java without validation. Any range rule lives in the
 		/// Java service.
@@ -224,7 +212,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBackupBatteryPercentage;
 #pragma warning disable 0169
 		static Delegate GetGetBackupBatteryPercentageHandler ()
 		{
@@ -240,7 +227,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackupBatteryPercentage;
 		/// <summary>
 		/// This value crosses as text, not as a number. Callers that need a number must parse what
 		/// Java returned.
@@ -253,7 +239,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBackupBatteryStatus;
 #pragma warning disable 0169
 		static Delegate GetGetBackupBatteryStatusHandler ()
 		{
@@ -269,7 +254,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackupBatteryStatus;
 		/// <summary>
 		/// Battery status also crosses as text. Nothing here maps it to a fixed set of values.
 		/// </summary>
@@ -281,7 +265,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBackupBatteryVoltage;
 #pragma warning disable 0169
 		static Delegate GetGetBackupBatteryVoltageHandler ()
 		{
@@ -297,7 +280,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackupBatteryVoltage;
 		public unsafe string BackupBatteryVoltage {
 			get {
 				if (id_getBackupBatteryVoltage == IntPtr.Zero)
@@ -310,7 +292,6 @@ namespace Device.Common {
 		/// Like the other string readers, this makes one Java call per access and does no caching.
 		/// Reading it twice may return different text if the device changed in between.
 		/// </summary>
-		static Delegate cb_getBatterySerialNumber;
 #pragma warning disable 0169
 		static Delegate GetGetBatterySerialNumberHandler ()
 		{
@@ -326,7 +307,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBatterySerialNumber;
 		public unsafe string BatterySerialNumber {
 			get {
 				if (id_getBatterySerialNumber == IntPtr.Zero)
@@ -335,7 +315,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBluetoothDriverVersion;
 #pragma warning disable 0169
 		static Delegate GetGetBluetoothDriverVersionHandler ()
 		{
@@ -351,7 +330,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBluetoothDriverVersion;
 		public unsafe string BluetoothDriverVersion {
 			get {
 				if (id_getBluetoothDriverVersion == IntPtr.Zero)
@@ -360,7 +338,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBluetoothMacAddress;
 #pragma warning disable 0169
 		static Delegate GetGetBluetoothMacAddressHandler ()
 		{
@@ -376,7 +353,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBluetoothMacAddress;
 		public unsafe string BluetoothMacAddress {
 			get {
 				if (id_getBluetoothMacAddress == IntPtr.Zero)
@@ -385,7 +361,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBluetoothStatus;
 #pragma warning disable 0169
 		static Delegate GetGetBluetoothStatusHandler ()
 		{
@@ -401,7 +376,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBluetoothStatus;
 		/// <summary>
 		/// This property is read-only here. Its int is the raw code from Java, and no mapping to
 		/// names is done in this class.
@@ -414,7 +388,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBluetoothType;
 #pragma warning disable 0169
 		static Delegate GetGetBluetoothTypeHandler ()
 		{
@@ -430,7 +403,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBluetoothType;
 		/// <summary>
 		/// This is also a raw int from Java with no setter. Its meaning is defined by the Java
 		/// service.
@@ -443,7 +415,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBootloaderImageVersion;
 #pragma warning disable 0169
 		static Delegate GetGetBootloaderImageVersionHandler ()
 		{
@@ -459,7 +430,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBootloaderImageVersion;
 		public unsafe string BootloaderImageVersion {
 			get {
 				if (id_getBootloaderImageVersion == IntPtr.Zero)
@@ -468,7 +438,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getBuildNumber;
 #pragma warning disable 0169
 		static Delegate GetGetBuildNumberHandler ()
 		{
@@ -484,7 +453,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBuildNumber;
 		public unsafe string BuildNumber {
 			get {
 				if (id_getBuildNumber == IntPtr.Zero)
@@ -497,7 +465,6 @@ namespace Device.Common {
 		/// This callback pair mirrors the getter and setter of CCXSupporting for calls that start
 		/// on the Java side.
 		/// </summary>
-		static Delegate cb_getCCXSupporting;
 #pragma warning disable 0169
 		static Delegate GetGetCCXSupportingHandler ()
 		{
@@ -513,7 +480,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setCCXSupporting_Z;
 #pragma warning disable 0169
 		static Delegate GetSetCCXSupporting_ZHandler ()
 		{
@@ -529,8 +495,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCCXSupporting;
-		IntPtr id_setCCXSupporting_Z;
 		/// <summary>
 		/// Unlike AutoJoin, the Java boolean getter here is named "getCCXSupporting". Renaming it
 		/// to the "is" form would break the lookup.
@@ -551,7 +515,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getCameraSecondType;
 #pragma warning disable 0169
 		static Delegate GetGetCameraSecondTypeHandler ()
 		{
@@ -567,7 +530,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCameraSecondType;
 		/// <summary>
 		/// This is a separate Java method from getCameraType. Each one has its own cached method ID
 		/// and callback delegate.
@@ -580,7 +542,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getCameraType;
 #pragma warning disable 0169
 		static Delegate GetGetCameraTypeHandler ()
 		{
@@ -596,7 +557,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCameraType;
 		public unsafe int CameraType {
 			get {
 				if (id_getCameraType == IntPtr.Zero)
@@ -605,7 +565,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getChargingBackupBatteryFromMainBatteryFlag;
 #pragma warning disable 0169
 		static Delegate GetGetChargingBackupBatteryFromMainBatteryFlagHandler ()
 		{
@@ -621,7 +580,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getChargingBackupBatteryFromMainBatteryFlag;
 		/// <summary>
 		/// Although the name says flag, it crosses as a string rather than a boolean. Callers must
 		/// interpret the text.
@@ -634,7 +592,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getChargingMainBatteryFromUsbFlag;
 #pragma warning disable 0169
 		static Delegate GetGetChargingMainBatteryFromUsbFlagHandler ()
 		{
@@ -650,7 +607,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getChargingMainBatteryFromUsbFlag;
 		/// <summary>
 		/// This also crosses as a string rather than a boolean, for the same reason as above.
 		/// </summary>
@@ -662,7 +618,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getCountryCode;
 #pragma warning disable 0169
 		static Delegate GetGetCountryCodeHandler ()
 		{
@@ -678,7 +633,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCountryCode;
 		/// <summary>
 		/// Only a getter is bound here. Changing the value needs a Java setter that this class does
 		/// not call.
@@ -691,7 +645,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getCriticalBatteryWarningLevel;
 #pragma warning disable 0169
 		static Delegate GetGetCriticalBatteryWarningLevelHandler ()
 		{
@@ -707,7 +660,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCriticalBatteryWarningLevel;
 		/// <summary>
 		/// The warning level is returned as text. No numeric range is enforced here.
 		/// </summary>
@@ -719,7 +671,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getCustomerMfgStringData;
 #pragma warning disable 0169
 		static Delegate GetGetCustomerMfgStringDataHandler ()
 		{
@@ -735,7 +686,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCustomerMfgStringData;
 		/// <summary>
 		/// This string is passed through unchanged from Java, as with the other text readers.
 		/// </summary>
@@ -747,7 +697,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getDeviceName;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceNameHandler ()
 		{
@@ -763,7 +712,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceName;
 		/// <summary>
 		/// Only reading is bound here. The managed DeviceName getter is what backs the Java-side
 		/// callback.
@@ -780,7 +728,6 @@ namespace Device.Common {
 		/// The getter and setter callbacks for DhcpNtpServer follow the same pattern as those for
 		/// BackgroundScanTrigger.
 		/// </summary>
-		static Delegate cb_getDhcpNtpServer;
 #pragma warning disable 0169
 		static Delegate GetGetDhcpNtpServerHandler ()
 		{
@@ -799,7 +746,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setDhcpNtpServer_I;
 #pragma warning disable 0169
 		static Delegate GetSetDhcpNtpServer_IHandler ()
 		{

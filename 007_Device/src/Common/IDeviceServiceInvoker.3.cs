@@ -26,13 +26,11 @@ namespace Device.Common {
 		/// Method ID fields belong to one instance, so every invoker resolves its IDs again on its
 		/// own first use. The static cb_ fields, by contrast, are shared by all instances.
 		/// </summary>
-		IntPtr id_getIccrType;
 		/// <summary>
 		/// The handler delegates are built once per process and held in static fields, so they stay
 		/// reachable for as long as the Java side holds their native entry points. If one were
 		/// collected, a later call from Java would land on a delegate that no longer exists.
 		/// </summary>
-		static Delegate cb_getInterSubnetRoaming;
 		static Delegate GetGetInterSubnetRoamingHandler ()
 		{
 			if (cb_getInterSubnetRoaming == null)
@@ -54,7 +52,6 @@ namespace Device.Common {
 			return __this.InterSubnetRoaming;
 		}
 
-		static Delegate cb_setInterSubnetRoaming_Z;
 		static Delegate GetSetInterSubnetRoaming_ZHandler ()
 		{
 			if (cb_setInterSubnetRoaming_Z == null)
@@ -94,9 +91,6 @@ namespace Device.Common {
 		/// <summary>
 		/// Both IDs start as IntPtr.Zero, and each stays zero until its own accessor runs once.
 		/// </summary>
-		IntPtr id_getInterSubnetRoaming;
-		IntPtr id_setInterSubnetRoaming_Z;
-		static Delegate cb_getInternetAccessCheck;
 		static Delegate GetGetInternetAccessCheckHandler ()
 		{
 			if (cb_getInternetAccessCheck == null)
@@ -110,7 +104,6 @@ namespace Device.Common {
 			return __this.InternetAccessCheck;
 		}
 
-		static Delegate cb_setInternetAccessCheck_Z;
 		static Delegate GetSetInternetAccessCheck_ZHandler ()
 		{
 			if (cb_setInternetAccessCheck_Z == null)
@@ -142,9 +135,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getInternetAccessCheck;
-		IntPtr id_setInternetAccessCheck_Z;
-		static Delegate cb_isNonMarketAppsAllowed;
 		static Delegate GetIsNonMarketAppsAllowedHandler ()
 		{
 			if (cb_isNonMarketAppsAllowed == null)
@@ -168,8 +158,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_isNonMarketAppsAllowed;
-		static Delegate cb_isRestricted;
 		static Delegate GetIsRestrictedHandler ()
 		{
 			if (cb_isRestricted == null)
@@ -196,8 +184,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_isRestricted;
-		static Delegate cb_isRestrictedMtp;
 		static Delegate GetIsRestrictedMtpHandler ()
 		{
 			if (cb_isRestrictedMtp == null)
@@ -220,8 +206,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_isRestrictedMtp;
-		static Delegate cb_isRotationLockToggleVisible;
 		static Delegate GetIsRotationLockToggleVisibleHandler ()
 		{
 			if (cb_isRotationLockToggleVisible == null)
@@ -244,8 +228,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_isRotationLockToggleVisible;
-		static Delegate cb_isRotationLocked;
 		static Delegate GetIsRotationLockedHandler ()
 		{
 			if (cb_isRotationLocked == null)
@@ -268,8 +250,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_isRotationLocked;
-		static Delegate cb_isVolumeFixed;
 		static Delegate GetIsVolumeFixedHandler ()
 		{
 			if (cb_isVolumeFixed == null)
@@ -292,8 +272,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_isVolumeFixed;
-		static Delegate cb_isWifiApEnabled;
 		static Delegate GetIsWifiApEnabledHandler ()
 		{
 			if (cb_isWifiApEnabled == null)
@@ -316,8 +294,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_isWifiApEnabled;
-		static Delegate cb_getJeitaTestMode;
 		static Delegate GetGetJeitaTestModeHandler ()
 		{
 			if (cb_getJeitaTestMode == null)
@@ -344,8 +320,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getJeitaTestMode;
-		static Delegate cb_getKeepAliveMode;
 		static Delegate GetGetKeepAliveModeHandler ()
 		{
 			if (cb_getKeepAliveMode == null)
@@ -359,7 +333,6 @@ namespace Device.Common {
 			return __this.KeepAliveMode;
 		}
 
-		static Delegate cb_setKeepAliveMode_Z;
 		static Delegate GetSetKeepAliveMode_ZHandler ()
 		{
 			if (cb_setKeepAliveMode_Z == null)
@@ -393,9 +366,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getKeepAliveMode;
-		IntPtr id_setKeepAliveMode_Z;
-		static Delegate cb_getKernelImageVersion;
 		static Delegate GetGetKernelImageVersionHandler ()
 		{
 			if (cb_getKernelImageVersion == null)
@@ -424,8 +394,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getKernelImageVersion;
-		static Delegate cb_getKernelVersion;
 		static Delegate GetGetKernelVersionHandler ()
 		{
 			if (cb_getKernelVersion == null)
@@ -448,8 +416,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getKernelVersion;
-		static Delegate cb_getKeyboardBacklightEnabled;
 		static Delegate GetGetKeyboardBacklightEnabledHandler ()
 		{
 			if (cb_getKeyboardBacklightEnabled == null)
@@ -463,7 +429,6 @@ namespace Device.Common {
 			return __this.KeyboardBacklightEnabled;
 		}
 
-		static Delegate cb_setKeyboardBacklightEnabled_Z;
 		static Delegate GetSetKeyboardBacklightEnabled_ZHandler ()
 		{
 			if (cb_setKeyboardBacklightEnabled_Z == null)
@@ -495,9 +460,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getKeyboardBacklightEnabled;
-		IntPtr id_setKeyboardBacklightEnabled_Z;
-		static Delegate cb_getKeyboardType;
 		static Delegate GetGetKeyboardTypeHandler ()
 		{
 			if (cb_getKeyboardType == null)
@@ -521,8 +483,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getKeyboardType;
-		static Delegate cb_getLowBatteryWarningLevel;
 		static Delegate GetGetLowBatteryWarningLevelHandler ()
 		{
 			if (cb_getLowBatteryWarningLevel == null)
@@ -547,8 +507,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getLowBatteryWarningLevel;
-		static Delegate cb_getMainBatteryCurrent;
 		static Delegate GetGetMainBatteryCurrentHandler ()
 		{
 			if (cb_getMainBatteryCurrent == null)
@@ -573,8 +531,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getMainBatteryCurrent;
-		static Delegate cb_getMainBatteryRealSoc;
 		static Delegate GetGetMainBatteryRealSocHandler ()
 		{
 			if (cb_getMainBatteryRealSoc == null)
@@ -598,8 +554,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getMainBatteryRealSoc;
-		static Delegate cb_getMainBatteryStatus;
 		static Delegate GetGetMainBatteryStatusHandler ()
 		{
 			if (cb_getMainBatteryStatus == null)
@@ -623,8 +577,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getMainBatteryStatus;
-		static Delegate cb_getMajorNumber;
 		static Delegate GetGetMajorNumberHandler ()
 		{
 			if (cb_getMajorNumber == null)
@@ -648,8 +600,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getMajorNumber;
-		static Delegate cb_getManufactureDate;
 		static Delegate GetGetManufactureDateHandler ()
 		{
 			if (cb_getManufactureDate == null)
@@ -673,8 +623,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getManufactureDate;
-		static Delegate cb_getManufacturer;
 		static Delegate GetGetManufacturerHandler ()
 		{
 			if (cb_getManufacturer == null)
@@ -697,8 +645,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getManufacturer;
-		static Delegate cb_getMockLocationApp;
 		static Delegate GetGetMockLocationAppHandler ()
 		{
 			if (cb_getMockLocationApp == null)
@@ -723,8 +669,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getMockLocationApp;
-		static Delegate cb_getModelName;
 		static Delegate GetGetModelNameHandler ()
 		{
 			if (cb_getModelName == null)
@@ -747,8 +691,6 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getModelName;
-		static Delegate cb_getModelNumber;
 		static Delegate GetGetModelNumberHandler ()
 		{
 			if (cb_getModelNumber == null)
@@ -771,6 +713,5 @@ namespace Device.Common {
 			}
 		}
 
-		IntPtr id_getModelNumber;
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Device.Common {
-	[Register ("device/common/IDeviceService", DoNotGenerateAcw=true)]
 	internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global::Device.Common.IDeviceService {
 		/// <summary>
 		/// Each field caches the JNI method ID of one Java method on the wrapped service.
@@ -10,35 +9,6 @@ namespace Device.Common {
 		/// first use and reuses it afterwards. A method ID depends only on the class, name and
 		/// signature, so two threads that race on the first lookup store the same value.
 		/// </summary>
-		static IntPtr id_getMsrType;
-		static IntPtr id_getNandType;
-		static IntPtr id_getNavigationBarHide;
-		static IntPtr id_setNavigationBarHide_Z;
-		static IntPtr id_getNfcEnabled;
-		static IntPtr id_isNfcEnabledOption;
-		static IntPtr id_setNfcEnabledOption_Z;
-		static IntPtr id_isNonMarketAppsAllowedOption;
-		static IntPtr id_setNonMarketAppsAllowedOption_Z;
-		static IntPtr id_getNtpServer;
-		static IntPtr id_setNtpServer_Ljava_lang_String_;
-		static IntPtr id_getOnlyHardKeyboardEnabled;
-		static IntPtr id_setOnlyHardKeyboardEnabled_Z;
-		static IntPtr id_getPartNumber;
-		static IntPtr id_getPhoneStatus;
-		static IntPtr id_getPhoneType;
-		static IntPtr id_getPowerSaveModeJEITA;
-		static IntPtr id_getProcessorInfo;
-		static IntPtr id_getReconnectionInterval;
-		static IntPtr id_getRecoveryImageVersion;
-		static IntPtr id_getRfidFirmwareVersion;
-		static IntPtr id_getRfidSerialNumber;
-		static IntPtr id_getRfidType;
-		static IntPtr id_getRingerModeInternal;
-		static IntPtr id_getRoamingTrigger;
-		static IntPtr id_setRoamingTrigger_I;
-		static IntPtr id_getRotationLockOrientation;
-		static IntPtr id_getSDKVersion;
-		static IntPtr id_getSamType;
 
 		/// <summary>
 		/// A Java int is a signed 32-bit value, the same range as a C# int, so the result is passed
@@ -61,7 +31,6 @@ namespace Device.Common {
 		/// The delegate is kept in a static field so the garbage collector cannot reclaim it while
 		/// native code still holds the function pointer made from it.
 		/// </summary>
-		static Delegate cb_getMsrType;
 #pragma warning disable 0169
 		/// <summary>
 		/// No managed code here reads these handler members, which is why warning CS0169 is
@@ -99,7 +68,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getNandType;
 #pragma warning disable 0169
 		static Delegate GetGetNandTypeHandler ()
 		{
@@ -139,7 +107,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getNavigationBarHide;
 #pragma warning disable 0169
 		static Delegate GetGetNavigationBarHideHandler ()
 		{
@@ -154,7 +121,6 @@ namespace Device.Common {
 			return __this.NavigationBarHide;
 		}
 
-		static Delegate cb_setNavigationBarHide_Z;
 		static Delegate GetSetNavigationBarHide_ZHandler ()
 		{
 			// Parameter letters sit between PP and the underscore. For example, _JniMarshal_PPZ_V
@@ -185,7 +151,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getNfcEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetNfcEnabledHandler ()
 		{
@@ -220,7 +185,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_isNfcEnabledOption;
 #pragma warning disable 0169
 		static Delegate GetIsNfcEnabledOptionHandler ()
 		{
@@ -235,7 +199,6 @@ namespace Device.Common {
 			return __this.NfcEnabledOption;
 		}
 
-		static Delegate cb_setNfcEnabledOption_Z;
 		static Delegate GetSetNfcEnabledOption_ZHandler ()
 		{
 			if (cb_setNfcEnabledOption_Z == null)
@@ -265,7 +228,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_isNonMarketAppsAllowedOption;
 #pragma warning disable 0169
 		static Delegate GetIsNonMarketAppsAllowedOptionHandler ()
 		{
@@ -280,7 +242,6 @@ namespace Device.Common {
 			return __this.NonMarketAppsAllowedOption;
 		}
 
-		static Delegate cb_setNonMarketAppsAllowedOption_Z;
 		static Delegate GetSetNonMarketAppsAllowedOption_ZHandler ()
 		{
 			if (cb_setNonMarketAppsAllowedOption_Z == null)
@@ -323,7 +284,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getNtpServer;
 #pragma warning disable 0169
 		static Delegate GetGetNtpServerHandler ()
 		{
@@ -340,7 +300,6 @@ namespace Device.Common {
 			return JNIEnv.NewString (__this.NtpServer);
 		}
 
-		static Delegate cb_setNtpServer_Ljava_lang_String_;
 		static Delegate GetSetNtpServer_Ljava_lang_String_Handler ()
 		{
 			if (cb_setNtpServer_Ljava_lang_String_ == null)
@@ -373,7 +332,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getOnlyHardKeyboardEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetOnlyHardKeyboardEnabledHandler ()
 		{
@@ -388,7 +346,6 @@ namespace Device.Common {
 			return __this.OnlyHardKeyboardEnabled;
 		}
 
-		static Delegate cb_setOnlyHardKeyboardEnabled_Z;
 		static Delegate GetSetOnlyHardKeyboardEnabled_ZHandler ()
 		{
 			if (cb_setOnlyHardKeyboardEnabled_Z == null)
@@ -414,7 +371,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getPartNumber;
 #pragma warning disable 0169
 		static Delegate GetGetPartNumberHandler ()
 		{
@@ -438,7 +394,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getPhoneStatus;
 #pragma warning disable 0169
 		static Delegate GetGetPhoneStatusHandler ()
 		{
@@ -462,7 +417,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getPhoneType;
 #pragma warning disable 0169
 		static Delegate GetGetPhoneTypeHandler ()
 		{
@@ -490,7 +444,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getPowerSaveModeJEITA;
 #pragma warning disable 0169
 		static Delegate GetGetPowerSaveModeJEITAHandler ()
 		{
@@ -514,7 +467,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getProcessorInfo;
 #pragma warning disable 0169
 		static Delegate GetGetProcessorInfoHandler ()
 		{
@@ -538,7 +490,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getReconnectionInterval;
 #pragma warning disable 0169
 		static Delegate GetGetReconnectionIntervalHandler ()
 		{
@@ -562,7 +513,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getRecoveryImageVersion;
 #pragma warning disable 0169
 		static Delegate GetGetRecoveryImageVersionHandler ()
 		{
@@ -586,7 +536,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getRfidFirmwareVersion;
 #pragma warning disable 0169
 		static Delegate GetGetRfidFirmwareVersionHandler ()
 		{
@@ -610,7 +559,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getRfidSerialNumber;
 #pragma warning disable 0169
 		static Delegate GetGetRfidSerialNumberHandler ()
 		{
@@ -634,7 +582,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getRfidType;
 #pragma warning disable 0169
 		static Delegate GetGetRfidTypeHandler ()
 		{
@@ -658,7 +605,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getRingerModeInternal;
 #pragma warning disable 0169
 		static Delegate GetGetRingerModeInternalHandler ()
 		{
@@ -693,7 +639,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getRoamingTrigger;
 #pragma warning disable 0169
 		static Delegate GetGetRoamingTriggerHandler ()
 		{
@@ -708,7 +653,6 @@ namespace Device.Common {
 			return __this.RoamingTrigger;
 		}
 
-		static Delegate cb_setRoamingTrigger_I;
 		static Delegate GetSetRoamingTrigger_IHandler ()
 		{
 			if (cb_setRoamingTrigger_I == null)
@@ -731,7 +675,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getRotationLockOrientation;
 #pragma warning disable 0169
 		static Delegate GetGetRotationLockOrientationHandler ()
 		{
@@ -755,7 +698,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSDKVersion;
 #pragma warning disable 0169
 		static Delegate GetGetSDKVersionHandler ()
 		{
@@ -779,7 +721,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSamType;
 #pragma warning disable 0169
 		static Delegate GetGetSamTypeHandler ()
 		{
@@ -799,7 +740,6 @@ namespace Device.Common {
 		/// This callback follows the same pattern as the others: one cached delegate of type
 		/// _JniMarshal_PP_I that returns an int to Java.
 		/// </summary>
-		static Delegate cb_getScannerType;
 #pragma warning disable 0169
 		static Delegate GetGetScannerTypeHandler ()
 		{

@@ -29,7 +29,6 @@ namespace Device.Common {
 		/// keeps the delegate reachable. Native code holds only a raw function pointer to it, so a
 		/// collected delegate would break the next call from Java.
 		/// </summary>
-		static Delegate cb_getScreenBrightness;
 #pragma warning disable 0169
 		/// <summary>
 		/// The third argument of the Register attribute on ScreenBrightness names this handler as a
@@ -75,7 +74,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getScreenBrightnessMax;
 #pragma warning disable 0169
 		static Delegate GetGetScreenBrightnessMaxHandler ()
 		{
@@ -101,7 +99,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getScreenOffTimeout;
 #pragma warning disable 0169
 		static Delegate GetGetScreenOffTimeoutHandler ()
 		{
@@ -127,7 +124,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSendDeauthBeforeConnect;
 #pragma warning disable 0169
 		static Delegate GetGetSendDeauthBeforeConnectHandler ()
 		{
@@ -147,7 +143,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSendDeauthBeforeConnect_Z;
 #pragma warning disable 0169
 		static Delegate GetSetSendDeauthBeforeConnect_ZHandler ()
 		{
@@ -193,7 +188,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorAccelerometerType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorAccelerometerTypeHandler ()
 		{
@@ -219,7 +213,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorCpuTemperatureType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorCpuTemperatureTypeHandler ()
 		{
@@ -245,7 +238,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorGyroscopeType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorGyroscopeTypeHandler ()
 		{
@@ -271,7 +263,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorLightType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorLightTypeHandler ()
 		{
@@ -297,7 +288,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorMagneticFieldType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorMagneticFieldTypeHandler ()
 		{
@@ -323,7 +313,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorPressureType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorPressureTypeHandler ()
 		{
@@ -349,7 +338,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorProximityType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorProximityTypeHandler ()
 		{
@@ -375,7 +363,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSerialNumber;
 #pragma warning disable 0169
 		static Delegate GetGetSerialNumberHandler ()
 		{
@@ -412,7 +399,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getStyluspenMode;
 #pragma warning disable 0169
 		static Delegate GetGetStyluspenModeHandler ()
 		{
@@ -440,7 +426,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getTouchFirmwareVersion;
 #pragma warning disable 0169
 		static Delegate GetGetTouchFirmwareVersionHandler ()
 		{
@@ -466,7 +451,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getTouchSensitivityValue;
 #pragma warning disable 0169
 		static Delegate GetGetTouchSensitivityValueHandler ()
 		{
@@ -482,7 +466,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTouchSensitivityValue_I;
 #pragma warning disable 0169
 		static Delegate GetSetTouchSensitivityValue_IHandler ()
 		{
@@ -521,7 +504,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getTouchType;
 #pragma warning disable 0169
 		static Delegate GetGetTouchTypeHandler ()
 		{
@@ -547,7 +529,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getUhfRfidType;
 #pragma warning disable 0169
 		static Delegate GetGetUhfRfidTypeHandler ()
 		{
@@ -573,7 +554,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getUsbPriority;
 #pragma warning disable 0169
 		static Delegate GetGetUsbPriorityHandler ()
 		{
@@ -599,7 +579,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getVibrateIntensity;
 #pragma warning disable 0169
 		static Delegate GetGetVibrateIntensityHandler ()
 		{
@@ -615,7 +594,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setVibrateIntensity_I;
 #pragma warning disable 0169
 		static Delegate GetSetVibrateIntensity_IHandler ()
 		{
@@ -650,7 +628,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getVibrateOnTouchEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetVibrateOnTouchEnabledHandler ()
 		{
@@ -666,7 +643,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setVibrateOnTouchEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetVibrateOnTouchEnabled_ZHandler ()
 		{
@@ -703,7 +679,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWFCMode;
 #pragma warning disable 0169
 		static Delegate GetGetWFCModeHandler ()
 		{
@@ -731,7 +706,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWFCPreferredMode;
 #pragma warning disable 0169
 		static Delegate GetGetWFCPreferredModeHandler ()
 		{
@@ -747,7 +721,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setWFCPreferredMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetWFCPreferredMode_IHandler ()
 		{
@@ -782,7 +755,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWLANPowerSaveMode;
 #pragma warning disable 0169
 		static Delegate GetGetWLANPowerSaveModeHandler ()
 		{
@@ -798,7 +770,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setWLANPowerSaveMode_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWLANPowerSaveMode_ZHandler ()
 		{
@@ -831,7 +802,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWiFiRadioPolicy;
 #pragma warning disable 0169
 		static Delegate GetGetWiFiRadioPolicyHandler ()
 		{

@@ -43,7 +43,6 @@ namespace Device.Common
         /// Keeping the delegate in a static field stops it from being collected while Java can
         /// still call through it. It is built on the first request and reused afterwards.
         /// </summary>
-        static Delegate cb_set5GHzChannelList_arrayI;
 #pragma warning disable 0169
         static Delegate GetSet5GHzChannelList_arrayIHandler ()
         {
@@ -99,7 +98,6 @@ namespace Device.Common
             return __rm;
         }
 
-        static Delegate cb_setApplicationEnabledSetting_Ljava_lang_String_I;
 #pragma warning disable 0169
         static Delegate GetSetApplicationEnabledSetting_Ljava_lang_String_IHandler ()
         {
@@ -136,7 +134,6 @@ namespace Device.Common
             JNIEnv.DeleteLocalRef (native_p0);
         }
 
-        static Delegate cb_setApplicationHidden_Ljava_lang_String_Z;
 #pragma warning disable 0169
         static Delegate GetSetApplicationHidden_Ljava_lang_String_ZHandler ()
         {
@@ -170,7 +167,6 @@ namespace Device.Common
             return __rm;
         }
 
-        static Delegate cb_setCountryCode_Ljava_lang_String_Z;
 #pragma warning disable 0169
         static Delegate GetSetCountryCode_Ljava_lang_String_ZHandler ()
         {
@@ -201,7 +197,6 @@ namespace Device.Common
             JNIEnv.DeleteLocalRef (native_p0);
         }
 
-        static Delegate cb_setCustomerMfgData_arrayB;
 #pragma warning disable 0169
         static Delegate GetSetCustomerMfgData_arrayBHandler ()
         {
@@ -244,7 +239,6 @@ namespace Device.Common
             return __rm;
         }
 
-        static Delegate cb_setCustomerMfgStringData_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetCustomerMfgStringData_Ljava_lang_String_Handler ()
         {
@@ -276,7 +270,6 @@ namespace Device.Common
             return __rm;
         }
 
-        static Delegate cb_setDataEnabled_Z;
 #pragma warning disable 0169
         static Delegate GetSetDataEnabled_ZHandler ()
         {
@@ -303,7 +296,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setDataEnabled_Z, __args);
         }
 
-        static Delegate cb_setEnabledOtherSounds_II;
 #pragma warning disable 0169
         static Delegate GetSetEnabledOtherSounds_IIHandler ()
         {
@@ -329,7 +321,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setEnabledOtherSounds_II, __args);
         }
 
-        static Delegate cb_setExpansion3p3vPower_Z;
 #pragma warning disable 0169
         static Delegate GetSetExpansion3p3vPower_ZHandler ()
         {
@@ -354,7 +345,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setExpansion3p3vPower_Z, __args);
         }
 
-        static Delegate cb_setExpansion5vPower_Z;
 #pragma warning disable 0169
         static Delegate GetSetExpansion5vPower_ZHandler ()
         {
@@ -379,7 +369,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setExpansion5vPower_Z, __args);
         }
 
-        static Delegate cb_setExpansionGpio_Z;
 #pragma warning disable 0169
         static Delegate GetSetExpansionGpio_ZHandler ()
         {
@@ -404,7 +393,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setExpansionGpio_Z, __args);
         }
 
-        static Delegate cb_setGpsAlwaysOff_Z;
 #pragma warning disable 0169
         static Delegate GetSetGpsAlwaysOff_ZHandler ()
         {
@@ -429,7 +417,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setGpsAlwaysOff_Z, __args);
         }
 
-        static Delegate cb_setGpsAlwaysOn_Z;
 #pragma warning disable 0169
         static Delegate GetSetGpsAlwaysOn_ZHandler ()
         {
@@ -454,7 +441,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setGpsAlwaysOn_Z, __args);
         }
 
-        static Delegate cb_setGpsPower_Z;
 #pragma warning disable 0169
         static Delegate GetSetGpsPower_ZHandler ()
         {
@@ -479,7 +465,6 @@ namespace Device.Common
             JNIEnv.CallVoidMethod (Handle, id_setGpsPower_Z, __args);
         }
 
-        static Delegate cb_setHostname_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetHostname_Ljava_lang_String_Handler ()
         {
@@ -509,7 +494,6 @@ namespace Device.Common
             return __rm;
         }
 
-        static Delegate cb_setHotspot;
 #pragma warning disable 0169
         static Delegate GetSetHotspotHandler ()
         {
@@ -543,7 +527,6 @@ namespace Device.Common
             return JNIEnv.CallBooleanMethod (Handle, id_setHotspot);
         }
 
-        static Delegate cb_setHotspotBand_I;
 #pragma warning disable 0169
         static Delegate GetSetHotspotBand_IHandler ()
         {
@@ -576,7 +559,6 @@ namespace Device.Common
             return JNIEnv.CallBooleanMethod (Handle, id_setHotspotBand_I, __args);
         }
 
-        static Delegate cb_setHotspotPassphraseEncrypted_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetHotspotPassphraseEncrypted_Ljava_lang_String_Handler ()
         {
@@ -613,7 +595,6 @@ namespace Device.Common
             return __rm;
         }
 
-        static Delegate cb_setHotspotSSID_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetHotspotSSID_Ljava_lang_String_Handler ()
         {
@@ -650,7 +631,6 @@ namespace Device.Common
             return __rm;
         }
 
-        static Delegate cb_setHotspotSecurityMode_I;
 #pragma warning disable 0169
         static Delegate GetSetHotspotSecurityMode_IHandler ()
         {
@@ -681,7 +661,6 @@ namespace Device.Common
             return JNIEnv.CallBooleanMethod (Handle, id_setHotspotSecurityMode_I, __args);
         }
 
-        static Delegate cb_setJeitaTestMode_I;
 #pragma warning disable 0169
         static Delegate GetSetJeitaTestMode_IHandler ()
         {
@@ -707,7 +686,6 @@ namespace Device.Common
             return JNIEnv.CallBooleanMethod (Handle, id_setJeitaTestMode_I, __args);
         }
 
-        static Delegate cb_setMockLocationApp_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetMockLocationApp_Ljava_lang_String_Handler ()
         {

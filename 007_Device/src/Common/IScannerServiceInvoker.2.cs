@@ -7,7 +7,6 @@ namespace Device.Common {
 		
 		// aDecodeAPIInit
 		
-		static Delegate cb_aDecodeAPIInit;
 
 		/// <summary>
 		/// Connector named by the Register attribute below. The runtime calls it when it binds the
@@ -59,7 +58,6 @@ namespace Device.Common {
 
 		// aDecodeAddAction
 		
-		static Delegate cb_aDecodeAddAction_Ldevice_common_ActionConfig_I;
 
 		static Delegate GetADecodeAddAction_Ldevice_common_ActionConfig_IHandler ()
 		{
@@ -105,7 +103,6 @@ namespace Device.Common {
 
 		// aDecodeAddStyle
 		
-		static Delegate cb_aDecodeAddStyle_Ldevice_common_StyleConfig_;
 
 		static Delegate GetADecodeAddStyle_Ldevice_common_StyleConfig_Handler ()
 		{
@@ -139,7 +136,6 @@ namespace Device.Common {
 
 		// aDecodeCloseBeepFile
 		
-		static Delegate cb_aDecodeCloseBeepFile;
 
 		static Delegate GetADecodeCloseBeepFileHandler ()
 		{
@@ -165,7 +161,6 @@ namespace Device.Common {
 
 		// aDecodeDeleteAction
 		
-		static Delegate cb_aDecodeDeleteAction_II;
 
 		static Delegate GetADecodeDeleteAction_IIHandler ()
 		{
@@ -198,7 +193,6 @@ namespace Device.Common {
 
 		// aDecodeDeleteStyle
 		
-		static Delegate cb_aDecodeDeleteStyle_I;
 
 		static Delegate GetADecodeDeleteStyle_IHandler ()
 		{
@@ -226,7 +220,6 @@ namespace Device.Common {
 
 		// aDecodeEndLaserCalibration
 		
-		static Delegate cb_aDecodeEndLaserCalibration;
 
 		static Delegate GetADecodeEndLaserCalibrationHandler ()
 		{
@@ -252,7 +245,6 @@ namespace Device.Common {
 
 		// aDecodeForceChangeScanner
 		
-		static Delegate cb_aDecodeForceChangeScanner_I;
 
 		static Delegate GetADecodeForceChangeScanner_IHandler ()
 		{
@@ -286,7 +278,6 @@ namespace Device.Common {
 
 		// aDecodeGet1DQuietZoneLevel
 		
-		static Delegate cb_aDecodeGet1DQuietZoneLevel;
 
 		static Delegate GetADecodeGet1DQuietZoneLevelHandler ()
 		{
@@ -314,7 +305,6 @@ namespace Device.Common {
 
 		// aDecodeGetAPIVersion
 		
-		static Delegate cb_aDecodeGetAPIVersion;
 
 		static Delegate GetADecodeGetAPIVersionHandler ()
 		{
@@ -350,7 +340,6 @@ namespace Device.Common {
 
 		// aDecodeGetAction
 		
-		static Delegate cb_aDecodeGetAction_Ldevice_common_ActionConfig_II;
 
 		static Delegate GetADecodeGetAction_Ldevice_common_ActionConfig_IIHandler ()
 		{
@@ -389,7 +378,6 @@ namespace Device.Common {
 
 		// aDecodeGetActionName
 		
-		static Delegate cb_aDecodeGetActionName_I;
 
 		static Delegate GetADecodeGetActionName_IHandler ()
 		{
@@ -424,7 +412,6 @@ namespace Device.Common {
 
 		// aDecodeGetAdaptiveScanningMode
 		
-		static Delegate cb_aDecodeGetAdaptiveScanningMode;
 
 		static Delegate GetADecodeGetAdaptiveScanningModeHandler ()
 		{
@@ -452,7 +439,6 @@ namespace Device.Common {
 
 		// aDecodeGetAimOn
 		
-		static Delegate cb_aDecodeGetAimOn;
 
 		static Delegate GetADecodeGetAimOnHandler ()
 		{
@@ -478,7 +464,6 @@ namespace Device.Common {
 
 		// aDecodeGetAimerBlinkEnable
 		
-		static Delegate cb_aDecodeGetAimerBlinkEnable;
 
 		static Delegate GetADecodeGetAimerBlinkEnableHandler ()
 		{
@@ -504,7 +489,6 @@ namespace Device.Common {
 
 		// aDecodeGetAimerEnable
 		
-		static Delegate cb_aDecodeGetAimerEnable;
 
 		static Delegate GetADecodeGetAimerEnableHandler ()
 		{
@@ -530,7 +514,6 @@ namespace Device.Common {
 
 		// aDecodeGetAimerTimeOut
 		
-		static Delegate cb_aDecodeGetAimerTimeOut;
 
 		static Delegate GetADecodeGetAimerTimeOutHandler ()
 		{
@@ -556,7 +539,6 @@ namespace Device.Common {
 
 		// aDecodeGetBeepEnable
 		
-		static Delegate cb_aDecodeGetBeepEnable;
 
 		static Delegate GetADecodeGetBeepEnableHandler ()
 		{
@@ -582,7 +564,6 @@ namespace Device.Common {
 
 		// aDecodeGetBeepFailFile
 		
-		static Delegate cb_aDecodeGetBeepFailFile;
 
 		static Delegate GetADecodeGetBeepFailFileHandler ()
 		{
@@ -608,7 +589,6 @@ namespace Device.Common {
 
 		// aDecodeGetBeepSuccessFile
 		
-		static Delegate cb_aDecodeGetBeepSuccessFile;
 
 		static Delegate GetADecodeGetBeepSuccessFileHandler ()
 		{
@@ -636,7 +616,6 @@ namespace Device.Common {
 
 		// aDecodeGetBidirectionalMode
 		
-		static Delegate cb_aDecodeGetBidirectionalMode;
 
 		static Delegate GetADecodeGetBidirectionalModeHandler ()
 		{
@@ -662,7 +641,6 @@ namespace Device.Common {
 
 		// aDecodeGetCameraBusy
 		
-		static Delegate cb_aDecodeGetCameraBusy;
 
 		static Delegate GetADecodeGetCameraBusyHandler ()
 		{
@@ -694,7 +672,6 @@ namespace Device.Common {
 
 		// aDecodeGetCenterWindowEnable
 		
-		static Delegate cb_aDecodeGetCenterWindowEnable;
 
 		static Delegate GetADecodeGetCenterWindowEnableHandler ()
 		{
@@ -720,7 +697,6 @@ namespace Device.Common {
 
 		// aDecodeGetCenterWindowTolerance
 		
-		static Delegate cb_aDecodeGetCenterWindowTolerance;
 
 		static Delegate GetADecodeGetCenterWindowToleranceHandler ()
 		{
@@ -746,7 +722,6 @@ namespace Device.Common {
 
 		// aDecodeGetCharset
 		
-		static Delegate cb_aDecodeGetCharset;
 
 		static Delegate GetADecodeGetCharsetHandler ()
 		{
@@ -772,7 +747,6 @@ namespace Device.Common {
 
 		// aDecodeGetClockMode24Mhz
 		
-		static Delegate cb_aDecodeGetClockMode24Mhz;
 
 		/// <summary>
 		/// Connector for the Java method "aDecodeGetClockMode24Mhz". It follows the same lazy,

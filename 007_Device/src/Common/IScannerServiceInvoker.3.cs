@@ -10,7 +10,6 @@ namespace Device.Common {
 		/// handed to native code has to stay referenced from a static field, or the garbage
 		/// collector may free it while Java can still call through it.
 		/// </summary>
-		static Delegate cb_aDecodeGetClockMode24Mhz;
 #pragma warning disable 0169
 		/// <summary>
 		/// Entry point when Java calls aDecodeGetClockMode24Mhz on an object whose implementation
@@ -44,7 +43,6 @@ namespace Device.Common {
 		/// Cached callback for aDecodeGetCondition. It is filled on the first request to the getter
 		/// below and reused after that.
 		/// </summary>
-		static Delegate cb_aDecodeGetCondition_Ldevice_common_ConditionConfig_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is built lazily. The cast type must match the native shape of
@@ -96,7 +94,6 @@ namespace Device.Common {
 		/// <summary>
 		/// Cached callback for aDecodeGetCustomIntentConfig, built on first request.
 		/// </summary>
-		static Delegate cb_aDecodeGetCustomIntentConfig_Ldevice_common_CustomIntentConfig_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The cast type must match
@@ -139,7 +136,6 @@ namespace Device.Common {
 		/// <summary>
 		/// Cached callback for aDecodeGetDecodeDelay.
 		/// </summary>
-		static Delegate cb_aDecodeGetDecodeDelay;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDecodeDelayHandler ()
 		{
@@ -170,7 +166,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetDecodeEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDecodeEnableHandler ()
 		{
@@ -194,7 +189,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetDecodeMode;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDecodeModeHandler ()
 		{
@@ -218,7 +212,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetDefaultEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDefaultEnableHandler ()
 		{
@@ -242,7 +235,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetDriverVersion;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetDriverVersionHandler ()
 		{
@@ -281,7 +273,6 @@ namespace Device.Common {
 		/// <summary>
 		/// Cached callback for aDecodeGetEngineConfig, built on first request.
 		/// </summary>
-		static Delegate cb_aDecodeGetEngineConfig_Ldevice_common_EngineConfig_;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetEngineConfig_Ldevice_common_EngineConfig_Handler ()
 		{
@@ -318,7 +309,6 @@ namespace Device.Common {
 		/// <summary>
 		/// Cached callback for aDecodeGetExposureSettings.
 		/// </summary>
-		static Delegate cb_aDecodeGetExposureSettings_Ldevice_common_ExposureSettings_;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetExposureSettings_Ldevice_common_ExposureSettings_Handler ()
 		{
@@ -355,7 +345,6 @@ namespace Device.Common {
 		/// <summary>
 		/// Cached callback for aDecodeGetFocusType, which returns a string rather than an int.
 		/// </summary>
-		static Delegate cb_aDecodeGetFocusType;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetFocusTypeHandler ()
 		{
@@ -387,7 +376,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetGroupSeparator;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetGroupSeparatorHandler ()
 		{
@@ -415,7 +403,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetIllumLevel;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetIllumLevelHandler ()
 		{
@@ -442,7 +429,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetIllumOn;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetIllumOnHandler ()
 		{
@@ -470,7 +456,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetImagerPower;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetImagerPowerHandler ()
 		{
@@ -497,7 +482,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetIntercharacterGapSize;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetIntercharacterGapSizeHandler ()
 		{
@@ -521,7 +505,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetInverse1DMode;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetInverse1DModeHandler ()
 		{
@@ -548,7 +531,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetLaserFocusEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetLaserFocusEnableHandler ()
 		{
@@ -572,7 +554,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetLastError;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetLastErrorHandler ()
 		{
@@ -599,7 +580,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetLastSingleScanMode;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetLastSingleScanModeHandler ()
 		{
@@ -626,7 +606,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetLedEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetLedEnableHandler ()
 		{
@@ -653,7 +632,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetLinearSecurityLevel;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetLinearSecurityLevelHandler ()
 		{
@@ -683,7 +661,6 @@ namespace Device.Common {
 		/// <summary>
 		/// Cached callback for aDecodeGetModuleName, a string-returning method.
 		/// </summary>
-		static Delegate cb_aDecodeGetModuleName;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetModuleNameHandler ()
 		{
@@ -711,7 +688,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetModuleType;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetModuleTypeHandler ()
 		{
@@ -739,7 +715,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetModuleVersion;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetModuleVersionHandler ()
 		{
@@ -767,7 +742,6 @@ namespace Device.Common {
 		}
 
 
-		static Delegate cb_aDecodeGetMultiScanNumber;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetMultiScanNumberHandler ()
 		{

@@ -11,10 +11,9 @@ namespace Device.Common
 		/// This invoker forwards interface calls to a Java object through its Handle, and each
 		/// member comes in two halves. The public method calls into Java, and the n_ method
 		/// receives calls from Java and passes them to the managed implementation. Method IDs are
-		/// looked up on first use and cached for the life of the process. If two threads race here,
+		/// looked up on first use and cached for the life of the invoker. If two threads race here,
 		/// both look up the same ID, so the second write is harmless.
 		/// </summary>
-		static IntPtr id_aDecodeNotifyState_I;
 		public unsafe void ADecodeNotifyState (int p0)
 		{
 			if (id_aDecodeNotifyState_I == IntPtr.Zero)
@@ -29,7 +28,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeNotifyState_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeOemInit;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is built once and kept in a static field. Native code holds a pointer to it
@@ -55,7 +53,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeOemInit;
 		public void ADecodeOemInit ()
 		{
 			if (id_aDecodeOemInit == IntPtr.Zero)
@@ -65,7 +62,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (Handle, id_aDecodeOemInit);
 		}
 		
-		static Delegate? cb_aDecodeOpenBeepFile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeOpenBeepFile_Ljava_lang_String_Handler ()
 		{
@@ -84,7 +80,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeOpenBeepFile_Ljava_lang_String_;
 		public unsafe void ADecodeOpenBeepFile (string? p0)
 		{
 			if (id_aDecodeOpenBeepFile_Ljava_lang_String_ == IntPtr.Zero)
@@ -101,7 +96,6 @@ namespace Device.Common
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		
-		static Delegate? cb_aDecodeRestore1DSetting;
 #pragma warning disable 0169
 		static Delegate GetADecodeRestore1DSettingHandler ()
 		{
@@ -117,7 +111,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeRestore1DSetting;
 		public void ADecodeRestore1DSetting ()
 		{
 			if (id_aDecodeRestore1DSetting == IntPtr.Zero)
@@ -126,7 +119,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (Handle, id_aDecodeRestore1DSetting);
 		}
 		
-		static Delegate? cb_aDecodeSendArbitraryCommand_arrayB;
 #pragma warning disable 0169
 		static Delegate GetADecodeSendArbitraryCommand_arrayBHandler ()
 		{
@@ -152,7 +144,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSendArbitraryCommand_arrayB;
 		public unsafe bool ADecodeSendArbitraryCommand (byte[]? p0)
 		{
 			if (id_aDecodeSendArbitraryCommand_arrayB == IntPtr.Zero)
@@ -177,7 +168,6 @@ namespace Device.Common
 			return __rm;
 		}
 		
-		static Delegate? cb_aDecodeSet1DQuietZoneLevel_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSet1DQuietZoneLevel_IHandler ()
 		{
@@ -193,7 +183,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSet1DQuietZoneLevel_I;
 		/// <summary>
 		/// The level is an int passed straight through. Acceptable values are defined by the Java
 		/// service, not checked here.
@@ -208,7 +197,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSet1DQuietZoneLevel_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetAction_Ldevice_common_ActionConfig_II;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAction_Ldevice_common_ActionConfig_IIHandler ()
 		{
@@ -227,7 +215,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetAction_Ldevice_common_ActionConfig_II;
 		public unsafe void ADecodeSetAction (global::Device.Common.ActionConfig? p0, int p1, int p2)
 		{
 			if (id_aDecodeSetAction_Ldevice_common_ActionConfig_II == IntPtr.Zero)
@@ -242,7 +229,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (Handle, id_aDecodeSetAction_Ldevice_common_ActionConfig_II, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetAdaptiveScanningMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAdaptiveScanningMode_IHandler ()
 		{
@@ -258,7 +244,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetAdaptiveScanningMode_I;
 		public unsafe void ADecodeSetAdaptiveScanningMode (int p0)
 		{
 			if (id_aDecodeSetAdaptiveScanningMode_I == IntPtr.Zero)
@@ -269,7 +254,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetAdaptiveScanningMode_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetAimOn_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimOn_IHandler ()
 		{
@@ -285,7 +269,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetAimOn_I;
 		public unsafe void ADecodeSetAimOn (int p0)
 		{
 			if (id_aDecodeSetAimOn_I == IntPtr.Zero)
@@ -296,7 +279,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetAimOn_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetAimerBlinkEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerBlinkEnable_IHandler ()
 		{
@@ -312,7 +294,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetAimerBlinkEnable_I;
 		public unsafe void ADecodeSetAimerBlinkEnable (int p0)
 		{
 			if (id_aDecodeSetAimerBlinkEnable_I == IntPtr.Zero)
@@ -323,7 +304,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetAimerBlinkEnable_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetAimerEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerEnable_IHandler ()
 		{
@@ -339,7 +319,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetAimerEnable_I;
 		/// <summary>
 		/// Like the other enable flags, this is an int rather than a boolean, because the Java
 		/// signature is "(I)V". Passing anything besides what the service accepts is not caught on
@@ -355,7 +334,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetAimerEnable_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetAimerTimeOut_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetAimerTimeOut_IHandler ()
 		{
@@ -371,7 +349,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetAimerTimeOut_I;
 		/// <summary>
 		/// The timeout goes over as a raw int. This code adds no unit conversion, so the caller
 		/// must pass whatever unit the Java method expects.
@@ -386,7 +363,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetAimerTimeOut_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetBatteryTestMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBatteryTestMode_IHandler ()
 		{
@@ -402,7 +378,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetBatteryTestMode_I;
 		public unsafe void ADecodeSetBatteryTestMode (int p0)
 		{
 			if (id_aDecodeSetBatteryTestMode_I == IntPtr.Zero)
@@ -413,7 +388,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetBatteryTestMode_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetBeepEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepEnable_IHandler ()
 		{
@@ -429,7 +403,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetBeepEnable_I;
 		/// <summary>
 		/// The beep switch is also an int in the Java signature, so the C# side keeps int to match
 		/// "(I)V".
@@ -444,7 +417,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetBeepEnable_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetBeepFailFile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepFailFile_Ljava_lang_String_Handler ()
 		{
@@ -461,7 +433,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetBeepFailFile_Ljava_lang_String_;
 		public unsafe void ADecodeSetBeepFailFile (string? p0)
 		{
 			if (id_aDecodeSetBeepFailFile_Ljava_lang_String_ == IntPtr.Zero)
@@ -475,7 +446,6 @@ namespace Device.Common
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		
-		static Delegate? cb_aDecodeSetBeepSuccessFile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBeepSuccessFile_Ljava_lang_String_Handler ()
 		{
@@ -492,7 +462,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetBeepSuccessFile_Ljava_lang_String_;
 		public unsafe void ADecodeSetBeepSuccessFile (string? p0)
 		{
 			if (id_aDecodeSetBeepSuccessFile_Ljava_lang_String_ == IntPtr.Zero)
@@ -506,7 +475,6 @@ namespace Device.Common
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		
-		static Delegate? cb_aDecodeSetBidirectionalMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetBidirectionalMode_IHandler ()
 		{
@@ -522,7 +490,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetBidirectionalMode_I;
 		/// <summary>
 		/// Single int, forwarded without change. No local references are created, so nothing needs
 		/// releasing.
@@ -537,7 +504,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetBidirectionalMode_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetCenterWindowEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetCenterWindowEnable_IHandler ()
 		{
@@ -553,7 +519,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetCenterWindowEnable_I;
 		/// <summary>
 		/// Single int with no object arguments, so there is nothing to free after the call.
 		/// </summary>
@@ -567,7 +532,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetCenterWindowEnable_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetCenterWindowTolerance_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetCenterWindowTolerance_IHandler ()
 		{
@@ -583,7 +547,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetCenterWindowTolerance_I;
 		/// <summary>
 		/// The tolerance is forwarded as a raw int. No range is applied here.
 		/// </summary>
@@ -597,7 +560,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetCenterWindowTolerance_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetCharset_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetCharset_Ljava_lang_String_Handler ()
 		{
@@ -614,7 +576,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetCharset_Ljava_lang_String_;
 		public unsafe void ADecodeSetCharset (string? p0)
 		{
 			if (id_aDecodeSetCharset_Ljava_lang_String_ == IntPtr.Zero)
@@ -628,7 +589,6 @@ namespace Device.Common
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		
-		static Delegate? cb_aDecodeSetClockMode24Mhz_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetClockMode24Mhz_IHandler ()
 		{
@@ -644,7 +604,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetClockMode24Mhz_I;
 		/// <summary>
 		/// The int is forwarded unchanged, like the other single-int setters. Only the method name
 		/// differs.
@@ -659,7 +618,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod(Handle, id_aDecodeSetClockMode24Mhz_I, __args);
 		}
 		
-		static Delegate? cb_aDecodeSetCondition_Ldevice_common_ConditionConfig_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetCondition_Ldevice_common_ConditionConfig_IHandler ()
 		{
@@ -678,7 +636,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetCondition_Ldevice_common_ConditionConfig_I;
 		public unsafe void ADecodeSetCondition (global::Device.Common.ConditionConfig? p0, int p1)
 		{
 			if (id_aDecodeSetCondition_Ldevice_common_ConditionConfig_I == IntPtr.Zero)

@@ -2,14 +2,12 @@ using System;
 using Android.Runtime;
 
 namespace Device.Common {
-  [global::Android.Runtime.Register ("device/common/IScannerService", DoNotGenerateAcw=true)]
   internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global::Device.Common.IScannerService {
     /// <summary>
     /// Static so that one delegate serves every invoker instance and stays rooted for the life of
     /// the process. Native code keeps a pointer to the delegate, so collecting it would leave the
     /// Java side calling freed memory. The field is null only until the handler getter first runs.
     /// </summary>
-    static Delegate cb_aDecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_;
     /// <summary>
     /// The runtime calls this getter when it binds the Java native method to managed code. It
     /// creates the delegate only on first use and then returns that same instance every time.
@@ -38,7 +36,6 @@ namespace Device.Common {
     /// once on its first call. Zero means it has not been looked up yet. If two threads make the
     /// first call at the same time, both run the lookup, and each gets the same ID.
     /// </summary>
-    IntPtr id_aDecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_;
     public unsafe void ADecodeSetCustomIntentConfig (global::Device.Common.CustomIntentConfig? p0)
     {
       if (id_aDecodeSetCustomIntentConfig_Ldevice_common_CustomIntentConfig_ == IntPtr.Zero)
@@ -57,7 +54,6 @@ namespace Device.Common {
     /// Every int-taking callback uses the same marshal delegate type. Each one still needs its own
     /// field because each delegate targets a different n_ method.
     /// </summary>
-    static Delegate cb_aDecodeSetDecodeDelay_I;
     static Delegate GetADecodeSetDecodeDelay_IHandler ()
     {
       if (cb_aDecodeSetDecodeDelay_I == null)
@@ -75,7 +71,6 @@ namespace Device.Common {
       __this.ADecodeSetDecodeDelay (p0);
     }
 
-    IntPtr id_aDecodeSetDecodeDelay_I;
     public unsafe void ADecodeSetDecodeDelay (int p0)
     {
       if (id_aDecodeSetDecodeDelay_I == IntPtr.Zero)
@@ -87,7 +82,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetDecodeDelay_I, __args);
     }
 
-    static Delegate cb_aDecodeSetDecodeEnable_I;
     static Delegate GetADecodeSetDecodeEnable_IHandler ()
     {
       if (cb_aDecodeSetDecodeEnable_I == null)
@@ -101,7 +95,6 @@ namespace Device.Common {
       __this.ADecodeSetDecodeEnable (p0);
     }
 
-    IntPtr id_aDecodeSetDecodeEnable_I;
     public unsafe void ADecodeSetDecodeEnable (int p0)
     {
       if (id_aDecodeSetDecodeEnable_I == IntPtr.Zero)
@@ -111,7 +104,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetDecodeEnable_I, __args);
     }
 
-    static Delegate cb_aDecodeSetDecodeEnableEx_II;
     static Delegate GetADecodeSetDecodeEnableEx_IIHandler ()
     {
       if (cb_aDecodeSetDecodeEnableEx_II == null)
@@ -129,7 +121,6 @@ namespace Device.Common {
       __this.ADecodeSetDecodeEnableEx (p0, p1);
     }
 
-    IntPtr id_aDecodeSetDecodeEnableEx_II;
     public unsafe void ADecodeSetDecodeEnableEx (int p0, int p1)
     {
       if (id_aDecodeSetDecodeEnableEx_II == IntPtr.Zero)
@@ -142,7 +133,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetDecodeEnableEx_II, __args);
     }
 
-    static Delegate cb_aDecodeSetDecodeMode_I;
     static Delegate GetADecodeSetDecodeMode_IHandler ()
     {
       if (cb_aDecodeSetDecodeMode_I == null)
@@ -156,7 +146,6 @@ namespace Device.Common {
       __this.ADecodeSetDecodeMode (p0);
     }
 
-    IntPtr id_aDecodeSetDecodeMode_I;
     public unsafe void ADecodeSetDecodeMode (int p0)
     {
       if (id_aDecodeSetDecodeMode_I == IntPtr.Zero)
@@ -166,7 +155,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetDecodeMode_I, __args);
     }
 
-    static Delegate cb_aDecodeSetDefaultAll;
     static Delegate GetADecodeSetDefaultAllHandler ()
     {
       if (cb_aDecodeSetDefaultAll == null)
@@ -180,7 +168,6 @@ namespace Device.Common {
       __this.ADecodeSetDefaultAll ();
     }
 
-    IntPtr id_aDecodeSetDefaultAll;
     /// <summary>
     /// Not marked unsafe, since a method with no parameters needs no argument array and uses the
     /// CallVoidMethod overload without one.
@@ -194,7 +181,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetDefaultAll);
     }
 
-    static Delegate cb_aDecodeSetDefaultEnable_I;
     static Delegate GetADecodeSetDefaultEnable_IHandler ()
     {
       if (cb_aDecodeSetDefaultEnable_I == null)
@@ -208,7 +194,6 @@ namespace Device.Common {
       __this.ADecodeSetDefaultEnable (p0);
     }
 
-    IntPtr id_aDecodeSetDefaultEnable_I;
     public unsafe void ADecodeSetDefaultEnable (int p0)
     {
       if (id_aDecodeSetDefaultEnable_I == IntPtr.Zero)
@@ -218,7 +203,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetDefaultEnable_I, __args);
     }
 
-    static Delegate cb_aDecodeSetExposureSettings_Ldevice_common_ExposureSettings_;
     static Delegate GetADecodeSetExposureSettings_Ldevice_common_ExposureSettings_Handler ()
     {
       if (cb_aDecodeSetExposureSettings_Ldevice_common_ExposureSettings_ == null)
@@ -235,7 +219,6 @@ namespace Device.Common {
       __this.ADecodeSetExposureSettings (p0);
     }
 
-    IntPtr id_aDecodeSetExposureSettings_Ldevice_common_ExposureSettings_;
     public unsafe void ADecodeSetExposureSettings (global::Device.Common.ExposureSettings? p0)
     {
       if (id_aDecodeSetExposureSettings_Ldevice_common_ExposureSettings_ == IntPtr.Zero)
@@ -247,7 +230,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetExposureSettings_Ldevice_common_ExposureSettings_, __args);
     }
 
-    static Delegate cb_aDecodeSetGroupSeparator_I;
     static Delegate GetADecodeSetGroupSeparator_IHandler ()
     {
       if (cb_aDecodeSetGroupSeparator_I == null)
@@ -261,7 +243,6 @@ namespace Device.Common {
       __this.ADecodeSetGroupSeparator (p0);
     }
 
-    IntPtr id_aDecodeSetGroupSeparator_I;
     public unsafe void ADecodeSetGroupSeparator (int p0)
     {
       if (id_aDecodeSetGroupSeparator_I == IntPtr.Zero)
@@ -271,7 +252,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetGroupSeparator_I, __args);
     }
 
-    static Delegate cb_aDecodeSetIllumLevel_I;
     static Delegate GetADecodeSetIllumLevel_IHandler ()
     {
       if (cb_aDecodeSetIllumLevel_I == null)
@@ -285,7 +265,6 @@ namespace Device.Common {
       __this.ADecodeSetIllumLevel (p0);
     }
 
-    IntPtr id_aDecodeSetIllumLevel_I;
     public unsafe void ADecodeSetIllumLevel (int p0)
     {
       if (id_aDecodeSetIllumLevel_I == IntPtr.Zero)
@@ -295,7 +274,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetIllumLevel_I, __args);
     }
 
-    static Delegate cb_aDecodeSetIllumOn_I;
     static Delegate GetADecodeSetIllumOn_IHandler ()
     {
       if (cb_aDecodeSetIllumOn_I == null)
@@ -309,7 +287,6 @@ namespace Device.Common {
       __this.ADecodeSetIllumOn (p0);
     }
 
-    IntPtr id_aDecodeSetIllumOn_I;
     public unsafe void ADecodeSetIllumOn (int p0)
     {
       if (id_aDecodeSetIllumOn_I == IntPtr.Zero)
@@ -319,7 +296,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetIllumOn_I, __args);
     }
 
-    static Delegate cb_aDecodeSetImagerPower_I;
     static Delegate GetADecodeSetImagerPower_IHandler ()
     {
       if (cb_aDecodeSetImagerPower_I == null)
@@ -333,7 +309,6 @@ namespace Device.Common {
       __this.ADecodeSetImagerPower (p0);
     }
 
-    IntPtr id_aDecodeSetImagerPower_I;
     public unsafe void ADecodeSetImagerPower (int p0)
     {
       if (id_aDecodeSetImagerPower_I == IntPtr.Zero)
@@ -343,7 +318,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetImagerPower_I, __args);
     }
 
-    static Delegate cb_aDecodeSetIntercharacterGapSize_I;
     static Delegate GetADecodeSetIntercharacterGapSize_IHandler ()
     {
       if (cb_aDecodeSetIntercharacterGapSize_I == null)
@@ -357,7 +331,6 @@ namespace Device.Common {
       __this.ADecodeSetIntercharacterGapSize (p0);
     }
 
-    IntPtr id_aDecodeSetIntercharacterGapSize_I;
     public unsafe void ADecodeSetIntercharacterGapSize (int p0)
     {
       if (id_aDecodeSetIntercharacterGapSize_I == IntPtr.Zero)
@@ -367,7 +340,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetIntercharacterGapSize_I, __args);
     }
 
-    static Delegate cb_aDecodeSetInverse1DMode_I;
     static Delegate GetADecodeSetInverse1DMode_IHandler ()
     {
       if (cb_aDecodeSetInverse1DMode_I == null)
@@ -381,7 +353,6 @@ namespace Device.Common {
       __this.ADecodeSetInverse1DMode (p0);
     }
 
-    IntPtr id_aDecodeSetInverse1DMode_I;
     public unsafe void ADecodeSetInverse1DMode (int p0)
     {
       if (id_aDecodeSetInverse1DMode_I == IntPtr.Zero)
@@ -391,7 +362,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetInverse1DMode_I, __args);
     }
 
-    static Delegate cb_aDecodeSetLaserFocusEnable_I;
     static Delegate GetADecodeSetLaserFocusEnable_IHandler ()
     {
       if (cb_aDecodeSetLaserFocusEnable_I == null)
@@ -405,7 +375,6 @@ namespace Device.Common {
       __this.ADecodeSetLaserFocusEnable (p0);
     }
 
-    IntPtr id_aDecodeSetLaserFocusEnable_I;
     public unsafe void ADecodeSetLaserFocusEnable (int p0)
     {
       if (id_aDecodeSetLaserFocusEnable_I == IntPtr.Zero)
@@ -415,7 +384,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetLaserFocusEnable_I, __args);
     }
 
-    static Delegate cb_aDecodeSetLedEnable_I;
     static Delegate GetADecodeSetLedEnable_IHandler ()
     {
       if (cb_aDecodeSetLedEnable_I == null)
@@ -429,7 +397,6 @@ namespace Device.Common {
       __this.ADecodeSetLedEnable (p0);
     }
 
-    IntPtr id_aDecodeSetLedEnable_I;
     public unsafe void ADecodeSetLedEnable (int p0)
     {
       if (id_aDecodeSetLedEnable_I == IntPtr.Zero)
@@ -439,7 +406,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetLedEnable_I, __args);
     }
 
-    static Delegate cb_aDecodeSetLinearSecurityLevel_I;
     static Delegate GetADecodeSetLinearSecurityLevel_IHandler ()
     {
       if (cb_aDecodeSetLinearSecurityLevel_I == null)
@@ -453,7 +419,6 @@ namespace Device.Common {
       __this.ADecodeSetLinearSecurityLevel (p0);
     }
 
-    IntPtr id_aDecodeSetLinearSecurityLevel_I;
     public unsafe void ADecodeSetLinearSecurityLevel (int p0)
     {
       if (id_aDecodeSetLinearSecurityLevel_I == IntPtr.Zero)
@@ -463,7 +428,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetLinearSecurityLevel_I, __args);
     }
 
-    static Delegate cb_aDecodeSetMultiScanNumber_I;
     static Delegate GetADecodeSetMultiScanNumber_IHandler ()
     {
       if (cb_aDecodeSetMultiScanNumber_I == null)
@@ -477,7 +441,6 @@ namespace Device.Common {
       __this.ADecodeSetMultiScanNumber (p0);
     }
 
-    IntPtr id_aDecodeSetMultiScanNumber_I;
     public unsafe void ADecodeSetMultiScanNumber (int p0)
     {
       if (id_aDecodeSetMultiScanNumber_I == IntPtr.Zero)
@@ -491,7 +454,6 @@ namespace Device.Common {
     /// This handler uses the char-taking marshal type: two pointers, one 16-bit char, and a void
     /// return. It cannot share the int variant.
     /// </summary>
-    static Delegate cb_aDecodeSetMultiScanSeparator_C;
     static Delegate GetADecodeSetMultiScanSeparator_CHandler ()
     {
       if (cb_aDecodeSetMultiScanSeparator_C == null)
@@ -510,7 +472,6 @@ namespace Device.Common {
       __this.ADecodeSetMultiScanSeparator (p0);
     }
 
-    IntPtr id_aDecodeSetMultiScanSeparator_C;
     /// <summary>
     /// Marked unsafe only because of the stack-allocated argument array; the char itself needs no
     /// pointer handling.
@@ -525,7 +486,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetMultiScanSeparator_C, __args);
     }
 
-    static Delegate cb_aDecodeSetMultipleConfirm_I;
     static Delegate GetADecodeSetMultipleConfirm_IHandler ()
     {
       if (cb_aDecodeSetMultipleConfirm_I == null)
@@ -539,7 +499,6 @@ namespace Device.Common {
       __this.ADecodeSetMultipleConfirm (p0);
     }
 
-    IntPtr id_aDecodeSetMultipleConfirm_I;
     public unsafe void ADecodeSetMultipleConfirm (int p0)
     {
       if (id_aDecodeSetMultipleConfirm_I == IntPtr.Zero)
@@ -549,7 +508,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetMultipleConfirm_I, __args);
     }
 
-    static Delegate cb_aDecodeSetOCRTemplates_Ldevice_common_OCRProperty_;
     static Delegate GetADecodeSetOCRTemplates_Ldevice_common_OCRProperty_Handler ()
     {
       if (cb_aDecodeSetOCRTemplates_Ldevice_common_OCRProperty_ == null)
@@ -566,7 +524,6 @@ namespace Device.Common {
       __this.ADecodeSetOCRTemplates (p0);
     }
 
-    IntPtr id_aDecodeSetOCRTemplates_Ldevice_common_OCRProperty_;
     public unsafe void ADecodeSetOCRTemplates (global::Device.Common.OCRProperty? p0)
     {
       if (id_aDecodeSetOCRTemplates_Ldevice_common_OCRProperty_ == IntPtr.Zero)
@@ -578,7 +535,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetOCRTemplates_Ldevice_common_OCRProperty_, __args);
     }
 
-    static Delegate cb_aDecodeSetPEWEnable_I;
     static Delegate GetADecodeSetPEWEnable_IHandler ()
     {
       if (cb_aDecodeSetPEWEnable_I == null)
@@ -592,7 +548,6 @@ namespace Device.Common {
       __this.ADecodeSetPEWEnable (p0);
     }
 
-    IntPtr id_aDecodeSetPEWEnable_I;
     public unsafe void ADecodeSetPEWEnable (int p0)
     {
       if (id_aDecodeSetPEWEnable_I == IntPtr.Zero)
@@ -602,7 +557,6 @@ namespace Device.Common {
       JNIEnv.CallVoidMethod  (Handle, id_aDecodeSetPEWEnable_I, __args);
     }
 
-    static Delegate cb_aDecodeSetParameter_II;
     static Delegate GetADecodeSetParameter_IIHandler ()
     {
       if (cb_aDecodeSetParameter_II == null)

@@ -5,14 +5,12 @@ using Java.Interop;
 
 namespace Device.Common
 {
-    [global::Android.Runtime.Register ("device/common/IScannerService", DoNotGenerateAcw=true)]
 	internal partial class IScannerServiceInvoker : global::Java.Lang.Object, IScannerService {
 		/// <summary>
-		/// Each Java method ID is cached in a static field, and IntPtr.Zero means it has not been
+		/// Each Java method ID is cached in a field of this invoker, and IntPtr.Zero means it has not been
 		/// looked up yet. If two threads both see zero, both resolve the same ID, so the second
 		/// store overwrites it with an equal value.
 		/// </summary>
-		static IntPtr id_aDecodeSetParameter_II;
 		public unsafe void ADecodeSetParameter (int p0, int p1)
 		{
 			// The signature string must match the Java declaration exactly. Here "(II)V" means two
@@ -35,7 +33,6 @@ namespace Device.Common
 		/// The static field keeps the delegate reachable. While Java can still call into it, a
 		/// collected delegate would leave the native side pointing at freed code.
 		/// </summary>
-		static Delegate cb_aDecodeSetParameterEx_IarrayIarrayI;
 #pragma warning disable 0169
 		/// <summary>
 		/// Nothing in C# calls this getter; the binding runtime looks it up by name when
@@ -74,7 +71,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetParameterEx_IarrayIarrayI;
 		/// <summary>
 		/// Both arrays may be null. Any non-null array is copied to Java before the call and read
 		/// back after it, so the caller's arrays can hold values written by Java.
@@ -110,7 +106,6 @@ namespace Device.Common
 			}
 		}
 
-		static Delegate cb_aDecodeSetPhoneDisplayMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetPhoneDisplayMode_IHandler ()
 		{
@@ -130,7 +125,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetPhoneDisplayMode_I;
 		public unsafe void ADecodeSetPhoneDisplayMode (int p0)
 		{
 			if (id_aDecodeSetPhoneDisplayMode_I == IntPtr.Zero)
@@ -140,7 +134,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetPhoneDisplayMode_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetPostfix_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetPostfix_Ljava_lang_String_Handler ()
 		{
@@ -161,7 +154,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetPostfix_Ljava_lang_String_;
 		public unsafe void ADecodeSetPostfix (string p0)
 		{
 			if (id_aDecodeSetPostfix_Ljava_lang_String_ == IntPtr.Zero)
@@ -178,7 +170,6 @@ namespace Device.Common
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_aDecodeSetPostfixEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetPostfixEnable_IHandler ()
 		{
@@ -194,7 +185,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetPostfixEnable_I;
 		public unsafe void ADecodeSetPostfixEnable (int p0)
 		{
 			if (id_aDecodeSetPostfixEnable_I == IntPtr.Zero)
@@ -204,7 +194,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetPostfixEnable_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetPowerSaveMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetPowerSaveMode_IHandler ()
 		{
@@ -220,7 +209,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetPowerSaveMode_I;
 		public unsafe void ADecodeSetPowerSaveMode (int p0)
 		{
 			if (id_aDecodeSetPowerSaveMode_I == IntPtr.Zero)
@@ -230,7 +218,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetPowerSaveMode_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetPowerSaveTimeOut_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetPowerSaveTimeOut_IHandler ()
 		{
@@ -246,7 +233,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetPowerSaveTimeOut_I;
 		public unsafe void ADecodeSetPowerSaveTimeOut (int p0)
 		{
 			if (id_aDecodeSetPowerSaveTimeOut_I == IntPtr.Zero)
@@ -256,7 +242,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetPowerSaveTimeOut_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetPrefix_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetPrefix_Ljava_lang_String_Handler ()
 		{
@@ -277,7 +262,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetPrefix_Ljava_lang_String_;
 		public unsafe void ADecodeSetPrefix (string p0)
 		{
 			if (id_aDecodeSetPrefix_Ljava_lang_String_ == IntPtr.Zero)
@@ -289,7 +273,6 @@ namespace Device.Common
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_aDecodeSetPrefixEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetPrefixEnable_IHandler ()
 		{
@@ -305,7 +288,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetPrefixEnable_I;
 		public unsafe void ADecodeSetPrefixEnable (int p0)
 		{
 			if (id_aDecodeSetPrefixEnable_I == IntPtr.Zero)
@@ -315,7 +297,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetPrefixEnable_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetRedundancyLevel_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetRedundancyLevel_IHandler ()
 		{
@@ -331,7 +312,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetRedundancyLevel_I;
 		public unsafe void ADecodeSetRedundancyLevel (int p0)
 		{
 			if (id_aDecodeSetRedundancyLevel_I == IntPtr.Zero)
@@ -341,7 +321,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetRedundancyLevel_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetResultAimIdEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetResultAimIdEnable_IHandler ()
 		{
@@ -357,7 +336,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetResultAimIdEnable_I;
 		public unsafe void ADecodeSetResultAimIdEnable (int p0)
 		{
 			if (id_aDecodeSetResultAimIdEnable_I == IntPtr.Zero)
@@ -367,7 +345,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetResultAimIdEnable_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetResultSymIdEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetResultSymIdEnable_IHandler ()
 		{
@@ -383,7 +360,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetResultSymIdEnable_I;
 		public unsafe void ADecodeSetResultSymIdEnable (int p0)
 		{
 			if (id_aDecodeSetResultSymIdEnable_I == IntPtr.Zero)
@@ -393,7 +369,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetResultSymIdEnable_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetResultType_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetResultType_IHandler ()
 		{
@@ -409,7 +384,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetResultType_I;
 		public unsafe void ADecodeSetResultType (int p0)
 		{
 			if (id_aDecodeSetResultType_I == IntPtr.Zero)
@@ -419,7 +393,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetResultType_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetSameReadDataValidation_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetSameReadDataValidation_IHandler ()
 		{
@@ -435,7 +408,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetSameReadDataValidation_I;
 		public unsafe void ADecodeSetSameReadDataValidation (int p0)
 		{
 			if (id_aDecodeSetSameReadDataValidation_I == IntPtr.Zero)
@@ -445,7 +417,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetSameReadDataValidation_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetScanAngle_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetScanAngle_IHandler ()
 		{
@@ -461,7 +432,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetScanAngle_I;
 		public unsafe void ADecodeSetScanAngle (int p0)
 		{
 			if (id_aDecodeSetScanAngle_I == IntPtr.Zero)
@@ -471,7 +441,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetScanAngle_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetScanImageMode_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetScanImageMode_IHandler ()
 		{
@@ -491,7 +460,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetScanImageMode_I;
 		/// <summary>
 		/// This is the only setter in this part that returns a value. The result is whatever the
 		/// Java method returns for p0, passed through unchanged.
@@ -506,7 +474,6 @@ namespace Device.Common
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetScanImageMode_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetScanKeyStartUp_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetScanKeyStartUp_IHandler ()
 		{
@@ -522,7 +489,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetScanKeyStartUp_I;
 		public unsafe void ADecodeSetScanKeyStartUp (int p0)
 		{
 			if (id_aDecodeSetScanKeyStartUp_I == IntPtr.Zero)
@@ -532,7 +498,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetScanKeyStartUp_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetScanKeyStartUpTime_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetScanKeyStartUpTime_IHandler ()
 		{
@@ -548,7 +513,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetScanKeyStartUpTime_I;
 		public unsafe void ADecodeSetScanKeyStartUpTime (int p0)
 		{
 			if (id_aDecodeSetScanKeyStartUpTime_I == IntPtr.Zero)
@@ -558,7 +522,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetScanKeyStartUpTime_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetSecurityLevel_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetSecurityLevel_IHandler ()
 		{
@@ -574,7 +537,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetSecurityLevel_I;
 		public unsafe void ADecodeSetSecurityLevel (int p0)
 		{
 			if (id_aDecodeSetSecurityLevel_I == IntPtr.Zero)
@@ -584,7 +546,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetSecurityLevel_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetStyle_Ldevice_common_StyleConfig_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetStyle_Ldevice_common_StyleConfig_IHandler ()
 		{
@@ -607,7 +568,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetStyle_Ldevice_common_StyleConfig_I;
 		/// <summary>
 		/// Unlike the string and array setters, no local reference is created here. The existing
 		/// handle of p0 is passed, so nothing needs deleting afterwards.
@@ -626,7 +586,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetStyle_Ldevice_common_StyleConfig_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetTerminator_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetTerminator_IHandler ()
 		{
@@ -642,7 +601,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetTerminator_I;
 		public unsafe void ADecodeSetTerminator (int p0)
 		{
 			if (id_aDecodeSetTerminator_I == IntPtr.Zero)
@@ -652,7 +610,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetTerminator_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetTriggerEnable_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeSetTriggerEnable_IHandler ()
 		{
@@ -668,7 +625,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_aDecodeSetTriggerEnable_I;
 		public unsafe void ADecodeSetTriggerEnable (int p0)
 		{
 			if (id_aDecodeSetTriggerEnable_I == IntPtr.Zero)
@@ -678,7 +634,6 @@ namespace Device.Common
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_aDecodeSetTriggerEnable_I, __args);
 		}
 
-		static Delegate cb_aDecodeSetTriggerInterval_I;
 		static Delegate GetADecodeSetTriggerInterval_IHandler ()
 		{
 			if (cb_aDecodeSetTriggerInterval_I == null)

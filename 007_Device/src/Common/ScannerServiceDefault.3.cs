@@ -78,7 +78,6 @@ namespace Device.Common
 		/// may still call through it. If it were only held by a local, it could be collected after
 		/// registration. The same pattern repeats for every member below.
 		/// </summary>
-		static Delegate cb_aDecodeGetPhoneDisplayMode;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetPhoneDisplayModeHandler ()
 		{
@@ -110,7 +109,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetPhoneDisplayMode.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetPostfix;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetPostfixHandler ()
 		{
@@ -138,7 +136,6 @@ namespace Device.Common
 			// after converting. The handle must not be used again after this line.
 			return JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 		}
-		static Delegate cb_aDecodeGetPostfixEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetPostfixEnableHandler ()
 		{
@@ -160,7 +157,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetPostfixEnable.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetPowerSaveMode;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetPowerSaveModeHandler ()
 		{
@@ -182,7 +178,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetPowerSaveMode.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetPowerSaveTimeOut;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetPowerSaveTimeOutHandler ()
 		{
@@ -204,7 +199,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetPowerSaveTimeOut.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetPrefix;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetPrefixHandler ()
 		{
@@ -226,7 +220,6 @@ namespace Device.Common
 			JniObjectReference __ret = _members.InstanceMethods.InvokeVirtualObjectMethod ("aDecodeGetPrefix.()Ljava/lang/String;", this, null);
 			return JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 		}
-		static Delegate cb_aDecodeGetPrefixEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetPrefixEnableHandler ()
 		{
@@ -248,7 +241,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetPrefixEnable.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetRedundancyLevel;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetRedundancyLevelHandler ()
 		{
@@ -270,7 +262,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetRedundancyLevel.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetResult_Ldevice_common_DecodeResult_;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetResult_Ldevice_common_DecodeResult_Handler ()
 		{
@@ -312,7 +303,6 @@ namespace Device.Common
 				GC.KeepAlive (decodeResult);
 			}
 		}
-		static Delegate cb_aDecodeGetResultAimIdEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetResultAimIdEnableHandler ()
 		{
@@ -334,7 +324,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetResultAimIdEnable.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetResultSymIdEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetResultSymIdEnableHandler ()
 		{
@@ -356,7 +345,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetResultSymIdEnable.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetResultType;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetResultTypeHandler ()
 		{
@@ -378,7 +366,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetResultType.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetSameReadDataValidation;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetSameReadDataValidationHandler ()
 		{
@@ -400,7 +387,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetSameReadDataValidation.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetScanAngle;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetScanAngleHandler ()
 		{
@@ -422,7 +408,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetScanAngle.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetScanImageMode;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetScanImageModeHandler ()
 		{
@@ -444,7 +429,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetScanImageMode.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetScanKeyStartUp;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetScanKeyStartUpHandler ()
 		{
@@ -466,7 +450,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetScanKeyStartUp.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetScanKeyStartUpTime;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetScanKeyStartUpTimeHandler ()
 		{
@@ -488,7 +471,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetScanKeyStartUpTime.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetSecurityLevel;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetSecurityLevelHandler ()
 		{
@@ -510,7 +492,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetSecurityLevel.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetSerialNumber;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetSerialNumberHandler ()
 		{
@@ -534,7 +515,6 @@ namespace Device.Common
 			JniObjectReference __ret = _members.InstanceMethods.InvokeVirtualObjectMethod ("aDecodeGetSerialNumber.()Ljava/lang/String;", this, null);
 			return JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 		}
-		static Delegate cb_aDecodeGetStyle_Ldevice_common_StyleConfig_I;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetStyle_Ldevice_common_StyleConfig_IHandler ()
 		{
@@ -578,7 +558,6 @@ namespace Device.Common
 				GC.KeepAlive (styleInfo);
 			}
 		}
-		static Delegate cb_aDecodeGetStyleTotalCount;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetStyleTotalCountHandler ()
 		{
@@ -600,7 +579,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetStyleTotalCount.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetSupport2D;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetSupport2DHandler ()
 		{
@@ -622,7 +600,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetSupport2D.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetTerminator;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetTerminatorHandler ()
 		{
@@ -644,7 +621,6 @@ namespace Device.Common
 			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGetTerminator.()I", this, null);
 			return __ret;
 		}
-		static Delegate cb_aDecodeGetTriggerEnable;
 #pragma warning disable 0169
 		static Delegate GetADecodeGetTriggerEnableHandler ()
 		{

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Device.Sdk
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']"
-	[global::Android.Runtime.Register ("device/sdk/RFIDManager", DoNotGenerateAcw=true)]
 	public partial class RFIDManager : global::Java.Lang.Object {
 #pragma warning disable 0169
 		/// <summary>

@@ -768,5 +768,747 @@ namespace Device.Sdk {
 			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.HwVersion;
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetHwVersion' and count(parameter)=0]"
+		public virtual unsafe int HwVersion {
+			[Register ("GetHwVersion", "()I", "GetGetHwVersionHandler")]
+			get {
+				const string __id = "GetHwVersion.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetIsOpenedHandler ()
+		{
+			if (cb_IsOpened == null)
+				cb_IsOpened = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsOpened);
+			return cb_IsOpened;
+		}
+
+		static bool n_IsOpened (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsOpened;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='IsOpened' and count(parameter)=0]"
+		public virtual unsafe bool IsOpened {
+			[Register ("IsOpened", "()Z", "GetIsOpenedHandler")]
+			get {
+				const string __id = "IsOpened.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetLBTStateHandler ()
+		{
+			if (cb_GetLBTState == null)
+				cb_GetLBTState = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetLBTState);
+			return cb_GetLBTState;
+		}
+
+		static int n_GetLBTState (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.LBTState;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetLBTState' and count(parameter)=0]"
+		public virtual unsafe int LBTState {
+			[Register ("GetLBTState", "()I", "GetGetLBTStateHandler")]
+			get {
+				const string __id = "GetLBTState.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetLcdOffHandler ()
+		{
+			if (cb_GetLcdOff == null)
+				cb_GetLcdOff = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetLcdOff);
+			return cb_GetLcdOff;
+		}
+
+		static int n_GetLcdOff (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.LcdOff;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetLcdOff' and count(parameter)=0]"
+		public virtual unsafe int LcdOff {
+			[Register ("GetLcdOff", "()I", "GetGetLcdOffHandler")]
+			get {
+				const string __id = "GetLcdOff.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetLinkProfileHandler ()
+		{
+			if (cb_GetLinkProfile == null)
+				cb_GetLinkProfile = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetLinkProfile);
+			return cb_GetLinkProfile;
+		}
+
+		static int n_GetLinkProfile (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.LinkProfile;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetLinkProfile' and count(parameter)=0]"
+		public virtual unsafe int LinkProfile {
+			[Register ("GetLinkProfile", "()I", "GetGetLinkProfileHandler")]
+			get {
+				const string __id = "GetLinkProfile.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetLocalDataCntHandler ()
+		{
+			if (cb_GetLocalDataCnt == null)
+				cb_GetLocalDataCnt = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetLocalDataCnt);
+			return cb_GetLocalDataCnt;
+		}
+
+		static int n_GetLocalDataCnt (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.LocalDataCnt;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetLocalDataCnt' and count(parameter)=0]"
+		public virtual unsafe int LocalDataCnt {
+			[Register ("GetLocalDataCnt", "()I", "GetGetLocalDataCntHandler")]
+			get {
+				const string __id = "GetLocalDataCnt.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetMaxPowerHandler ()
+		{
+			if (cb_GetMaxPower == null)
+				cb_GetMaxPower = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMaxPower);
+			return cb_GetMaxPower;
+		}
+
+		static int n_GetMaxPower (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.MaxPower;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetMaxPower' and count(parameter)=0]"
+		public virtual unsafe int MaxPower {
+			[Register ("GetMaxPower", "()I", "GetGetMaxPowerHandler")]
+			get {
+				const string __id = "GetMaxPower.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetOSVerHandler ()
+		{
+			if (cb_GetOSVer == null)
+				cb_GetOSVer = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetOSVer);
+			return cb_GetOSVer;
+		}
+
+		static IntPtr n_GetOSVer (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.OSVer);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetOSVer' and count(parameter)=0]"
+		public virtual unsafe string OSVer {
+			[Register ("GetOSVer", "()Ljava/lang/String;", "GetGetOSVerHandler")]
+			get {
+				const string __id = "GetOSVer.()Ljava/lang/String;";
+				try {
+					JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetOemInfoHandler ()
+		{
+			if (cb_GetOemInfo == null)
+				cb_GetOemInfo = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetOemInfo);
+			return cb_GetOemInfo;
+		}
+
+		static IntPtr n_GetOemInfo (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.OemInfo);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetOemInfo' and count(parameter)=0]"
+		public virtual unsafe string OemInfo {
+			[Register ("GetOemInfo", "()Ljava/lang/String;", "GetGetOemInfoHandler")]
+			get {
+				const string __id = "GetOemInfo.()Ljava/lang/String;";
+				try {
+					JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetPrefixHandler ()
+		{
+			if (cb_GetPrefix == null)
+				cb_GetPrefix = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPrefix);
+			return cb_GetPrefix;
+		}
+
+		static IntPtr n_GetPrefix (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Prefix);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetPrefix' and count(parameter)=0]"
+		public virtual unsafe string Prefix {
+			[Register ("GetPrefix", "()Ljava/lang/String;", "GetGetPrefixHandler")]
+			get {
+				const string __id = "GetPrefix.()Ljava/lang/String;";
+				try {
+					JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetResultTypeHandler ()
+		{
+			if (cb_GetResultType == null)
+				cb_GetResultType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetResultType);
+			return cb_GetResultType;
+		}
+
+		static int n_GetResultType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ResultType;
+		}
+
+		static Delegate GetSetResultType_IHandler ()
+		{
+			if (cb_SetResultType_I == null)
+				cb_SetResultType_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetResultType_I);
+			return cb_SetResultType_I;
+		}
+
+		static void n_SetResultType_I (IntPtr jnienv, IntPtr native__this, int value)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ResultType = value;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetResultType' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='SetResultType' and count(parameter)=1 and parameter[1][@type='int']]"
+		public virtual unsafe int ResultType {
+			[Register ("GetResultType", "()I", "GetGetResultTypeHandler")]
+			get {
+				const string __id = "GetResultType.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[Register ("SetResultType", "(I)V", "GetSetResultType_IHandler")]
+			set {
+				const string __id = "SetResultType.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetSearchListHandler ()
+		{
+			if (cb_GetSearchList == null)
+				cb_GetSearchList = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetSearchList);
+			return cb_GetSearchList;
+		}
+
+		static int n_GetSearchList (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.SearchList;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetSearchList' and count(parameter)=0]"
+		public virtual unsafe int SearchList {
+			[Register ("GetSearchList", "()I", "GetGetSearchListHandler")]
+			get {
+				const string __id = "GetSearchList.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetSuffixHandler ()
+		{
+			if (cb_GetSuffix == null)
+				cb_GetSuffix = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSuffix);
+			return cb_GetSuffix;
+		}
+
+		static IntPtr n_GetSuffix (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Suffix);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetSuffix' and count(parameter)=0]"
+		public virtual unsafe string Suffix {
+			[Register ("GetSuffix", "()Ljava/lang/String;", "GetGetSuffixHandler")]
+			get {
+				const string __id = "GetSuffix.()Ljava/lang/String;";
+				try {
+					JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetSuffix1Handler ()
+		{
+			if (cb_GetSuffix1 == null)
+				cb_GetSuffix1 = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSuffix1);
+			return cb_GetSuffix1;
+		}
+
+		static IntPtr n_GetSuffix1 (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Suffix1);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetSuffix1' and count(parameter)=0]"
+		public virtual unsafe string Suffix1 {
+			[Register ("GetSuffix1", "()Ljava/lang/String;", "GetGetSuffix1Handler")]
+			get {
+				const string __id = "GetSuffix1.()Ljava/lang/String;";
+				try {
+					JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetSuffix2Handler ()
+		{
+			if (cb_GetSuffix2 == null)
+				cb_GetSuffix2 = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSuffix2);
+			return cb_GetSuffix2;
+		}
+
+		static IntPtr n_GetSuffix2 (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Suffix2);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetSuffix2' and count(parameter)=0]"
+		public virtual unsafe string Suffix2 {
+			[Register ("GetSuffix2", "()Ljava/lang/String;", "GetGetSuffix2Handler")]
+			get {
+				const string __id = "GetSuffix2.()Ljava/lang/String;";
+				try {
+					JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetSuspendTimeoutHandler ()
+		{
+			if (cb_GetSuspendTimeout == null)
+				cb_GetSuspendTimeout = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetSuspendTimeout);
+			return cb_GetSuspendTimeout;
+		}
+
+		static int n_GetSuspendTimeout (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.SuspendTimeout;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetSuspendTimeout' and count(parameter)=0]"
+		public virtual unsafe int SuspendTimeout {
+			[Register ("GetSuspendTimeout", "()I", "GetGetSuspendTimeoutHandler")]
+			get {
+				const string __id = "GetSuspendTimeout.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetTagFocusHandler ()
+		{
+			if (cb_GetTagFocus == null)
+				cb_GetTagFocus = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetTagFocus);
+			return cb_GetTagFocus;
+		}
+
+		static int n_GetTagFocus (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.TagFocus;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetTagFocus' and count(parameter)=0]"
+		public virtual unsafe int TagFocus {
+			[Register ("GetTagFocus", "()I", "GetGetTagFocusHandler")]
+			get {
+				const string __id = "GetTagFocus.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetTerminatorTypeHandler ()
+		{
+			if (cb_GetTerminatorType == null)
+				cb_GetTerminatorType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetTerminatorType);
+			return cb_GetTerminatorType;
+		}
+
+		static int n_GetTerminatorType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.TerminatorType;
+		}
+
+		static Delegate GetSetTerminatorType_IHandler ()
+		{
+			if (cb_SetTerminatorType_I == null)
+				cb_SetTerminatorType_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetTerminatorType_I);
+			return cb_SetTerminatorType_I;
+		}
+
+		static void n_SetTerminatorType_I (IntPtr jnienv, IntPtr native__this, int value)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.TerminatorType = value;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetTerminatorType' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='SetTerminatorType' and count(parameter)=1 and parameter[1][@type='int']]"
+		public virtual unsafe int TerminatorType {
+			[Register ("GetTerminatorType", "()I", "GetGetTerminatorTypeHandler")]
+			get {
+				const string __id = "GetTerminatorType.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[Register ("SetTerminatorType", "(I)V", "GetSetTerminatorType_IHandler")]
+			set {
+				const string __id = "SetTerminatorType.(I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetTimerHandler ()
+		{
+			if (cb_GetTimer == null)
+				cb_GetTimer = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetTimer);
+			return cb_GetTimer;
+		}
+
+		static int n_GetTimer (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.Timer;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetTimer' and count(parameter)=0]"
+		public virtual unsafe int Timer {
+			[Register ("GetTimer", "()I", "GetGetTimerHandler")]
+			get {
+				const string __id = "GetTimer.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetTriggerModeHandler ()
+		{
+			if (cb_GetTriggerMode == null)
+				cb_GetTriggerMode = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetTriggerMode);
+			return cb_GetTriggerMode;
+		}
+
+		static int n_GetTriggerMode (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.TriggerMode;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetTriggerMode' and count(parameter)=0]"
+		public virtual unsafe int TriggerMode {
+			[Register ("GetTriggerMode", "()I", "GetGetTriggerModeHandler")]
+			get {
+				const string __id = "GetTriggerMode.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetTxDataFormatHandler ()
+		{
+			if (cb_GetTxDataFormat == null)
+				cb_GetTxDataFormat = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetTxDataFormat);
+			return cb_GetTxDataFormat;
+		}
+
+		static int n_GetTxDataFormat (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.TxDataFormat;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetTxDataFormat' and count(parameter)=0]"
+		public virtual unsafe int TxDataFormat {
+			[Register ("GetTxDataFormat", "()I", "GetGetTxDataFormatHandler")]
+			get {
+				const string __id = "GetTxDataFormat.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetTxPowerHandler ()
+		{
+			if (cb_GetTxPower == null)
+				cb_GetTxPower = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetTxPower);
+			return cb_GetTxPower;
+		}
+
+		static int n_GetTxPower (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.TxPower;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetTxPower' and count(parameter)=0]"
+		public virtual unsafe int TxPower {
+			[Register ("GetTxPower", "()I", "GetGetTxPowerHandler")]
+			get {
+				const string __id = "GetTxPower.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetGetVibStateHandler ()
+		{
+			if (cb_GetVibState == null)
+				cb_GetVibState = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetVibState);
+			return cb_GetVibState;
+		}
+
+		static int n_GetVibState (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.VibState;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='GetVibState' and count(parameter)=0]"
+		public virtual unsafe int VibState {
+			[Register ("GetVibState", "()I", "GetGetVibStateHandler")]
+			get {
+				const string __id = "GetVibState.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetBTFWUpdateHandler ()
+		{
+			if (cb_BTFWUpdate == null)
+				cb_BTFWUpdate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_BTFWUpdate);
+			return cb_BTFWUpdate;
+		}
+
+		static int n_BTFWUpdate (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.BTFWUpdate ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='BTFWUpdate' and count(parameter)=0]"
+		[Register ("BTFWUpdate", "()I", "GetBTFWUpdateHandler")]
+		public virtual unsafe int BTFWUpdate ()
+		{
+			const string __id = "BTFWUpdate.()I";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+		static Delegate GetBlockErase_Ldevice_common_rfid_AccessTag_Handler ()
+		{
+			if (cb_BlockErase_Ldevice_common_rfid_AccessTag_ == null)
+				cb_BlockErase_Ldevice_common_rfid_AccessTag_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_BlockErase_Ldevice_common_rfid_AccessTag_);
+			return cb_BlockErase_Ldevice_common_rfid_AccessTag_;
+		}
+
+		static int n_BlockErase_Ldevice_common_rfid_AccessTag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_acsTag)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Device.Common.Rfid.AccessTag acsTag = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.AccessTag> (native_acsTag, JniHandleOwnership.DoNotTransfer);
+			return __this.BlockErase (acsTag);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='BlockErase' and count(parameter)=1 and parameter[1][@type='device.common.rfid.AccessTag']]"
+		[Register ("BlockErase", "(Ldevice/common/rfid/AccessTag;)I", "GetBlockErase_Ldevice_common_rfid_AccessTag_Handler")]
+		public virtual unsafe int BlockErase (global::Device.Common.Rfid.AccessTag acsTag)
+		{
+			const string __id = "BlockErase.(Ldevice/common/rfid/AccessTag;)I";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((acsTag == null) ? IntPtr.Zero : ((global::Java.Lang.Object) acsTag).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (acsTag);
+			}
+		}
+
+		static Delegate GetBlockWrite_Ldevice_common_rfid_AccessTag_Handler ()
+		{
+			if (cb_BlockWrite_Ldevice_common_rfid_AccessTag_ == null)
+				cb_BlockWrite_Ldevice_common_rfid_AccessTag_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_BlockWrite_Ldevice_common_rfid_AccessTag_);
+			return cb_BlockWrite_Ldevice_common_rfid_AccessTag_;
+		}
+
+		static int n_BlockWrite_Ldevice_common_rfid_AccessTag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_acsTag)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Device.Common.Rfid.AccessTag acsTag = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.AccessTag> (native_acsTag, JniHandleOwnership.DoNotTransfer);
+			return __this.BlockWrite (acsTag);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='BlockWrite' and count(parameter)=1 and parameter[1][@type='device.common.rfid.AccessTag']]"
+		[Register ("BlockWrite", "(Ldevice/common/rfid/AccessTag;)I", "GetBlockWrite_Ldevice_common_rfid_AccessTag_Handler")]
+		public virtual unsafe int BlockWrite (global::Device.Common.Rfid.AccessTag acsTag)
+		{
+			const string __id = "BlockWrite.(Ldevice/common/rfid/AccessTag;)I";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((acsTag == null) ? IntPtr.Zero : ((global::Java.Lang.Object) acsTag).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (acsTag);
+			}
+		}
+
+		static Delegate GetClearAllSearchListHandler ()
+		{
+			if (cb_ClearAllSearchList == null)
+				cb_ClearAllSearchList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ClearAllSearchList);
+			return cb_ClearAllSearchList;
+		}
+
+		static int n_ClearAllSearchList (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.RFIDManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.RFIDManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ClearAllSearchList ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='RFIDManager']/method[@name='ClearAllSearchList' and count(parameter)=0]"
+		[Register ("ClearAllSearchList", "()I", "GetClearAllSearchListHandler")]
+		public virtual unsafe int ClearAllSearchList ()
+		{
+			const string __id = "ClearAllSearchList.()I";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
 	}
 }

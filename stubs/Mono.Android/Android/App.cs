@@ -71,15 +71,6 @@ namespace Android.App {
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-	public sealed partial class BroadcastReceiverAttribute : Attribute {
-		public string Name { get; set; }
-		public bool Exported { get; set; }
-		public bool Enabled { get; set; }
-		public string Permission { get; set; }
-		public string Label { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class ActivityAttribute : Attribute {
 		public string Name { get; set; }
 		public string Label { get; set; }

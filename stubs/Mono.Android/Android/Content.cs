@@ -27,6 +27,15 @@ namespace Android.Content {
 		AutoCreate = 1,
 	}
 
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class BroadcastReceiverAttribute : Attribute {
+		public string Name { get; set; }
+		public bool Exported { get; set; }
+		public bool Enabled { get; set; }
+		public string Permission { get; set; }
+		public string Label { get; set; }
+	}
+
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
 	public sealed partial class ComponentName : Java.Lang.Object {
 		public ComponentName (string pkg, string cls)

@@ -192,6 +192,7 @@ namespace Java.Interop {
 		}
 
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
+		public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => (sbyte) Get (encodedMember, self);
 		public char GetCharValue (string encodedMember, IJavaPeerable self) => (char) Get (encodedMember, self);
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
 		public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Get (encodedMember, self);
@@ -200,6 +201,7 @@ namespace Java.Interop {
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => JniInstanceMethods.Ref (Get (encodedMember, self));
 
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
+		public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, char value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);

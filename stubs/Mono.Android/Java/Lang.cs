@@ -125,14 +125,14 @@ namespace Java.Lang {
 	public sealed partial class Integer : Number {
 		public Integer (int value) : base (Jvm.New ("java/lang/Integer", value).Handle, JniHandleOwnership.TransferLocalRef) { }
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static implicit operator int (Integer value) => value.IntValue ();
+		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed partial class Long : Number {
 		public Long (long value) : base (Jvm.New ("java/lang/Long", value).Handle, JniHandleOwnership.TransferLocalRef) { }
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static implicit operator long (Long value) => value.LongValue ();
+		public static explicit operator long (Long value) => value.LongValue ();
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -42,8 +42,8 @@ namespace StandIn {
 			return Coerce (ret, Device (self, cls, name, types, ret, args));
 		}
 
-		static readonly Regex setter = new Regex ("^(?:(set)|(.*[a-z0-9_])(Set))([A-Z0-9_].*)$");
-		static readonly Regex getter = new Regex ("^(?:(get|is)|(.*[a-z0-9_])(Get|Is))([A-Z0-9_].*)$");
+		static readonly Regex setter = new Regex ("^(?:(set|Set)|(.*[a-z0-9_])(Set))([A-Z0-9_].*)$");
+		static readonly Regex getter = new Regex ("^(?:(get|is|Get|Is)|(.*[a-z0-9_])(Get|Is))([A-Z0-9_].*)$");
 		static readonly Regex licence = new Regex ("licen[cs]e|^activate", RegexOptions.IgnoreCase);
 
 		internal static string Key (string getterOrSetter, IEnumerable<object> leading, bool isSetter)
@@ -60,7 +60,7 @@ namespace StandIn {
 			// Listener arguments are kept by the receiving object, and dropped again by unregister/remove.
 			foreach (var a in args.OfType<JavaObject> ().Where (IsListener)) {
 				lock (gate) {
-					if (name.StartsWith ("unregister", StringComparison.OrdinalIgnoreCase) || name.StartsWith ("remove", StringComparison.OrdinalIgnoreCase))
+					if (name.IndexOf ("unregister", StringComparison.OrdinalIgnoreCase) >= 0 || name.StartsWith ("remove", StringComparison.OrdinalIgnoreCase))
 						holder.Listeners.Remove (a);
 					else if (!holder.Listeners.Contains (a))
 						holder.Listeners.Add (a);
@@ -159,8 +159,8 @@ namespace StandIn {
 			var parts = connector.Split (new [] { ':' }, 2);
 			var handlerType = declaring;
 			if (parts.Length == 2) {
+				// As on Android, the connector's type is found by its assembly-qualified name only.
 				handlerType = Type.GetType (parts [1].Trim ())
-					?? AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (parts [1].Split (',') [0].Trim ())).FirstOrDefault (x => x != null)
 					?? throw new TypeLoadException ("Connector type not found: " + parts [1]);
 			}
 			var handler = handlerType.GetMethod (parts [0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)

@@ -60,7 +60,10 @@ namespace StandIn {
 		/// <summary>The managed peer bound to this object, if any.</summary>
 		public IJavaObject Peer { get; internal set; }
 
-		public override string ToString () => Value is string s ? s : Class.Name + "@" + ((long) Handle).ToString ("x");
+		public override string ToString () =>
+			Value is string s ? s
+			: Value != null && Value.GetType ().IsPrimitive ? Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture)
+			: Class.Name + "@" + ((long) Handle).ToString ("x");
 	}
 
 	/// <summary>One call that reached the Java side, with its arguments as managed values.</summary>

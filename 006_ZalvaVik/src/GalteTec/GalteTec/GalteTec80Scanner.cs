@@ -232,6 +232,8 @@ namespace ZalvaVik.GalteTec.GalteTec
     public override void ShowSettings()
     {
       Intent intent = new Intent("device.common.LAUNCH_SCAN_SETTING");
+      // NewTask is needed because the context is a service, not an activity.
+      intent.AddFlags(ActivityFlags.NewTask);
       context.StartActivity(intent);
     }
 

@@ -7,7 +7,7 @@ namespace Device.Common.Rfid
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/method[@name='cmdSetInventoryTarget' and count(parameter)=1 and parameter[1][@type='int']]"
 		public unsafe int CmdSetInventoryTarget (int p0)
 		{
-			// The method ID is looked up once and cached in a static field. A JNI method ID stays
+			// The method ID is looked up once and cached in a field of this invoker. A JNI method ID stays
 			// valid while its class is loaded, so two threads that both look it up only repeat the
 			// work.
 			if (id_cmdSetInventoryTarget_I == IntPtr.Zero)

@@ -12,7 +12,7 @@ namespace Device.Common.Rfid {
 
 		public unsafe int CmdSetTagFocus (int p0)
 		{
-			// The method ID is looked up once on first use and then reused from the static field.
+			// The method ID is looked up once on first use and then reused from the invoker's field.
 			// The name and the "(I)I" signature must match the Java declaration exactly (one int
 			// argument, int result), or the lookup fails at that first call.
 			if (id_cmdSetTagFocus_I == IntPtr.Zero)

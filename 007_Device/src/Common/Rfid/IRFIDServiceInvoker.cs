@@ -11,7 +11,7 @@ namespace Device.Common.Rfid
 		/// </summary>
 		public unsafe int CmdSetBTConfig(int p0, string p1)
 		{
-			// The method ID is looked up once and cached in a static field, so later calls skip
+			// The method ID is looked up once and cached in a field of this invoker, so later calls skip
 			// the reflective lookup. The name and descriptor must match the Java method exactly,
 			// or GetMethodID fails.
 			if (id_cmdSetBTConfig_ILjava_lang_String_ == IntPtr.Zero)

@@ -5,7 +5,6 @@ using System;
 namespace Device.Common.Rfid
 {
 
-	[global::Android.Runtime.Register ("device/common/rfid/IRFIDService$Default", DoNotGenerateAcw=true)]
 	public partial class RFIDServiceDefault : global::Java.Lang.Object, global::Device.Common.Rfid.IRFIDService
 	{
 
