@@ -43,7 +43,7 @@ namespace StandIn {
 		{
 			var v = JavaSide.Setting (manager, getter, leading);
 			if (v == null)
-				lock (Jvm.presets)
+				lock (Jvm.gate)
 					Jvm.presets.TryGetValue (Manager + "#" + getter, out v);
 			return v == null ? 0 : Convert.ToInt32 (v);
 		}

@@ -16,19 +16,19 @@ namespace StandIn {
 		/// <summary>Installs a Java-side stand-in for a Java class (JNI name, e.g. "device/sdk/ScanManager").</summary>
 		public static void Define (string javaClass, JavaMethod body)
 		{
-			lock (Jvm.standIns)
+			lock (Jvm.gate)
 				Jvm.standIns [javaClass] = body;
 		}
 
 		/// <summary>What the device answers for a getter until something is set; javaClass "*" for any class.</summary>
 		public static void Preset (string javaClass, string getter, object value)
 		{
-			lock (Jvm.presets)
+			lock (Jvm.gate)
 				Jvm.presets [javaClass + "#" + getter] = value;
 		}
 
 		public static IReadOnlyList<JavaCall> CallLog {
-			get { lock (Jvm.log) return Jvm.log.ToList (); }
+			get { lock (Jvm.gate) return Jvm.log.ToList (); }
 		}
 
 		public static IEnumerable<JavaCall> Calls (string name) => CallLog.Where (c => c.Name == name);
@@ -50,7 +50,7 @@ namespace StandIn {
 		{
 			var o = Of (target);
 			var key = Jvm.Key (getter, leadingArgs.Select (Jvm.ToJava), false);
-			lock (Jvm.log)
+			lock (Jvm.gate)
 				return o.Settings.TryGetValue (key, out var v) ? Jvm.ToManaged (v, null) : null;
 		}
 

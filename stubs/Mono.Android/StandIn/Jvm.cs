@@ -82,7 +82,8 @@ namespace StandIn {
 	public delegate object JavaMethod (JavaObject self, string name, string signature, object [] args);
 
 	static partial class Jvm {
-		static readonly object gate = new object ();
+		/// <summary>Guards the whole table: objects, classes, settings, stand-ins, presets and the log.</summary>
+		internal static readonly object gate = new object ();
 		static long next = 0x1000;
 		static readonly Dictionary<IntPtr, JavaObject> objects = new Dictionary<IntPtr, JavaObject> ();
 		static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass> ();
@@ -321,7 +322,7 @@ namespace StandIn {
 			case IDictionary map: {
 				var d = new Dictionary<object, object> ();
 				foreach (DictionaryEntry e in map)
-					d [Key (ToJava (e.Key))] = ToJava (e.Value);
+					d [MapKey (ToJava (e.Key))] = ToJava (e.Value);
 				return New ("java/util/HashMap", d);
 			}
 			case IEnumerable list: {
@@ -335,7 +336,7 @@ namespace StandIn {
 		}
 
 		/// <summary>Map keys compare by content for strings and boxed numbers, as Java's equals does.</summary>
-		internal static object Key (object javaValue) => javaValue is JavaObject jo && jo.Value is string s ? new StringKey (s, jo) : javaValue;
+		internal static object MapKey (object javaValue) => javaValue is JavaObject jo && jo.Value is string s ? new StringKey (s, jo) : javaValue;
 
 		internal sealed class StringKey {
 			public readonly string Text;
