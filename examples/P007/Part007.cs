@@ -72,8 +72,8 @@ namespace Examples {
 			var rfidService = RFIDServiceStub.AsInterface (Java.Lang.Object.GetObject<Android.OS.IBinder> (JavaSide.New ("device/common/rfid/IRFIDService$Stub").Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
 			rfidService.CmdSetTxPower (27);
 			Console.WriteLine ($"5. clients: {device.GetType ().Name}.NtpServer={device.NtpServer} (service stored {JavaSide.Setting (deviceRemote, "getNtpServer")}), {scanner.GetType ().Name} sym25={scanner.ADecodeSymGetEnable (25)}, {rfidService.GetType ().Name} txPower={rfidService.CmdGetTxPower ()}");
-			var ownDevice = Service<OwnDeviceService> ();
-			var ownRfid = Service<OwnRfidService> ();
+			var ownDevice = DefaultMembers.Instance<OwnDeviceService> ();
+			var ownRfid = DefaultMembers.Instance<OwnRfidService> ();
 			Console.WriteLine ($"   managed stubs called from Java: getNtpServer={JavaSide.CallManaged (ownDevice, "getNtpServer", "()Ljava/lang/String;")} cmdGetTxPower={JavaSide.CallManaged (ownRfid, "cmdGetTxPower", "()I")}");
 			Console.WriteLine ($"   defaults: screenOff={new DeviceServiceDefault ().ScreenOffTimeout} ntp={new DeviceServiceDefault ().NtpServer ?? "null"} decode={new ScannerServiceDefault ().ADecodeGetDecodeEnable ()} txPower={new RFIDServiceDefault ().CmdGetTxPower ()}");
 		}
@@ -88,23 +88,6 @@ namespace Examples {
 
 		public abstract class OwnRfidService : RFIDServiceStub {
 			public override int CmdGetTxPower () => 30;
-		}
-
-		/// <summary>A service whose members the example leaves out answer Java's defaults.</summary>
-		static T Service<T> () where T : class
-		{
-			var module = System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly (new System.Reflection.AssemblyName ("Example" + typeof (T).Name), System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule ("m");
-			var type = module.DefineType (typeof (T).Name + "Impl", System.Reflection.TypeAttributes.Public, typeof (T));
-			type.DefineDefaultConstructor (System.Reflection.MethodAttributes.Public);
-			foreach (var m in typeof (T).GetMethods ().Where (m => m.IsAbstract)) {
-				var impl = type.DefineMethod (m.Name, System.Reflection.MethodAttributes.Public | System.Reflection.MethodAttributes.Virtual, m.ReturnType, m.GetParameters ().Select (p => p.ParameterType).ToArray ());
-				var il = impl.GetILGenerator ();
-				if (m.ReturnType != typeof (void))
-					il.Emit (System.Reflection.Emit.OpCodes.Ldloc, il.DeclareLocal (m.ReturnType));
-				il.Emit (System.Reflection.Emit.OpCodes.Ret);
-				type.DefineMethodOverride (impl, m);
-			}
-			return (T) Activator.CreateInstance (type.CreateType ());
 		}
 
 		class StateCallback : DecodeStateCallback {

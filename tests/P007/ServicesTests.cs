@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Reflection.Emit;
 using Android.OS;
 using Android.Runtime;
 using Device.Common;
 using Device.Common.Rfid;
+using Examples;
 using StandIn;
 using Xunit;
 
@@ -47,9 +46,9 @@ namespace Tests.P007 {
 		public void ManagedStubsAnswerTheJavaSide ()
 		{
 			JavaSide.Reset ();
-			var device = Service<NtpDeviceService> ();
+			var device = DefaultMembers.Instance<NtpDeviceService> ();
 			Assert.Equal ("ntp.local", JavaSide.CallManaged (device, "getNtpServer", "()Ljava/lang/String;"));
-			var rfid = Service<TxPowerRfidService> ();
+			var rfid = DefaultMembers.Instance<TxPowerRfidService> ();
 			Assert.Equal (30, JavaSide.CallManaged (rfid, "cmdGetTxPower", "()I"));
 			Assert.Same (rfid, RFIDServiceStub.AsInterface (rfid));
 		}
@@ -76,7 +75,7 @@ namespace Tests.P007 {
 			JavaSide.Preset ("*", "get24GHzChannelList", new [] { 1, 6, 11 });
 			Assert.Equal (new [] { 1, 6, 11 }, device.Get24GHzChannelList ());
 
-			var service = Service<NtpDeviceService> ();
+			var service = DefaultMembers.Instance<NtpDeviceService> ();
 			Assert.Equal (true, JavaSide.CallManaged (service, "addWifiSsidsToWhiteList", "(Ljava/util/List;)Z", new List<string> { "Dock" }));
 			Assert.Equal (new [] { "Dock" }, service.Ssids);
 			Assert.Equal (new [] { 36, 40 }, JavaSide.CallManaged (service, "get24GHzChannelList", "()[I"));
@@ -101,7 +100,7 @@ namespace Tests.P007 {
 			Assert.Equal (3, state.Last);
 
 			// A Java callback handed to a managed service reaches Java through IRFIDCallbackInvoker.
-			var service = Service<TxPowerRfidService> ();
+			var service = DefaultMembers.Instance<TxPowerRfidService> ();
 			var javaCallback = JavaSide.New ("device/common/rfid/IRFIDCallback");
 			Assert.Equal (true, JavaSide.CallManaged (service, "RegisterRFIDCallback", "(Ldevice/common/rfid/IRFIDCallback;)Z", javaCallback));
 			Assert.Same (javaCallback, JavaSide.LastCall ("onNotifyChangedState").Target);
@@ -132,23 +131,6 @@ namespace Tests.P007 {
 			public int Last = -1;
 			public void OnChangedState (int p0) => Last = p0;
 			public IBinder AsBinder () => null;
-		}
-
-		/// <summary>An instance of a service class whose members the test leaves out answer Java's defaults.</summary>
-		static T Service<T> () where T : class
-		{
-			var module = AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("P007" + typeof (T).Name), AssemblyBuilderAccess.Run).DefineDynamicModule ("m");
-			var type = module.DefineType (typeof (T).Name + "Service", TypeAttributes.Public, typeof (T));
-			type.DefineDefaultConstructor (MethodAttributes.Public);
-			foreach (var m in typeof (T).GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where (m => m.IsAbstract)) {
-				var impl = type.DefineMethod (m.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig, m.ReturnType, m.GetParameters ().Select (p => p.ParameterType).ToArray ());
-				var il = impl.GetILGenerator ();
-				if (m.ReturnType != typeof (void))
-					il.Emit (OpCodes.Ldloc, il.DeclareLocal (m.ReturnType));
-				il.Emit (OpCodes.Ret);
-				type.DefineMethodOverride (impl, m);
-			}
-			return (T) Activator.CreateInstance (type.CreateType ());
 		}
 	}
 }

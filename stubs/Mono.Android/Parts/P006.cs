@@ -41,11 +41,8 @@ namespace StandIn {
 
 		static int Get (string getter, params object [] leading)
 		{
-			var v = JavaSide.Setting (manager, getter, leading);
-			if (v == null)
-				lock (Jvm.gate)
-					Jvm.presets.TryGetValue (Manager + "#" + getter, out v);
-			return v == null ? 0 : Convert.ToInt32 (v);
+			var v = JavaSide.Setting (manager, getter, leading) ?? Jvm.Preset (manager.Class, getter);
+			return v == null || v == JavaSide.NotHandled ? 0 : Convert.ToInt32 (v);
 		}
 
 		static object OnManager (JavaObject self, string name, string signature, object [] args)

@@ -101,7 +101,8 @@ namespace StandIn {
 			return Default (ret);
 		}
 
-		static object Preset (JavaClass cls, string name)
+		/// <summary>What the device was preset with for a getter of a class (or of any class); NotHandled when nothing.</summary>
+		internal static object Preset (JavaClass cls, string name)
 		{
 			lock (gate) {
 				foreach (var c in cls.Lineage ().Concat (cls.Interfaces))
