@@ -25,9 +25,7 @@ namespace Android.App {
 		public abstract IBinder OnBind (Intent intent);
 		public virtual bool OnUnbind (Intent intent) => false;
 		public virtual void OnDestroy () { }
-		public void StopSelf () => Stopped = true;
-		/// <summary>Whether the service asked to be stopped.</summary>
-		public bool Stopped { get; private set; }
+		public void StopSelf () { }
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
@@ -35,7 +33,6 @@ namespace Android.App {
 		public Activity () { }
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
-		public virtual void Finish () { }
 	}
 
 	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
@@ -68,14 +65,6 @@ namespace Android.App {
 		public bool Enabled { get; set; } = true;
 		public string Permission { get; set; }
 		public string Label { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-	public sealed partial class ActivityAttribute : Attribute {
-		public string Name { get; set; }
-		public string Label { get; set; }
-		public bool MainLauncher { get; set; }
-		public bool Exported { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
@@ -136,13 +125,7 @@ namespace Android.Bluetooth {
 namespace Android.Graphics {
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public sealed partial class Rect : Java.Lang.Object {
-		public Rect () { }
-		public Rect (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public int Left { get; set; }
-		public int Top { get; set; }
-		public int Right { get; set; }
-		public int Bottom { get; set; }
 	}
 
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]

@@ -53,26 +53,15 @@ namespace Android.Content {
 	public partial class Intent : Java.Lang.Object {
 		public Intent () { }
 		public Intent (string action) { Action = action; }
-		public Intent (Context packageContext, Type type) { Component = new ComponentName (packageContext?.PackageName, ServiceName (type)); }
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		internal static string ServiceName (Type type) =>
-			type.GetCustomAttribute<ServiceAttribute> ()?.Name ?? type.GetCustomAttribute<BroadcastReceiverAttribute> ()?.Name ?? type.FullName;
 
 		public string Action { get; set; }
 		public ComponentName Component { get; set; }
-		public string Package { get; set; }
 		public ActivityFlags Flags { get; set; }
 		public Bundle Extras { get; private set; }
-		public ICollection<string> Categories { get; } = new List<string> ();
 
-		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetComponent (ComponentName component) { Component = component; return this; }
-		public Intent SetClassName (string packageName, string className) { Component = new ComponentName (packageName, className); return this; }
-		public Intent SetPackage (string packageName) { Package = packageName; return this; }
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
-		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
-		public Intent AddCategory (string category) { Categories.Add (category); return this; }
 
 		Intent Put (string name, object value)
 		{
@@ -82,35 +71,19 @@ namespace Android.Content {
 		}
 
 		public Intent PutExtra (string name, string value) => Put (name, value);
-		public Intent PutExtra (string name, int value) => Put (name, value);
-		public Intent PutExtra (string name, bool value) => Put (name, value);
-		public Intent PutExtra (string name, long value) => Put (name, value);
-		public Intent PutExtra (string name, byte [] value) => Put (name, value);
-		public Intent PutExtra (string name, string [] value) => Put (name, value);
-		public bool HasExtra (string name) => Extras != null && Extras.values.ContainsKey (name);
 		object Extra (string name) => Extras != null && Extras.values.TryGetValue (name, out var v) ? v : null;
 		public string GetStringExtra (string name) => Extra (name) as string;
-		public int GetIntExtra (string name, int defaultValue) => Extra (name) is int i ? i : defaultValue;
-		public bool GetBooleanExtra (string name, bool defaultValue) => Extra (name) is bool b ? b : defaultValue;
-		public long GetLongExtra (string name, long defaultValue) => Extra (name) is long l ? l : defaultValue;
-		public byte [] GetByteArrayExtra (string name) => Extra (name) as byte [];
-		public string [] GetStringArrayExtra (string name) => Extra (name) as string [];
 	}
 
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
 	public partial class IntentFilter : Java.Lang.Object {
 		readonly List<string> actions = new List<string> ();
-		readonly List<string> categories = new List<string> ();
 
 		public IntentFilter () { }
-		public IntentFilter (string action) { AddAction (action); }
 		protected IntentFilter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public void AddAction (string action) => actions.Add (action);
-		public void AddCategory (string category) => categories.Add (category);
 		public bool HasAction (string action) => actions.Contains (action);
-		public int CountActions () => actions.Count;
-		public string GetAction (int index) => actions [index];
 	}
 
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
@@ -135,7 +108,6 @@ namespace Android.Content {
 		internal AppInfo App { get; set; } = AppInfo.Own;
 
 		public virtual string PackageName => App.Package;
-		public virtual Context ApplicationContext => this;
 
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
 		{
@@ -266,7 +238,7 @@ namespace Android.Util {
 		Assert = 7,
 	}
 
-	/// <summary>Android's log; the stand-in keeps the lines (AndroidSide.Log) and writes them to stderr.</summary>
+	/// <summary>Android's log; the stand-in keeps the lines (AndroidSide.Log).</summary>
 	public static partial class Log {
 		internal static readonly List<string> lines = new List<string> ();
 
@@ -278,10 +250,7 @@ namespace Android.Util {
 			return line.Length;
 		}
 
-		public static int Verbose (string tag, string msg) => WriteLine (LogPriority.Verbose, tag, msg);
 		public static int Debug (string tag, string msg) => WriteLine (LogPriority.Debug, tag, msg);
-		public static int Info (string tag, string msg) => WriteLine (LogPriority.Info, tag, msg);
-		public static int Warn (string tag, string msg) => WriteLine (LogPriority.Warn, tag, msg);
 		public static int Error (string tag, string msg) => WriteLine (LogPriority.Error, tag, msg);
 	}
 

@@ -1,5 +1,5 @@
 // Stand-in for Android's android.os classes that the parts use: plain managed classes with their
-// behaviour in memory (Binder, an in-memory Parcel, Bundle, Build settings).
+// behaviour in memory (Binder, Bundle, Build settings).
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -56,50 +56,9 @@ namespace Android.OS {
 		Java.Lang.Object [] NewArray (int size);
 	}
 
-	/// <summary>An in-memory parcel: values are read back in the order they were written.</summary>
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed partial class Parcel : Java.Lang.Object {
-		readonly List<object> values = new List<object> ();
-		int position;
-
-		Parcel () { }
 		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public static Parcel Obtain () => new Parcel ();
-		public void Recycle () { values.Clear (); position = 0; }
-		public int DataPosition () => position;
-		public void SetDataPosition (int pos) => position = pos;
-		public int DataSize () => values.Count;
-
-		object Next () => position < values.Count ? values [position++] : null;
-		void Put (object v) { if (position < values.Count) values [position] = v; else values.Add (v); position++; }
-
-		public void WriteInt (int val) => Put (val);
-		public int ReadInt () => Next () is int i ? i : 0;
-		public void WriteLong (long val) => Put (val);
-		public long ReadLong () => Next () is long l ? l : 0;
-		public void WriteByte (sbyte val) => Put (val);
-		public sbyte ReadByte () => Next () is sbyte b ? b : (sbyte) 0;
-		public void WriteFloat (float val) => Put (val);
-		public float ReadFloat () => Next () is float f ? f : 0;
-		public void WriteDouble (double val) => Put (val);
-		public double ReadDouble () => Next () is double d ? d : 0;
-		public void WriteString (string val) => Put (val);
-		public string ReadString () => Next () as string;
-		public void WriteStringList (IList<string> val) => Put (val == null ? null : new List<string> (val));
-		public IList<string> CreateStringArrayList () => Next () as List<string>;
-		public void WriteStringArray (string [] val) => Put (val?.Clone ());
-		public string [] CreateStringArray () => Next () as string [];
-		public void WriteIntArray (int [] val) => Put (val?.Clone ());
-		public int [] CreateIntArray () => Next () as int [];
-		public void WriteByteArray (byte [] b) => Put (b?.Clone ());
-		public byte [] CreateByteArray () => Next () as byte [];
-		public void WriteStrongBinder (IBinder val) => Put (val);
-		public IBinder ReadStrongBinder () => Next () as IBinder;
-		public void WriteInterfaceToken (string interfaceName) => Put (interfaceName);
-		public void EnforceInterface (string interfaceName) => Next ();
-		public void WriteNoException () => Put (0);
-		public void ReadException () => Next ();
 	}
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
@@ -109,36 +68,12 @@ namespace Android.OS {
 		public Bundle () { }
 		internal Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public ICollection<string> KeySet () => values.Keys;
-		public bool ContainsKey (string key) => values.ContainsKey (key);
-		public void Remove (string key) => values.Remove (key);
-		public int Size () => values.Count;
-		public void PutString (string key, string value) => values [key] = value;
-		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
-		public void PutInt (string key, int value) => values [key] = value;
-		public int GetInt (string key, int defaultValue = 0) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
-		public void PutBoolean (string key, bool value) => values [key] = value;
-		public bool GetBoolean (string key, bool defaultValue = false) => values.TryGetValue (key, out var v) && v is bool b ? b : defaultValue;
-		public void PutLong (string key, long value) => values [key] = value;
-		public long GetLong (string key, long defaultValue = 0) => values.TryGetValue (key, out var v) && v is long l ? l : defaultValue;
 	}
 
-	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
-	public sealed partial class Looper : Java.Lang.Object {
-		static Looper main;
-		Looper () { }
-		internal Looper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Looper MainLooper => main ??= new Looper ();
-		public static Looper MyLooper () => MainLooper;
-	}
-
-	/// <summary>Runs what is posted at once, on the caller's thread (the stand-in has one looper).</summary>
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object {
 		public Handler () { }
-		public Handler (Looper looper) { }
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public bool Post (Action action) { action (); return true; }
 	}
 
 	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]
@@ -163,10 +98,5 @@ namespace Android.OS {
 	public static partial class Build {
 		public static string Model { get; internal set; } = "";
 		public static string Serial { get; internal set; } = "unknown";
-		public static string Manufacturer { get; internal set; } = "";
-
-		public static partial class VERSION {
-			public static int SdkInt { get; internal set; } = 30;
-		}
 	}
 }

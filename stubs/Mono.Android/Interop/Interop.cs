@@ -126,28 +126,18 @@ namespace Java.Interop {
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, false);
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters, false);
-		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) Call (encodedMember, self, parameters, false);
 		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) Call (encodedMember, self, parameters, false);
-		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short) Call (encodedMember, self, parameters, false);
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters, false);
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Call (encodedMember, self, parameters, false);
-		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Call (encodedMember, self, parameters, false);
 		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double) Call (encodedMember, self, parameters, false);
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Call (encodedMember, self, parameters, false));
 
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, true);
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters, true);
-		public char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) Call (encodedMember, self, parameters, true);
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters, true);
 		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Call (encodedMember, self, parameters, true);
 		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Call (encodedMember, self, parameters, true);
-		public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double) Call (encodedMember, self, parameters, true);
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Call (encodedMember, self, parameters, true));
-
-		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, false);
-		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters, false);
-		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters, false);
-		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Call (encodedMember, self, parameters, false));
 
 		internal static JniObjectReference Ref (object javaValue) => new JniObjectReference (Jvm.HandleOf (javaValue as JavaObject));
 	}
@@ -164,10 +154,7 @@ namespace Java.Interop {
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Call (encodedMember, parameters);
-		public char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => (char) Call (encodedMember, parameters);
 		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Call (encodedMember, parameters);
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) Call (encodedMember, parameters);
-		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => (double) Call (encodedMember, parameters);
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => JniInstanceMethods.Ref (Call (encodedMember, parameters));
 	}
 
@@ -193,20 +180,12 @@ namespace Java.Interop {
 
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
 		public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => (sbyte) Get (encodedMember, self);
-		public char GetCharValue (string encodedMember, IJavaPeerable self) => (char) Get (encodedMember, self);
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
-		public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Get (encodedMember, self);
-		public float GetSingleValue (string encodedMember, IJavaPeerable self) => (float) Get (encodedMember, self);
-		public double GetDoubleValue (string encodedMember, IJavaPeerable self) => (double) Get (encodedMember, self);
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => JniInstanceMethods.Ref (Get (encodedMember, self));
 
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, char value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, value.IsValid ? Jvm.Get (value.Handle) : null);
 	}
 
@@ -230,13 +209,9 @@ namespace Java.Interop {
 				c.Fields [name] = Jvm.Coerce (sig, value);
 		}
 
-		public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
 		public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
-		public long GetInt64Value (string encodedMember) => (long) Get (encodedMember);
 		public JniObjectReference GetObjectValue (string encodedMember) => JniInstanceMethods.Ref (Get (encodedMember));
-		public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
 		public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
-		public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
 		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, value.IsValid ? Jvm.Get (value.Handle) : null);
 	}
 

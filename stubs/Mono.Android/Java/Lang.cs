@@ -150,9 +150,7 @@ namespace Java.Lang {
 namespace Java.IO {
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public partial class File : Java.Lang.Object {
-		public File (string pathname) : base (Jvm.New ("java/io/File", pathname).Handle, JniHandleOwnership.TransferLocalRef) { }
 		protected File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Path => (string) Jvm.Get (Handle).Value;
 	}
 }
 

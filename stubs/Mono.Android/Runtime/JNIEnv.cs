@@ -44,15 +44,11 @@ namespace Android.Runtime {
 		public static string GetClassNameFromInstance (IntPtr jobject) => Jvm.Get (jobject).Class.Name.Replace ('/', '.');
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (name, signature);
 
 		// ---- construction ----
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] constructorParameters) =>
 			Jvm.New (jniClassName).Handle;
-
-		public static IntPtr StartCreateInstance (Type type, string signature, params JValue [] constructorParameters) =>
-			Jvm.New (Jvm.ClassFor (type)).Handle;
 
 		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue [] constructorParameters)
 		{
@@ -78,12 +74,6 @@ namespace Android.Runtime {
 				return Call (jobject, jmethod, p);
 		}
 
-		static object CallStatic (IntPtr jclass, IntPtr jmethod, JValue* args)
-		{
-			var (name, sig) = Jvm.Method (jmethod);
-			return Jvm.Invoke (null, Jvm.ClassOf (jclass), name, sig, Decode (sig, args), false);
-		}
-
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, (JValue*) null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms);
@@ -99,23 +89,15 @@ namespace Android.Runtime {
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, (JValue*) null);
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms);
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (char) Call (jobject, jmethod, parms);
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, (JValue*) null);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jvm.HandleOf (Call (jobject, jmethod, (JValue*) null) as JavaObject);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.HandleOf (Call (jobject, jmethod, parms) as JavaObject);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Jvm.HandleOf (Call (jobject, jmethod, parms) as JavaObject);
 
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) CallStatic (jclass, jmethod, parms);
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) CallStatic (jclass, jmethod, parms);
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Jvm.HandleOf (CallStatic (jclass, jmethod, parms) as JavaObject);
-
 		// ---- arrays ----
 
 		public static IntPtr NewArray<T> (T [] array) => array == null ? IntPtr.Zero : ((JavaObject) Jvm.ToJava (array)).Handle;
-
-		public static IntPtr NewArray (Array array, Type elementType) => array == null ? IntPtr.Zero : ((JavaObject) Jvm.ToJava (array)).Handle;
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
@@ -124,8 +106,6 @@ namespace Android.Runtime {
 		}
 
 		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) Jvm.Get (array_ptr).Value).Length;
 
 		/// <summary>Copies a Java array into a managed one.</summary>
 		public static void CopyArray<T> (IntPtr src, T [] dest)
@@ -141,20 +121,6 @@ namespace Android.Runtime {
 		{
 			if (src == null || dest == IntPtr.Zero)
 				return;
-			var o = Jvm.Get (dest);
-			var fresh = (JavaObject) Jvm.ToJava (src);
-			var target = (Array) o.Value;
-			Array.Copy ((Array) fresh.Value, target, Math.Min (target.Length, src.Length));
-		}
-
-		public static void CopyArray (IntPtr src, Array dest, Type elementType)
-		{
-			var items = GetArray (src, JniHandleOwnership.DoNotTransfer, elementType);
-			Array.Copy (items, dest, Math.Min (items.Length, dest.Length));
-		}
-
-		public static void CopyArray (Array src, Type elementType, IntPtr dest)
-		{
 			var o = Jvm.Get (dest);
 			var fresh = (JavaObject) Jvm.ToJava (src);
 			var target = (Array) o.Value;

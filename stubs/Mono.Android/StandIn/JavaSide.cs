@@ -54,10 +54,6 @@ namespace StandIn {
 				return o.Settings.TryGetValue (key, out var v) ? Jvm.ToManaged (v, null) : null;
 		}
 
-		/// <summary>A static setting of a Java class (set through a static setter).</summary>
-		public static object StaticSetting (string javaClass, string getter, params object [] leadingArgs) =>
-			Setting (Jvm.Class (javaClass).ClassObject, getter, leadingArgs);
-
 		/// <summary>The managed peers of the listeners an object keeps.</summary>
 		public static IReadOnlyList<object> Listeners (object target) =>
 			Of (target).Listeners.Select (l => (object) Jvm.PeerOf (l)).ToList ();
