@@ -84,6 +84,7 @@ namespace Android.Content {
 
 		public void AddAction (string action) => actions.Add (action);
 		public bool HasAction (string action) => actions.Contains (action);
+		internal bool SameActions (IntentFilter other) => actions.ToHashSet ().SetEquals (other.actions);
 	}
 
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
@@ -111,8 +112,10 @@ namespace Android.Content {
 
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
 		{
+			// As Android does, a receiver registered again with the same actions is delivered to once.
 			lock (Framework.receivers)
-				Framework.receivers.Add ((receiver, filter, this));
+				if (!Framework.receivers.Exists (r => r.receiver == receiver && r.filter.SameActions (filter)))
+					Framework.receivers.Add ((receiver, filter, this));
 			return null;
 		}
 

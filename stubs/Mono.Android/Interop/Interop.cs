@@ -111,17 +111,19 @@ namespace Java.Interop {
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			var o = Jvm.Get (self.PeerReference.Handle);
-			Jvm.Invoke (o, members.Class, "<init>", constructorSignature, JniPeerMembers.Args (constructorSignature, parameters), false);
+			Jvm.Invoke (o, members.Class, "<init>", constructorSignature, JniPeerMembers.Args (constructorSignature, parameters));
 		}
 
-		object Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool dispatchToManaged)
+		object Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool isAbstract)
 		{
 			var (name, sig) = JniPeerMembers.Split (encodedMember);
 			var o = Jvm.Get (self.PeerReference.Handle) ?? throw new ObjectDisposedException (self.GetType ().FullName);
-			// A managed subclass calling the binding member reaches the Java implementation of the
-			// binding's class, never its own override again.
-			var start = self.GetType () == members.ManagedPeerType ? o.Class : members.Class;
-			return Jvm.Invoke (o, dispatchToManaged ? o.Class : start, name, sig, JniPeerMembers.Args (sig, parameters), dispatchToManaged);
+			// As Android's binding runtime does: an abstract member, or a peer of the members' own type,
+			// calls virtually; any other starts at the class of its own JniPeerMembers (a bound
+			// subclass's own; a managed subclass's nearest bound class, so it never reaches its own
+			// override again).
+			var start = isAbstract || self.GetType () == members.ManagedPeerType ? o.Class : self.JniPeerMembers.Class;
+			return Jvm.Invoke (o, start, name, sig, JniPeerMembers.Args (sig, parameters));
 		}
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, false);
@@ -149,7 +151,7 @@ namespace Java.Interop {
 		object Call (string encodedMember, JniArgumentValue* parameters)
 		{
 			var (name, sig) = JniPeerMembers.Split (encodedMember);
-			return Jvm.Invoke (null, members.Class, name, sig, JniPeerMembers.Args (sig, parameters), false);
+			return Jvm.Invoke (null, members.Class, name, sig, JniPeerMembers.Args (sig, parameters));
 		}
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);

@@ -19,7 +19,7 @@ namespace Java.Lang {
 				return;
 			SetHandle (Jvm.New (Jvm.ClassFor (GetType ())).Handle, JniHandleOwnership.TransferLocalRef);
 			var o = Jvm.Get (handle);
-			Jvm.Invoke (o, o.Class, "<init>", "()V", new object [0], false);
+			Jvm.Invoke (o, o.Class, "<init>", "()V", new object [0]);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -87,7 +87,7 @@ namespace Java.Lang {
 			var o = Jvm.Get (handle);
 			if (o == null)
 				return GetType ().FullName;
-			return JNIEnv.GetString (JniInstanceMethods.Ref (Jvm.Invoke (o, o.Class, "toString", "()Ljava/lang/String;", new object [0], false)).Handle, JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JniInstanceMethods.Ref (Jvm.Invoke (o, o.Class, "toString", "()Ljava/lang/String;", new object [0])).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		public void Dispose ()

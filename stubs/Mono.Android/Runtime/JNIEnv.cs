@@ -54,7 +54,7 @@ namespace Android.Runtime {
 		{
 			var o = Jvm.Get (instance);
 			fixed (JValue* p = constructorParameters)
-				Jvm.Invoke (o, o.Class, "<init>", signature, Decode (signature, p), false);
+				Jvm.Invoke (o, o.Class, "<init>", signature, Decode (signature, p));
 		}
 
 		// ---- calls: virtual, so a managed subclass's override answers ----
@@ -65,7 +65,7 @@ namespace Android.Runtime {
 		{
 			var (name, sig) = Jvm.Method (jmethod);
 			var o = Jvm.Get (jobject) ?? throw new NullReferenceException ("Java call on a null object: " + name);
-			return Jvm.Invoke (o, o.Class, name, sig, Decode (sig, args), true);
+			return Jvm.Invoke (o, o.Class, name, sig, Decode (sig, args));
 		}
 
 		static object Call (IntPtr jobject, IntPtr jmethod, JValue [] args)

@@ -14,21 +14,18 @@ namespace StandIn {
 
 		/// <summary>
 		/// A call from managed code. start is the class whose implementation is looked for first
-		/// (the object's own class for a virtual call); managed says whether a managed override of
-		/// a managed subclass may answer (a virtual call through an Invoker or an abstract member).
+		/// (the object's own class for a virtual call).
 		/// </summary>
-		internal static object Invoke (JavaObject self, JavaClass start, string name, string sig, object [] args, bool managed)
+		internal static object Invoke (JavaObject self, JavaClass start, string name, string sig, object [] args)
 		{
 			var (types, ret) = Parse (sig);
 			var cls = start ?? self?.Class;
 			lock (gate)
 				log.Add (new JavaCall { Class = cls?.Name, Name = name, Signature = sig, Target = self, Static = self == null, Args = args.Select (a => ToManaged (a, null)).ToArray () });
 
-			if (managed && self != null && self.Class.IsManagedSubclass) {
-				var peer = PeerOf (self);
-				if (peer != null && FindConnector (peer.GetType (), name, sig) != null)
-					return Coerce (ret, CallManaged (self, name, sig, args));
-			}
+			// An AIDL Default class answers Java's defaults to every call, whatever came before.
+			if (self != null && self.Class.Name.EndsWith ("$Default", StringComparison.Ordinal))
+				return Coerce (ret, Default (ret));
 			foreach (var c in cls.Lineage ().Concat (cls.Interfaces)) {
 				JavaMethod body;
 				lock (gate)
@@ -42,16 +39,27 @@ namespace StandIn {
 			return Coerce (ret, Device (self, cls, name, types, ret, args));
 		}
 
-		static readonly Regex setter = new Regex ("^(?:(set|Set)|(.*[a-z0-9_])(Set))([A-Z0-9_].*)$");
+		static readonly Regex setter = new Regex ("^(?:(set|Set|enable|Enable)|(.*[a-z0-9_])(Set))([A-Z0-9_].*)$");
 		static readonly Regex getter = new Regex ("^(?:(get|is|Get|Is)|(.*[a-z0-9_])(Get|Is))([A-Z0-9_].*)$");
+		static readonly Regex remover = new Regex ("^(?:(remove|Remove)|(.*[a-z0-9_])(Remove))([A-Z0-9_].*)$");
 		static readonly Regex licence = new Regex ("licen[cs]e|^activate", RegexOptions.IgnoreCase);
+		// What a getter's name may add to its setter's: LEDEnableState, BarcodeTypeEnabled, LocationEnable.
+		static readonly Regex stateSuffix = new Regex ("(?:Enabled?)?(?:State)?\\($");
 
-		internal static string Key (string getterOrSetter, IEnumerable<object> leading, bool isSetter)
+		internal static string Key (string getterOrSetter, IEnumerable<object> leading, bool isSetter) =>
+			Key (isSetter ? setter : getter, getterOrSetter, leading);
+
+		static string Key (Regex kind, string name, IEnumerable<object> leading)
 		{
-			var m = (isSetter ? setter : getter).Match (getterOrSetter);
-			var b = m.Success ? m.Groups [2].Value + "*" + m.Groups [4].Value : getterOrSetter;
+			var m = kind.Match (name);
+			var b = m.Success ? m.Groups [2].Value + "*" + m.Groups [4].Value : name;
 			return b + "(" + string.Join (",", leading.Select (a => Show (ToManaged (a, null)))) + ")";
 		}
+
+		/// <summary>A key's name part, up to its "(", with a trailing State, Enabled or Enable dropped.</summary>
+		static string Base (string key) => stateSuffix.Replace (key.Substring (0, key.IndexOf ('(') + 1), "(");
+		/// <summary>A key's leading arguments, from its "(".</summary>
+		static string Leading (string key) => key.Substring (key.IndexOf ('('));
 
 		/// <summary>The plain stand-in device.</summary>
 		static object Device (JavaObject self, JavaClass cls, string name, List<string> types, string ret, object [] args)
@@ -85,14 +93,33 @@ namespace StandIn {
 			if (name == "toString" && ret == "Ljava/lang/String;" && self != null)
 				return New ("java/lang/String", self.ToString ());
 			if (args.Length > 0 && setter.IsMatch (name)) {
-				lock (gate)
-					holder.Settings [Key (name, args.Take (args.Length - 1), true)] = args [args.Length - 1];
+				var key = Key (name, args.Take (args.Length - 1), true);
+				lock (gate) {
+					// Written last, so it is found last by a getter that leaves out the leading arguments.
+					holder.Settings.Remove (key);
+					holder.Settings.Add (key, args [args.Length - 1]);
+				}
 				return ret == "Z" ? true : Default (ret);
 			}
+			// remove<X>() forgets what was stored for <X>.
+			if (args.Length == 0 && remover.IsMatch (name)) {
+				var b = Base (Key (remover, name, args));
+				lock (gate)
+					foreach (var k in holder.Settings.Keys.Where (k => Base (k) == b).ToList ())
+						holder.Settings.Remove (k);
+				return Default (ret);
+			}
 			if (ret != "V" && getter.IsMatch (name)) {
+				var key = Key (name, args, false);
 				lock (gate) {
-					if (holder.Settings.TryGetValue (Key (name, args, false), out var v))
+					if (holder.Settings.TryGetValue (key, out var v))
 						return v;
+					// Else what was stored under the name less State/Enabled/Enable, with the same
+					// leading arguments, or with any when the getter takes none.
+					var b = Base (key);
+					foreach (var s in holder.Settings.Reverse ())
+						if (Base (s.Key) == b && (args.Length == 0 || Leading (s.Key) == Leading (key)))
+							return s.Value;
 				}
 				var p = Preset (cls, name);
 				if (p != NotHandled)

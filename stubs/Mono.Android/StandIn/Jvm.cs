@@ -54,7 +54,7 @@ namespace StandIn {
 		public object Value { get; set; }
 		public Dictionary<string, object> Fields { get; } = new Dictionary<string, object> ();
 		/// <summary>What the plain device stored through setters, by getter key.</summary>
-		public Dictionary<string, object> Settings { get; } = new Dictionary<string, object> ();
+		public OrderedDictionary<string, object> Settings { get; } = new OrderedDictionary<string, object> ();
 		/// <summary>Listeners and callbacks this object keeps.</summary>
 		public List<JavaObject> Listeners { get; } = new List<JavaObject> ();
 		/// <summary>The managed peer bound to this object, if any.</summary>
