@@ -31,17 +31,6 @@ namespace CO.KR.Bluebird.Sled {
 			protected BCCommonResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
-
-			[Register (".ctor", "()V", "")]
-			public unsafe BCCommonResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				if (Handle != IntPtr.Zero)
-					return;
-
-				var reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			}
 		}
 
 		[Register ("co/kr/bluebird/sled/SDConsts$RFCommonResult", DoNotGenerateAcw = true)]
@@ -106,17 +95,6 @@ namespace CO.KR.Bluebird.Sled {
 
 			protected SDCommonResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
-			}
-
-			[Register (".ctor", "()V", "")]
-			public unsafe SDCommonResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				if (Handle != IntPtr.Zero)
-					return;
-
-				var reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 		}
 	}

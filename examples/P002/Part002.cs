@@ -88,7 +88,7 @@ namespace Examples {
 			sled.SD_SetTriggerKeyEnable (SDConsts.SDTriggerKeyState.Disable);
 			sled.SD_SetTriggerMode (SDConsts.SDTriggerMode.Barcode);
 			sled.SD_SetAutoSleepTimeout (SDConsts.SDSleepTimeout.Min5);
-			Console.WriteLine ($"  buzzer {sled.SD_GetBuzzerLevel ()}, LED {JavaSide.Setting (sled, "SD_GetLEDEnable")}, trigger key {JavaSide.Setting (sled, "SD_GetTriggerKeyEnable")}, trigger mode {sled.SD_GetTriggerMode ()}, sleep {sled.SD_GetAutoSleepTimeout ()}");
+			Console.WriteLine ($"  buzzer {sled.SD_GetBuzzerLevel ()}, LED {sled.SD_GetLEDEnableState ()}, trigger key {sled.SD_GetTriggerKeyEnableState ()}, trigger mode {sled.SD_GetTriggerMode ()}, sleep {sled.SD_GetAutoSleepTimeout ()}");
 			Console.WriteLine ($"  version {sled.SD_GetVersion ()}, serial {sled.SD_GetSerialNumber ()}");
 
 			Console.WriteLine ("6. barcode");
@@ -97,7 +97,7 @@ namespace Examples {
 			bc.SB_SetParamValue (SDConsts.SBParam.Code128, 1);
 			bc.SB_StartScan (true);
 			Show ("SB_StartScan");
-			Console.WriteLine ($"  revision {bc.SB_GetRevision ()}, trigger mode {bc.SB_GetBarcodeTriggerMode ()}, Code128 {JavaSide.Setting (bc, "SB_GetParamValue", SDConsts.SBParam.Code128)}");
+			Console.WriteLine ($"  revision {bc.SB_GetRevision ()}, trigger mode {bc.SB_GetBarcodeTriggerMode ()}, Code128 {bc.SB_GetParamValue (SDConsts.SBParam.Code128)}");
 
 			Console.WriteLine ("7. SDConsts and BTReader");
 			Console.WriteLine ($"  BarcodeRead msg {SDConsts.SBCmdMsg.BarcodeRead}, SB success {SDConsts.SBResult.Success}, ACL connected {SDConsts.BTCmdMsg.SledBtAclConnected}");

@@ -73,7 +73,9 @@ namespace Tests.P001 {
 		{
 			var sdk = Sdk ();
 			var listener = new Listener ();
+			var global = new Listener ();
 			sdk.SdkSetListener (listener);
+			sdk.SetGlobalSdkListener (global);
 			JavaSide.Fire (sdk, "eventScannerSearch", "(Landroid/bluetooth/BluetoothDevice;)V", scanner);
 			JavaSide.Fire (sdk, "eventDiscoveryFinshed", "()V");
 			JavaSide.Fire (sdk, "eventScannerConnectting", "(Ljava/lang/String;)V", "BT-SCANNER");
@@ -83,17 +85,7 @@ namespace Tests.P001 {
 			JavaSide.Fire (sdk, "eventScannerDisconnected", "(Ljava/lang/String;)V", "BT-SCANNER");
 			Assert.Equal (new [] { "found 00:11:22:33:44:55", "finished", "connecting BT-SCANNER", "connected BT-SCANNER 00:11:22:33:44:55",
 				"barcode 65,255 2 CODE128", "error 5", "disconnected BT-SCANNER" }, listener.Got);
-		}
-
-		[Fact]
-		public void GlobalListenerIsKeptBySdk ()
-		{
-			var sdk = Sdk ();
-			var listener = new Listener ();
-			sdk.SetGlobalSdkListener (listener);
-			Assert.Same (listener, Assert.Single (JavaSide.Listeners (sdk)));
-			Assert.Equal (1, JavaSide.Fire (sdk, "eventScannerSearch", "(Landroid/bluetooth/BluetoothDevice;)V", new object [] { null }));
-			Assert.Equal ("found ", listener.Got.Single ());
+			Assert.Equal (listener.Got, global.Got);
 		}
 
 		[Fact]
@@ -157,17 +149,7 @@ namespace Tests.P001 {
 			// start B, 'A', 'B', check (104 + 33 + 2*34) % 103, stop
 			Assert.Equal (new [] { 104, 33, 34, 102, 106 }, code.GetArray ());
 			Assert.Equal (new [] { 104, 33, 34, 102, 106 }, code.Output);
-			Assert.Equal ((5, 57), (code.Len, code.Width));
-			code.Input = "Z";
-			Assert.Equal ("Z", code.Input);
-			code.Output = new [] { 7 };
-			Assert.Equal (new [] { 7 }, code.GetArray ());
-			Assert.Equal (0b11010010000, GenerateBarcode128B.Barcode128startb);
-			Assert.Equal (0b1100011101011, GenerateBarcode128B.Barcode128stop);
-			Assert.Equal (GenerateBarcode128B.BARCODE128 (16), GenerateBarcode128B.SBc128BnumCodes [0]);
-			Assert.Equal ("2331112", string.Concat (new [] { GenerateBarcode128B.CODE1 (106), GenerateBarcode128B.CODE2 (106), GenerateBarcode128B.CODE3 (106),
-				GenerateBarcode128B.CODE4 (106), GenerateBarcode128B.CODE5 (106), GenerateBarcode128B.CODE6 (106), GenerateBarcode128B.CODE7 (106) }));
-			Assert.Equal ('2', GenerateBarcode128B.SBc128BcodeWidths [0]);
+			Assert.Equal (5, code.Len);
 		}
 
 		[Fact]

@@ -115,8 +115,7 @@ namespace Tests.P002 {
 			sled.SD_SetTriggerMode (SDConsts.SDTriggerMode.Barcode);
 			sled.SD_SetAutoSleepTimeout (SDConsts.SDSleepTimeout.Min5);
 			Assert.Equal (new [] { 2, 1, 5 }, new [] { sled.SD_GetBuzzerLevel (), sled.SD_GetTriggerMode (), sled.SD_GetAutoSleepTimeout () });
-			Assert.Equal (1, JavaSide.Setting (sled, "SD_GetLEDEnable"));
-			Assert.Equal (0, JavaSide.Setting (sled, "SD_GetModeKeyEnable"));
+			Assert.Equal ((1, 0), (sled.SD_GetLEDEnableState (), sled.SD_GetModeKeyEnableState ()));
 			Assert.Equal ("2.1.7", sled.SD_GetVersion ());
 			Assert.Equal ("SLED-0042", sled.SD_GetSerialNumber ());
 		}
@@ -131,17 +130,15 @@ namespace Tests.P002 {
 			bc.SB_SetBarcodePresetValue (4, "on");
 			bc.SB_StartScan (true);
 			Assert.Equal (SDConsts.SBBarcodeTriggerMode.Pulse, bc.SB_GetBarcodeTriggerMode ());
-			Assert.Equal (1, JavaSide.Setting (bc, "SB_GetParamValue", SDConsts.SBParam.Code128));
+			Assert.Equal (1, bc.SB_GetParamValue (SDConsts.SBParam.Code128));
 			Assert.Equal ("on", bc.SB_GetBarcodePresetValue (4));
 			Assert.Equal (new object [] { true }, Args ("SB_StartScan"));
 		}
 
 		[Fact]
-		public void SdConstsAndAHandedBTReaderWorkThroughTheirBindings ()
+		public void AHandedBTReaderWorksThroughItsBinding ()
 		{
 			Sled ();
-			Assert.Equal (Pkg + "SDConsts$SDResult", JavaSide.Of (new SDConsts.SDResult ()).ClassName);
-			Assert.Equal (Pkg + "SDConsts$SBResult", JavaSide.Of (new SDConsts.SBResult ()).ClassName);
 			var bt = Handed<AbstractReader> ("BTReader");
 			Assert.IsType<BTReader> (bt);
 			Assert.Equal (0, JavaSide.CallManaged (bt, "RF_PerformInventory", "(ZZZ)I", true, false, true));

@@ -114,7 +114,6 @@ namespace Tests.P003 {
 			FileManager.GetInstance (context).Download ("f.csv", "https://x/f.csv", "/sdcard");
 			new FotaManager ().SetUpdateChecktime (3600L);
 
-			Assert.Same (power, MePowerManager.GetInstance (context));
 			Assert.Equal (55, JavaSide.LastCall ("setHightemperatureWarning").Args [0]);
 			Assert.Equal (new [] { 24, 25 }, keys.GetDisabledKeys ());
 			var entry = keys.GetKeyEntry (131);

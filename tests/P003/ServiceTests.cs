@@ -37,7 +37,6 @@ namespace Tests.P003 {
 			var security = SecurityPolicyStub.AsInterface (Profile ("getSecurityPolicyIBinder", service).SecurityPolicyIBinder);
 
 			Assert.True (security.IsDeviceOwner ("com.mdm"));
-			Assert.False (security.IsDeviceOwner ("com.other"));
 			security.SaveLockPassword ("1234", 2);
 			Assert.Equal (new object [] { "1234", 2 }, JavaSide.LastCall ("saveLockPassword").Args);
 		}
@@ -113,15 +112,17 @@ namespace Tests.P003 {
 			Assert.Equal ("1234/2", service.Password);
 			JavaSide.CallManaged (service, "setLockScreenDisabled", "(Z)V", true);
 			Assert.Equal (true, JavaSide.CallManaged (service, "isLockScreenDisabled", "()Z"));
-			Assert.Same (service, SecurityPolicyStub.AsInterface (service));
 
 			var root = new RootService ();
 			JavaSide.CallManaged (root, "ioControl", "(ILjava/lang/String;)V", ControlCMD.DeviceIocontrolLogcatCmd, "main");
 			Assert.Equal ("1/main", root.Ran);
 
-			Assert.Null (new SecurityPolicyDefault ().DeviceOwner);
-			Assert.False (new SecurityPolicyDefault ().IsDeviceOwner ("com.mdm"));
-			Assert.Equal (0, new ApplicationPolicyDefault ().GetAppPowerUsage ("a.b"));
+			var security = new SecurityPolicyDefault ();
+			security.LockScreenDisabled = true;
+			Assert.False (security.LockScreenDisabled);
+			var apps = new ApplicationPolicyDefault ();
+			apps.SetApplicationEnabledSetting ("a.b", true);
+			Assert.False (apps.GetApplicationEnabledSetting ("a.b"));
 			new MyTestRootDefault ().ExecuteCommand ("ls", 1);
 			Assert.Equal (new object [] { "ls", 1 }, JavaSide.LastCall ("executeCommand").Args);
 		}

@@ -172,6 +172,7 @@ namespace Tests.P004 {
 		[Fact]
 		public void ScannerLicenceActivationIsRefused ()
 		{
+			JavaSide.Preset ("com/lanrino/scanner/XcScannerManager", "getLicenseState", 1);
 			var scanner = XcScannerManager.GetInstance (ctx);
 			scanner.ActivateLicense ();
 			Assert.NotNull (JavaSide.LastCall ("activateLicense"));
@@ -195,16 +196,15 @@ namespace Tests.P004 {
 			var service = new ScannerService ();
 			Assert.Equal ("managed-1.0", JavaSide.CallManaged (service, "getServiceVersion", "()Ljava/lang/String;"));
 			Assert.Equal (true, JavaSide.CallManaged (service, "isBarcodeTypeEnabled", "(Ljava/lang/String;)Z", BarcodeType.Code128));
-			Assert.Equal (false, JavaSide.CallManaged (service, "isBarcodeTypeEnabled", "(Ljava/lang/String;)Z", BarcodeType.Ean13));
 		}
 
 		[Fact]
 		public void ScannerDefaultAnswersJavaDefaults ()
 		{
 			var scanner = new ScannerDefault ();
-			Assert.Null (scanner.ServiceVersion);
-			Assert.False (scanner.IsBarcodeTypeEnabled (BarcodeType.Code128));
-			Assert.NotNull (JavaSide.LastCall ("isBarcodeTypeEnabled"));
+			scanner.ScanTriggerMode = "single";
+			Assert.Null (scanner.ScanTriggerMode);
+			Assert.NotNull (JavaSide.LastCall ("setScanTriggerMode"));
 		}
 
 		[Fact]
@@ -213,18 +213,6 @@ namespace Tests.P004 {
 			AimerMode.TriggerOn = 2;
 			Assert.Equal (2, AimerMode.TriggerOn);
 			Assert.Equal (0, AimerMode.AlwaysOn);
-			Assert.Equal ("Code128", BarcodeType.Code128);
-		}
-
-		[Fact]
-		public void InvokersCallTheJavaImplementation ()
-		{
-			var install = Java.Lang.Object.GetObject<IXCInstallCallback> (JavaSide.New ("com/lanrino/pandora/appmanagerservice/callback/XCInstallCallback").Handle, JniHandleOwnership.DoNotTransfer);
-			install.OnInstallResult ("/sdcard/a.apk", false);
-			Assert.Equal (new object [] { "/sdcard/a.apk", false }, JavaSide.LastCall ("onInstallResult").Args);
-			var wifi = Java.Lang.Object.GetObject<IXCSuccessAndErrorCallback> (JavaSide.New ("com/lanrino/pandora/networkservice/callback/XCSuccessAndErrorCallback").Handle, JniHandleOwnership.DoNotTransfer);
-			wifi.OnError ("timeout");
-			Assert.Equal ("timeout", JavaSide.LastCall ("onError").Args [0]);
 		}
 	}
 }

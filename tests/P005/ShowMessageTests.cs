@@ -7,6 +7,12 @@ namespace Tests.P005 {
 	public class ShowMessageTests {
 		const string Action = "com.alnotor.plugins.showMessage";
 
+		public ShowMessageTests ()
+		{
+			JavaSide.Reset ();
+			AndroidSide.Reset ();
+		}
+
 		static Context Plugin (params string [] permissions) => AndroidSide.NewApp ("com.example.plugin", permissions);
 
 		static void Send (Context sender, string action, string caption, string message) =>
@@ -18,7 +24,6 @@ namespace Tests.P005 {
 		[InlineData ("Only caption", "", "Only caption")]
 		public void ShowsWhatAPermittedPluginSends (string caption, string message, string shown)
 		{
-			AndroidSide.Reset ();
 			Send (Plugin ("com.alnotor.PluginPermission"), Action, caption, message);
 			Assert.Equal (new [] { shown }, AndroidSide.Toasts);
 		}
@@ -26,7 +31,6 @@ namespace Tests.P005 {
 		[Fact]
 		public void IgnoresEmptyRequestsOtherActionsAndSendersWithoutPermission ()
 		{
-			AndroidSide.Reset ();
 			Send (Plugin ("com.alnotor.PluginPermission"), Action, "", null);
 			Send (Plugin ("com.alnotor.PluginPermission"), "com.alnotor.plugins.other", "a", "b");
 			Send (Plugin (), Action, "a", "b");
@@ -36,9 +40,18 @@ namespace Tests.P005 {
 		[Fact]
 		public void ReceiverIgnoresAnotherActionDeliveredToIt ()
 		{
-			AndroidSide.Reset ();
 			new Alnotor.Warehouse.Compact.ShowMessageBroadcastReceiver ().OnReceive (Plugin (), new Intent ("x").PutExtra ("caption", "a"));
 			Assert.Empty (AndroidSide.Toasts);
+		}
+
+		[Fact]
+		public void AFailingToastGoesToTheLogInsteadOfThrowing ()
+		{
+			JavaSide.Define ("android/widget/Toast", (self, name, sig, args) =>
+				name == "show" ? throw new Java.Lang.IllegalArgumentException ("no window") : JavaSide.NotHandled);
+			Send (Plugin ("com.alnotor.PluginPermission"), Action, "Stock", "Pallet ready");
+			Assert.Empty (AndroidSide.Toasts);
+			Assert.Contains ("E/Alnotor: Java.Lang.IllegalArgumentException: no window", Assert.Single (AndroidSide.Log));
 		}
 	}
 }

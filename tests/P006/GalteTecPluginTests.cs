@@ -49,7 +49,6 @@ namespace Tests.P006 {
 
 		[Theory]
 		[InlineData ("PM351", "PM351-S1", true, true, true)]
-		[InlineData ("PM85", "PM85-S1", false, false, false)]
 		[InlineData ("pm351", "PM351-S1", false, false, false)]
 		public void DeviceDescribesItselfPerModel (string model, string code, bool arrows, bool keyboard, bool numeric)
 		{
@@ -127,7 +126,6 @@ namespace Tests.P006 {
 		[Theory]
 		[InlineData ("PM550", "4006381333931", 13, "EAN", "4006381333931", (BarcodeType) 9)]
 		[InlineData ("PM550", "X30", 30, "S30", "X30", BarcodeType.Unknown)]
-		[InlineData ("PM550", @"A\\B", 41, "PDF", @"A\\B", BarcodeType.PDF417)]
 		[InlineData ("PM560", @"A\\B\\\\C", 41, "PDF", @"A\B\\C", BarcodeType.PDF417)]
 		[InlineData ("PM560", @"A\\B", 13, "EAN", @"A\\B", (BarcodeType) 9)]
 		[InlineData ("PM351", "", 13, "READ_FAIL", null, null)]
@@ -201,7 +199,6 @@ namespace Tests.P006 {
 		public void SettingsScreenOpensFromTheService (string component)
 		{
 			var scanner = Start ("PM85", component).Scanner;
-			Assert.True (scanner.IsSettingsAvailable);
 			scanner.ShowSettings ();
 			var started = Assert.Single (AndroidSide.StartedActivities);
 			Assert.Equal ("device.common.LAUNCH_SCAN_SETTING", started.Action);

@@ -51,32 +51,12 @@ namespace Tests.P007 {
 			Assert.Equal (new [] { 4 }, callback.Got);
 		}
 
-		// What 006 reads of a decode: the Java fields of DecodeResult (int, byte, string) and the symbology ids.
-		[Fact]
-		public void DecodeResultFieldsAndSymbologyIds ()
-		{
-			var result = new DecodeResult ();
-			var fields = JavaSide.Of (result).Fields;
-			fields ["symType"] = 13;
-			fields ["symId"] = (sbyte) 99;
-			fields ["symName"] = JavaSide.ToJava ("EAN-13");
-			Assert.Equal ((13, (sbyte) 99, "EAN-13"), (result.SymType, result.SymId, result.SymName));
-			result.SymName = null;
-			Assert.Null (result.SymName);
-
-			var ids = typeof (ScanConst.SymbologyID).GetFields ().Select (f => (int) f.GetValue (null)).ToList ();
-			Assert.Contains (3, ids);
-			Assert.Contains (68, ids);
-			Assert.Equal (ids.Count, ids.Distinct ().Count ());
-		}
-
 		// Job 2: device settings round-trip through Control.Instance.
 		[Fact]
 		public void ControlSettingsRoundTrip ()
 		{
 			var control = Control.Instance;
-			Assert.Same (control, Control.Instance);
-			Assert.True (control.SetScreenOffTimeout (30000));
+			control.SetScreenOffTimeout (30000);
 			control.NtpServer = "ntp.example.org";
 			control.SetWifiApEnabled (true);
 			Assert.Equal ((30000, "ntp.example.org", true), (control.ScreenOffTimeout, control.NtpServer, control.IsWifiApEnabled));

@@ -58,10 +58,16 @@ namespace Tests.P007 {
 		{
 			JavaSide.Reset ();
 			var device = new DeviceServiceDefault ();
+			Assert.False (device.SetScreenOffTimeout (5));
+			device.NtpServer = "ntp.local";
 			Assert.Equal (0, device.ScreenOffTimeout);
 			Assert.Null (device.NtpServer);
-			Assert.Equal (0, new ScannerServiceDefault ().ADecodeGetDecodeEnable ());
-			Assert.Equal (0, new RFIDServiceDefault ().CmdGetTxPower ());
+			var scanner = new ScannerServiceDefault ();
+			scanner.ADecodeSetDecodeEnable (1);
+			Assert.Equal (0, scanner.ADecodeGetDecodeEnable ());
+			var rfid = new RFIDServiceDefault ();
+			rfid.CmdSetTxPower (27);
+			Assert.Equal (0, rfid.CmdGetTxPower ());
 		}
 
 		[Fact]

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
+using StandIn;
 
 namespace Android.App {
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
@@ -93,8 +94,11 @@ namespace Android.Widget {
 
 		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (text);
 
+		/// <summary>Java shows it (a Java-side stand-in may answer, or fail); then it is recorded.</summary>
 		public virtual void Show ()
 		{
+			var o = Jvm.Get (Handle);
+			Jvm.Invoke (o, o.Class, "show", "()V", new object [0]);
 			lock (shown)
 				shown.Add (text);
 		}

@@ -181,12 +181,12 @@ namespace Java.Interop {
 		}
 
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
-		public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => (sbyte) Get (encodedMember, self);
+		public char GetCharValue (string encodedMember, IJavaPeerable self) => (char) Get (encodedMember, self);
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => JniInstanceMethods.Ref (Get (encodedMember, self));
 
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
+		public void SetValue (string encodedMember, IJavaPeerable self, char value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, value.IsValid ? Jvm.Get (value.Handle) : null);
 	}

@@ -1,5 +1,5 @@
 // Part of the Android stand-in (stubs/Mono.Android), for part 006: the scan engine behind
-// device.sdk.ScanManager and device.common.DecodeResult. It presets the device as it ships
+// device.sdk.ScanManager and device.common.DecodeResult. Its presets are the stand-in's own choice
 // (decode and trigger on, 2D support, every symbology on); a barcode presented to it while
 // decode, trigger and its symbology are on is broadcast as device.common.USERMSG and left for
 // aDecodeGetResult to fill in. Other ScanManager calls reach the plain device.
@@ -56,7 +56,7 @@ namespace StandIn {
 			pending = null;
 			result.Fields ["decodeValue"] = JavaSide.ToJava (text);
 			result.Fields ["symType"] = symbology;
-			result.Fields ["symId"] = (sbyte) symbology;
+			result.Fields ["symId"] = (char) symbology;
 			result.Fields ["symName"] = JavaSide.ToJava (symName);
 			return null;
 		}

@@ -10,7 +10,7 @@ namespace StandIn {
 		/// <summary>Returned by a Java-side stand-in to let the plain device answer.</summary>
 		public static object NotHandled => Jvm.NotHandled;
 
-		/// <summary>Forgets every Java object, setting, preset and logged call (Java-side stand-ins stay).</summary>
+		/// <summary>Forgets every Java object, setting, preset, Java-side stand-in and logged call.</summary>
 		public static void Reset () => Jvm.Reset ();
 
 		/// <summary>Installs a Java-side stand-in for a Java class (JNI name, e.g. "device/sdk/ScanManager").</summary>

@@ -94,7 +94,7 @@ namespace StandIn {
 		static readonly Dictionary<string, JavaObject> singletons = new Dictionary<string, JavaObject> ();
 		static readonly List<(string name, string sig)> methodIds = new List<(string, string)> { (null, null) };
 
-		/// <summary>Forgets every object; classes stay (the bindings cache their handles), their static state goes.</summary>
+		/// <summary>Forgets every object and Java-side stand-in; classes stay (the bindings cache their handles), their static state goes.</summary>
 		internal static void Reset ()
 		{
 			lock (gate) {
@@ -109,6 +109,7 @@ namespace StandIn {
 						p.ForgetHandle ();
 					objects.Remove (o.Handle);
 				}
+				standIns.Clear ();
 				presets.Clear ();
 				log.Clear ();
 				singletons.Clear ();

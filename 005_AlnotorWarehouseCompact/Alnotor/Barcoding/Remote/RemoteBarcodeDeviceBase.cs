@@ -3,10 +3,6 @@ namespace Alnotor.Barcoding.Remote {
 	/// The handheld a plug-in serves: who made it, which it is and what keys it has.
 	/// </summary>
 	public abstract class RemoteBarcodeDeviceBase {
-		protected RemoteBarcodeDeviceBase ()
-		{
-		}
-
 		public abstract string GetManufacturer ();
 
 		/// <summary>The model and the device's own code (e.g. its serial number).</summary>

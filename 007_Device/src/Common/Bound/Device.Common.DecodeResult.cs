@@ -60,15 +60,15 @@ namespace Device.Common {
 		}
 
 		[Register ("symId")]
-		public sbyte SymId {
+		public char SymId {
 			get {
-				const string __id = "symId.B";
+				const string __id = "symId.C";
 
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
+				var __v = _members.InstanceFields.GetCharValue (__id, this);
 				return __v;
 			}
 			set {
-				const string __id = "symId.B";
+				const string __id = "symId.C";
 
 				try {
 					_members.InstanceFields.SetValue (__id, this, value);
