@@ -41,19 +41,16 @@ namespace Android.App {
 
 		[Register ("android/app/ActivityManager$MemoryInfo", DoNotGenerateAcw = true)]
 		public partial class MemoryInfo : Java.Lang.Object {
-			public MemoryInfo () { }
 			protected MemoryInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 
 		[Register ("android/app/ActivityManager$RunningTaskInfo", DoNotGenerateAcw = true)]
 		public partial class RunningTaskInfo : Java.Lang.Object {
-			public RunningTaskInfo () { }
 			protected RunningTaskInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 
 		[Register ("android/app/ActivityManager$RunningAppProcessInfo", DoNotGenerateAcw = true)]
 		public partial class RunningAppProcessInfo : Java.Lang.Object {
-			public RunningAppProcessInfo () { }
 			protected RunningAppProcessInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 	}
@@ -62,9 +59,7 @@ namespace Android.App {
 	public sealed partial class ServiceAttribute : Attribute {
 		public string Name { get; set; }
 		public bool Exported { get; set; }
-		public bool Enabled { get; set; } = true;
 		public string Permission { get; set; }
-		public string Label { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
@@ -72,13 +67,11 @@ namespace Android.App {
 		public IntentFilterAttribute (string [] actions) { Actions = actions; }
 		public string [] Actions { get; }
 		public string [] Categories { get; set; }
-		public int Priority { get; set; }
 	}
 }
 
 namespace Android.Widget {
 	public enum ToastLength {
-		Short = 0,
 		Long = 1,
 	}
 
@@ -137,9 +130,7 @@ namespace Android.Graphics {
 namespace Android.Views {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object {
-		public View (Context context) { Context = context; }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Context Context { get; }
 	}
 
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
@@ -173,9 +164,8 @@ namespace Android.Net {
 namespace Android.Locations {
 	[Register ("android/location/Location", DoNotGenerateAcw = true)]
 	public partial class Location : Java.Lang.Object {
-		public Location (string provider) { Provider = provider; }
+		public Location (string provider) { }
 		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string Provider { get; }
 		public double Latitude { get; set; }
 		public double Longitude { get; set; }
 	}

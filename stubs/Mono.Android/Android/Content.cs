@@ -13,17 +13,11 @@ using Android.Runtime;
 namespace Android.Content {
 	[Flags]
 	public enum ActivityFlags {
-		NoHistory = 0x40000000,
 		NewTask = 0x10000000,
-		MultipleTask = 0x08000000,
-		ClearTop = 0x04000000,
-		SingleTop = 0x20000000,
-		ClearTask = 0x00008000,
 	}
 
 	[Flags]
 	public enum Bind {
-		None = 0,
 		AutoCreate = 1,
 	}
 
@@ -33,7 +27,6 @@ namespace Android.Content {
 		public bool Exported { get; set; }
 		public bool Enabled { get; set; }
 		public string Permission { get; set; }
-		public string Label { get; set; }
 	}
 
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
@@ -127,8 +120,7 @@ namespace Android.Content {
 			}
 		}
 
-		public virtual void SendBroadcast (Intent intent) => Framework.Broadcast (this, intent, null);
-		public virtual void SendBroadcast (Intent intent, string receiverPermission) => Framework.Broadcast (this, intent, receiverPermission);
+		public virtual void SendBroadcast (Intent intent) => Framework.Broadcast (this, intent);
 
 		/// <summary>As Android does, a context that is not an activity needs FLAG_ACTIVITY_NEW_TASK to start one.</summary>
 		public virtual void StartActivity (Intent intent)
@@ -178,13 +170,13 @@ namespace Android.Content {
 			action != null && t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (action));
 
 		/// <summary>Delivers at once to the registered receivers and the manifest's whose filter has the action.</summary>
-		internal static void Broadcast (Context sender, Intent intent, string receiverPermission)
+		internal static void Broadcast (Context sender, Intent intent)
 		{
 			List<(BroadcastReceiver receiver, IntentFilter filter, Context context)> now;
 			lock (receivers)
 				now = receivers.ToList ();
 			foreach (var r in now)
-				if (r.filter.HasAction (intent.Action) && (receiverPermission == null || r.context.App.Permissions.Contains (receiverPermission)))
+				if (r.filter.HasAction (intent.Action))
 					r.receiver.OnReceive (r.context, intent);
 			foreach (var t in Manifest ().Where (t => typeof (BroadcastReceiver).IsAssignableFrom (t) && !t.IsAbstract)) {
 				var a = t.GetCustomAttribute<BroadcastReceiverAttribute> ();
@@ -233,12 +225,8 @@ namespace Android.Content {
 
 namespace Android.Util {
 	public enum LogPriority {
-		Verbose = 2,
 		Debug = 3,
-		Info = 4,
-		Warn = 5,
 		Error = 6,
-		Assert = 7,
 	}
 
 	/// <summary>Android's log; the stand-in keeps the lines (AndroidSide.Log).</summary>

@@ -8,7 +8,6 @@ namespace Android.Content.PM { class NamespaceMarker { } }
 namespace Android.App.Admin { class NamespaceMarker { } }
 namespace Java.Lang.Reflect { class NamespaceMarker { } }
 namespace Java.Util.Concurrent { class NamespaceMarker { } }
-namespace Java.Nio { class NamespaceMarker { } }
 namespace Java.Nio.Channels { class NamespaceMarker { } }
 namespace Java.Security { class NamespaceMarker { } }
 namespace Javax.Crypto.Spec { class NamespaceMarker { } }

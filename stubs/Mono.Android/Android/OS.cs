@@ -33,8 +33,6 @@ namespace Android.OS {
 	}
 
 	public enum ParcelableWriteFlags {
-		None = 0,
-		ReturnValue = 1,
 	}
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]

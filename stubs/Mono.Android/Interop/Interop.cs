@@ -1,7 +1,6 @@
 // Stand-in for Java.Interop: peer members, references and argument values, over the stand-in's
 // Java object table (StandIn.Jvm).
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using StandIn;
 
@@ -12,20 +11,16 @@ namespace Java.Interop {
 	}
 
 	public enum JniObjectReferenceType {
-		Invalid = 0,
 		Local = 1,
 		Global = 2,
-		WeakGlobal = 3,
 	}
 
 	public partial struct JniObjectReference {
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
 		{
 			Handle = handle;
-			Type = type;
 		}
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
@@ -33,22 +28,17 @@ namespace Java.Interop {
 	public partial struct JniArgumentValue {
 		internal long bits;
 		public JniArgumentValue (bool value) { bits = value ? 1 : 0; }
-		public JniArgumentValue (sbyte value) { bits = value; }
 		public JniArgumentValue (char value) { bits = value; }
-		public JniArgumentValue (short value) { bits = value; }
 		public JniArgumentValue (int value) { bits = value; }
 		public JniArgumentValue (long value) { bits = value; }
 		public JniArgumentValue (float value) { bits = BitConverter.SingleToInt32Bits (value); }
-		public JniArgumentValue (double value) { bits = BitConverter.DoubleToInt64Bits (value); }
 		public JniArgumentValue (IntPtr value) { bits = (long) value; }
-		public JniArgumentValue (JniObjectReference value) { bits = (long) value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) { bits = value == null ? 0 : (long) value.PeerReference.Handle; }
 	}
 
 	public sealed partial class JniType {
 		internal JniType (JavaClass cls) { Class = cls; }
 		internal JavaClass Class { get; }
-		public string Name => Class.Name;
 		public JniObjectReference PeerReference => new JniObjectReference (Class.ClassObject.Handle, JniObjectReferenceType.Global);
 	}
 
@@ -217,14 +207,11 @@ namespace Java.Interop {
 		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, value.IsValid ? Jvm.Get (value.Handle) : null);
 	}
 
-	/// <summary>Maps Java packages to managed types for the bindings' __TypeRegistrations.</summary>
+	/// <summary>The type-map calls of the bindings' __TypeRegistrations.</summary>
 	public static partial class TypeManager {
-		static readonly List<(string [] packages, Converter<string, Type> [] lookups)> registered = new List<(string [], Converter<string, Type> [])> ();
-
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
-			lock (registered)
-				registered.Add ((packages, lookups));
+			// The stand-in's type map reads the [Register] attributes instead (StandIn.Types).
 		}
 
 		/// <summary>Finds "javaType:Managed.Type, Assembly" in the sorted mappings and answers the managed part.</summary>

@@ -15,8 +15,6 @@ namespace Java.Lang {
 
 		public Object ()
 		{
-			if (handle != IntPtr.Zero)
-				return;
 			SetHandle (Jvm.New (Jvm.ClassFor (GetType ())).Handle, JniHandleOwnership.TransferLocalRef);
 			var o = Jvm.Get (handle);
 			Jvm.Invoke (o, o.Class, "<init>", "()V", new object [0]);
@@ -61,7 +59,6 @@ namespace Java.Lang {
 			var o = Jvm.Get (handle);
 			if (o == null)
 				return null;
-			type ??= typeof (Object);
 			if (o.Peer != null && type.IsInstanceOfType (o.Peer))
 				return o.Peer;
 			var make = o.Class.Lineage ().Select (c => c.ManagedType)
@@ -109,7 +106,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
 	public sealed partial class String : Object {
-		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
 		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -125,14 +121,12 @@ namespace Java.Lang {
 	public sealed partial class Integer : Number {
 		public Integer (int value) : base (Jvm.New ("java/lang/Integer", value).Handle, JniHandleOwnership.TransferLocalRef) { }
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed partial class Long : Number {
 		public Long (long value) : base (Jvm.New ("java/lang/Long", value).Handle, JniHandleOwnership.TransferLocalRef) { }
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static explicit operator long (Long value) => value.LongValue ();
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -142,7 +136,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public partial class Thread : Object {
-		public Thread () { }
 		protected Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

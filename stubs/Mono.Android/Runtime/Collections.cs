@@ -23,8 +23,6 @@ namespace Android.Runtime {
 			return new JavaList (((List<object>) o.Value).Select (v => Jvm.ToManaged (v, null)));
 		}
 
-		public static IntPtr ToLocalJniHandle (IList items) => items == null ? IntPtr.Zero : ((JavaObject) Jvm.ToJava (items)).Handle;
-
 		public object this [int index] { get => items [index]; set => items [index] = value; }
 		public bool IsFixedSize => false;
 		public bool IsReadOnly => false;
@@ -44,7 +42,6 @@ namespace Android.Runtime {
 
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public partial class JavaList<T> : JavaList, IList<T> {
-		public JavaList () { }
 		public JavaList (IEnumerable<T> items) { foreach (var i in items) this.items.Add (i); }
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)

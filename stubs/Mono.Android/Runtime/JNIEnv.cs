@@ -68,32 +68,20 @@ namespace Android.Runtime {
 			return Jvm.Invoke (o, o.Class, name, sig, Decode (sig, args));
 		}
 
-		static object Call (IntPtr jobject, IntPtr jmethod, JValue [] args)
-		{
-			fixed (JValue* p = args)
-				return Call (jobject, jmethod, p);
-		}
-
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, (JValue*) null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, (JValue*) null);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (bool) Call (jobject, jmethod, parms);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, (JValue*) null);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (int) Call (jobject, jmethod, parms);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, (JValue*) null);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms);
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (long) Call (jobject, jmethod, parms);
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, (JValue*) null);
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms);
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (char) Call (jobject, jmethod, parms);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, (JValue*) null);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jvm.HandleOf (Call (jobject, jmethod, (JValue*) null) as JavaObject);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.HandleOf (Call (jobject, jmethod, parms) as JavaObject);
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Jvm.HandleOf (Call (jobject, jmethod, parms) as JavaObject);
 
 		// ---- arrays ----
 

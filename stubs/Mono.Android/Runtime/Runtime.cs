@@ -29,7 +29,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public partial interface IJavaObject : IDisposable {
@@ -42,11 +41,9 @@ namespace Android.Runtime {
 		public JValue (bool value) { bits = value ? 1 : 0; }
 		public JValue (sbyte value) { bits = value; }
 		public JValue (char value) { bits = value; }
-		public JValue (short value) { bits = value; }
 		public JValue (int value) { bits = value; }
 		public JValue (long value) { bits = value; }
 		public JValue (float value) { bits = BitConverter.SingleToInt32Bits (value); }
-		public JValue (double value) { bits = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IntPtr value) { bits = (long) value; }
 		public JValue (IJavaObject value) { bits = value == null ? 0 : (long) value.Handle; }
 	}
@@ -57,6 +54,5 @@ namespace Android.Runtime {
 
 	public partial class XAPeerMembers : JniPeerMembers {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
 	}
 }

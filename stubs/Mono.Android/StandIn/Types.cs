@@ -1,5 +1,5 @@
 // Stand-in for Android's type map: which managed type a Java class name is registered for, read off
-// the [Register] attributes of the loaded assemblies (and the packages registered with TypeManager).
+// the [Register] attributes of the loaded assemblies.
 using System;
 using System.Collections.Generic;
 using System.Linq;
