@@ -54,7 +54,7 @@ namespace Java.Interop {
 			ManagedPeerType = managedPeerType;
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 		}
 
@@ -151,21 +151,22 @@ namespace Java.Interop {
 	}
 
 	public sealed partial class JniInstanceFields {
-		readonly JniPeerMembers members;
-		internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
+		internal JniInstanceFields () { }
 
-		object Get (string encodedMember, IJavaPeerable self)
+		object Get (string encodedMember, IJavaPeerable self) => Read (Jvm.Get (self.PeerReference.Handle), encodedMember);
+		void Set (string encodedMember, IJavaPeerable self, object value) => Write (Jvm.Get (self.PeerReference.Handle), encodedMember, value);
+
+		/// <summary>A field of an object (or of a class object, for a static field) as its signature's type.</summary>
+		internal static object Read (JavaObject o, string encodedMember)
 		{
 			var (name, sig) = JniPeerMembers.Split (encodedMember);
-			var o = Jvm.Get (self.PeerReference.Handle);
 			lock (o.Fields)
 				return Jvm.Coerce (sig, o.Fields.TryGetValue (name, out var v) ? v : null);
 		}
 
-		void Set (string encodedMember, IJavaPeerable self, object value)
+		internal static void Write (JavaObject o, string encodedMember, object value)
 		{
 			var (name, sig) = JniPeerMembers.Split (encodedMember);
-			var o = Jvm.Get (self.PeerReference.Handle);
 			lock (o.Fields)
 				o.Fields [name] = Jvm.Coerce (sig, value);
 		}
@@ -185,21 +186,8 @@ namespace Java.Interop {
 		readonly JniPeerMembers members;
 		internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
-		object Get (string encodedMember)
-		{
-			var (name, sig) = JniPeerMembers.Split (encodedMember);
-			var c = members.Class.ClassObject;
-			lock (c.Fields)
-				return Jvm.Coerce (sig, c.Fields.TryGetValue (name, out var v) ? v : null);
-		}
-
-		void Set (string encodedMember, object value)
-		{
-			var (name, sig) = JniPeerMembers.Split (encodedMember);
-			var c = members.Class.ClassObject;
-			lock (c.Fields)
-				c.Fields [name] = Jvm.Coerce (sig, value);
-		}
+		object Get (string encodedMember) => JniInstanceFields.Read (members.Class.ClassObject, encodedMember);
+		void Set (string encodedMember, object value) => JniInstanceFields.Write (members.Class.ClassObject, encodedMember, value);
 
 		public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
 		public JniObjectReference GetObjectValue (string encodedMember) => JniInstanceMethods.Ref (Get (encodedMember));

@@ -178,8 +178,8 @@ namespace StandIn {
 			if (name != "generateCode")
 				return JavaSide.NotHandled;
 			var generator = Jvm.New (Gen);
-			lock (self.Settings)
-				Set (generator, "input", self.Settings.TryGetValue (Jvm.Key ("getSppSystemBtAddress", new object [0], false), out var a) ? a : null);
+			var address = Jvm.Answer (self, self.Class, "getSppSystemBtAddress", new object [0]);
+			Set (generator, "input", address == Jvm.NotHandled ? null : address);
 			var view = Jvm.New (View);
 			OnView (view, "<init>", sig, new object [] { null, generator });
 			return view;
@@ -189,7 +189,7 @@ namespace StandIn {
 		{
 			if (name != "<init>" || args.Length != 2)
 				return JavaSide.NotHandled;
-			lock (self.Settings) {
+			lock (Jvm.gate) {
 				self.Settings [Jvm.Key ("getBarcodeData", new object [0], false)] = args [0];
 				self.Settings [Jvm.Key ("getBarcodeType", new object [0], false)] = args [1];
 			}
@@ -205,7 +205,7 @@ namespace StandIn {
 			case "getState":
 				return Field (self, "mState");
 			case "setmEventListener":
-				lock (self.Listeners) {
+				lock (Jvm.gate) {
 					self.Listeners.Clear ();
 					if (args [0] is JavaObject listener)
 						self.Listeners.Add (listener);

@@ -39,10 +39,11 @@ namespace StandIn {
 			return true;
 		}
 
+		/// <summary>What the ScanManager answers for a getter, as the app would read it.</summary>
 		static int Get (string getter, params object [] leading)
 		{
-			var v = JavaSide.Setting (manager, getter, leading) ?? Jvm.Preset (manager.Class, getter);
-			return v == null || v == JavaSide.NotHandled ? 0 : Convert.ToInt32 (v);
+			var v = Jvm.Answer (manager, manager.Class, getter, leading);
+			return v == Jvm.NotHandled ? 0 : Convert.ToInt32 (Jvm.ToManaged (v, null));
 		}
 
 		static object OnManager (JavaObject self, string name, string signature, object [] args)

@@ -110,22 +110,29 @@ namespace StandIn {
 				return Default (ret);
 			}
 			if (ret != "V" && getter.IsMatch (name)) {
-				var key = Key (name, args, false);
-				lock (gate) {
-					if (holder.Settings.TryGetValue (key, out var v))
-						return v;
-					// Else what was stored under the name less State/Enabled/Enable, with the same
-					// leading arguments, or with any when the getter takes none.
-					var b = Base (key);
-					foreach (var s in holder.Settings.Reverse ())
-						if (Base (s.Key) == b && (args.Length == 0 || Leading (s.Key) == Leading (key)))
-							return s.Value;
-				}
-				var p = Preset (cls, name);
-				if (p != NotHandled)
-					return ToJava (p);
+				var v = Answer (holder, cls, name, args);
+				if (v != NotHandled)
+					return v;
 			}
 			return Default (ret);
+		}
+
+		/// <summary>What the plain device answers for a getter of an object (or a class's statics): what was stored, else the preset; NotHandled when neither.</summary>
+		internal static object Answer (JavaObject holder, JavaClass cls, string getterName, object [] args)
+		{
+			var key = Key (getterName, args, false);
+			lock (gate) {
+				if (holder.Settings.TryGetValue (key, out var v))
+					return v;
+				// Else what was stored under the name less State/Enabled/Enable, with the same
+				// leading arguments, or with any when the getter takes none.
+				var b = Base (key);
+				foreach (var s in holder.Settings.Reverse ())
+					if (Base (s.Key) == b && (args.Length == 0 || Leading (s.Key) == Leading (key)))
+						return s.Value;
+			}
+			var p = Preset (cls, getterName);
+			return p == NotHandled ? p : ToJava (p);
 		}
 
 		/// <summary>What the device was preset with for a getter of a class (or of any class); NotHandled when nothing.</summary>

@@ -161,10 +161,16 @@ namespace StandIn {
 					Describe (c, type);
 				else if (name != "java/lang/Object")
 					c.Super = Class ("java/lang/Object");
-				c.ClassObject = new JavaObject { Handle = new IntPtr (next += 8), Class = null, Value = c };
-				objects [c.ClassObject.Handle] = c.ClassObject;
+				AddClassObject (c);
 				return c;
 			}
+		}
+
+		/// <summary>The object a class's handle names; it holds the class's static fields and state.</summary>
+		static void AddClassObject (JavaClass c)
+		{
+			c.ClassObject = new JavaObject { Handle = new IntPtr (next += 8), Value = c };
+			objects [c.ClassObject.Handle] = c.ClassObject;
 		}
 
 		static void Describe (JavaClass c, Type type)
@@ -199,8 +205,7 @@ namespace StandIn {
 						c = new JavaClass { Name = name, IsManagedSubclass = true };
 						classes [name] = c;
 						Describe (c, type);
-						c.ClassObject = new JavaObject { Handle = new IntPtr (next += 8), Value = c };
-						objects [c.ClassObject.Handle] = c.ClassObject;
+						AddClassObject (c);
 					}
 					c.IsManagedSubclass = true;
 					c.ManagedType = type;
@@ -312,7 +317,7 @@ namespace StandIn {
 			case byte b: return unchecked ((sbyte) b);
 			case Enum e: return Convert.ToInt32 (e);
 			case byte [] bytes: return New ("[B", bytes.Clone ());
-			case Array arr when IsPrimitive (arr.GetType ().GetElementType ()):
+			case Array arr when arr.GetType ().GetElementType ().IsPrimitive:
 				return New ("[" + Descriptor (arr.GetType ().GetElementType ()), arr.Clone ());
 			case Array arr: {
 				var items = new object [arr.Length];
@@ -346,8 +351,6 @@ namespace StandIn {
 			public override bool Equals (object obj) => obj is StringKey k && k.Text == Text;
 			public override int GetHashCode () => Text.GetHashCode ();
 		}
-
-		static bool IsPrimitive (Type t) => t.IsPrimitive;
 
 		internal static string Descriptor (Type t)
 		{
@@ -387,20 +390,13 @@ namespace StandIn {
 			if (value is JavaObject jo) {
 				if (want == typeof (string))
 					return jo.Value as string ?? jo.ToString ();
-				if (want.IsArray) {
+				// A Java array (of primitives, or object[] of Java values) as an array of the wanted element type.
+				if (want.IsArray && jo.Value is Array items) {
 					var et = want.GetElementType ();
-					if (jo.Value is object [] items) {
-						var arr = Array.CreateInstance (et, items.Length);
-						for (int i = 0; i < items.Length; i++)
-							arr.SetValue (ToManaged (items [i], et), i);
-						return arr;
-					}
-					if (jo.Value is Array prim) {
-						var arr = Array.CreateInstance (et, prim.Length);
-						for (int i = 0; i < prim.Length; i++)
-							arr.SetValue (ToManaged (prim.GetValue (i), et), i);
-						return arr;
-					}
+					var arr = Array.CreateInstance (et, items.Length);
+					for (int i = 0; i < items.Length; i++)
+						arr.SetValue (ToManaged (items.GetValue (i), et), i);
+					return arr;
 				}
 				if (typeof (IJavaObject).IsAssignableFrom (want))
 					return Java.Lang.Object.GetObject (jo.Handle, JniHandleOwnership.DoNotTransfer, want);

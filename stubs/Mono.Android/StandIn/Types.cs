@@ -44,10 +44,7 @@ namespace StandIn {
 		static void Scan ()
 		{
 			foreach (var asm in App ()) {
-				if (scanned.Contains (asm) || asm.IsDynamic)
-					continue;
-				scanned.Add (asm);
-				if (!asm.GetReferencedAssemblies ().Any (a => a.Name == "Mono.Android") && asm.GetName ().Name != "Mono.Android")
+				if (!scanned.Add (asm))
 					continue;
 				Type [] types;
 				try { types = asm.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
