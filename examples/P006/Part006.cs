@@ -75,7 +75,7 @@ namespace Examples {
 			Present (scanner, "", 0, "READ_FAIL");
 
 			// 6. Barcode types.
-			int [] ids = { 41, 13, 4, 23, 55 };
+			int [] ids = { 41, 13, 4, 68 };
 			scanner.EnableBarcodeType (BarcodeType.PDF417, true);
 			Console.WriteLine ($"6. only PDF417: {Syms (ids)}");
 			scanner.EnableBarcodeType (BarcodeType.IdentPostal, false);

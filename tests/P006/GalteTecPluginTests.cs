@@ -152,7 +152,7 @@ namespace Tests.P006 {
 			Assert.Equal (new [] { ("ABC", (BarcodeType) 5), ("GHI", BarcodeType.Unknown) }, scans);
 		}
 
-		static readonly int [] Ids = { 41, 13, 4, 23, 35, 36, 55 };
+		static readonly int [] Ids = { 41, 13, 4, 68 };
 
 		[Theory]
 		[InlineData (Plugin)]
@@ -161,15 +161,15 @@ namespace Tests.P006 {
 		{
 			var scanner = Start ("PM550", component).Scanner;
 			scanner.EnableBarcodeType (BarcodeType.PDF417, true);
-			Assert.Equal (new [] { 1, 0, 0, 0, 0, 0, 0 }, Syms (Ids));
+			Assert.Equal (new [] { 1, 0, 0, 0 }, Syms (Ids));
 			scanner.EnableBarcodeType (BarcodeType.IdentPostal, false);
-			Assert.Equal (new [] { 1, 0, 1, 1, 1, 1, 1 }, Syms (Ids));
+			Assert.Equal (new [] { 1, 0, 0, 1 }, Syms (Ids));
 			scanner.DisableBarcodeType ((BarcodeType) 9);
 			scanner.EnableBarcodeType ((BarcodeType) 9, false);
 			scanner.DisableBarcodeType (BarcodeType.IdentPostal);
-			Assert.Equal (new [] { 1, 1, 0, 0, 0, 0, 0 }, Syms (Ids));
+			Assert.Equal (new [] { 1, 1, 0, 0 }, Syms (Ids));
 			scanner.EnableDefaultBarcodeTypes ();
-			Assert.Equal (new [] { 1, 1, 1, 1, 1, 1, 1 }, Syms (Ids));
+			Assert.Equal (new [] { 1, 1, 1, 1 }, Syms (Ids));
 		}
 
 		[Fact]

@@ -521,11 +521,7 @@ namespace ZalvaVik.GalteTec
         private static List<int> GetPmPostals()
         {
             var values = new List<int>();
-            values.Add(4);
-            values.Add(23);
-            values.Add(35);
-            values.Add(36);
-            values.Add(55);
+            values.Add(68);
 
             return values;
         }

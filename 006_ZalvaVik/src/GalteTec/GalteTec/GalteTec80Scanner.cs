@@ -195,6 +195,7 @@ namespace ZalvaVik.GalteTec.GalteTec
         _barcodeTypeToSymbology[(BarcodeType)57] = 49;
         _barcodeTypeToSymbology[(BarcodeType)58] = 62;
         _barcodeTypeToSymbology[(BarcodeType)62] = 50;
+        _barcodeTypeToSymbology[(BarcodeType)55] = 68;
         _barcodeTypeToSymbology[(BarcodeType)65] = 52;
         _barcodeTypeToSymbology[(BarcodeType)67] = 53;
         _barcodeTypeToSymbology[(BarcodeType)66] = 54;
@@ -337,11 +338,7 @@ namespace ZalvaVik.GalteTec.GalteTec
     {
       var result = new List<int>();
       // все почтовые коды
-      result.Add(4);
-      result.Add(23);
-      result.Add(35);
-      result.Add(36);
-      result.Add(55);
+      result.Add(68);
       return result;
     }
     #endregion
