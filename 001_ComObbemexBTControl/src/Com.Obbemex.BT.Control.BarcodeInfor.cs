@@ -97,12 +97,10 @@ public class BarcodeInfor : global::Java.Lang.Object {
 			_members.InstanceMethods.FinishCreateInstance ("([BLjava/lang/String;)V", this, __args);
 		} finally {
 			if (barcodeData != null) {
-				if (barcodeData != null) {
-					// Java constructed the object from its own copy of the array, so any edits it
-					// made are copied back to barcodeData before the local reference is freed.
-					JNIEnv.CopyArray (native_barcodeData, barcodeData);
-					JNIEnv.DeleteLocalRef (native_barcodeData);
-				}
+				// Java constructed the object from its own copy of the array, so any edits it
+				// made are copied back to barcodeData before the local reference is freed.
+				JNIEnv.CopyArray (native_barcodeData, barcodeData);
+				JNIEnv.DeleteLocalRef (native_barcodeData);
 			}
 			JNIEnv.DeleteLocalRef (native_barcodeType);
 			// Keeps the managed array reachable until the copy-back has finished.
@@ -242,12 +240,10 @@ public class BarcodeInfor : global::Java.Lang.Object {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setBarcodeData.([B)V", this, __args);
 		} finally {
 			if (barcodeData != null) {
-				if (barcodeData != null) {
-					// Runs in finally, so the copy-back and the local-reference release also
-					// happen when the Java call throws.
-					JNIEnv.CopyArray (native_barcodeData, barcodeData);
-					JNIEnv.DeleteLocalRef (native_barcodeData);
-				}
+				// Runs in finally, so the copy-back and the local-reference release also
+				// happen when the Java call throws.
+				JNIEnv.CopyArray (native_barcodeData, barcodeData);
+				JNIEnv.DeleteLocalRef (native_barcodeData);
 			}
 			GC.KeepAlive (barcodeData);
 		}
