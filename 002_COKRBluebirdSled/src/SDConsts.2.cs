@@ -1,4 +1,0 @@
-namespace CO.KR.Bluebird.Sled {
-	public partial class SDConsts {
-	}
-}
