@@ -14,7 +14,7 @@ namespace CO.KR.Bluebird.Sled {
 			// Keeping the delegate in a static field stops it from being garbage collected while
 			// native code still holds a pointer to it.
 			if (cb_RF_ModuleReboot == null)
-				cb_RF_ModuleReboot = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_I (n_RF_ModuleReboot));
+				cb_RF_ModuleReboot = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_RF_ModuleReboot));
 			return cb_RF_ModuleReboot;
 		}
 
@@ -43,7 +43,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_NXP_DNA_Authenticate_TAM1Handler ()
 		{
 			if (cb_RF_NXP_DNA_Authenticate_TAM1 == null)
-				cb_RF_NXP_DNA_Authenticate_TAM1 = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_I (n_RF_NXP_DNA_Authenticate_TAM1));
+				cb_RF_NXP_DNA_Authenticate_TAM1 = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_RF_NXP_DNA_Authenticate_TAM1));
 			return cb_RF_NXP_DNA_Authenticate_TAM1;
 		}
 
@@ -67,7 +67,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_NXP_DNA_Authenticate_TAM2_IIIHandler ()
 		{
 			if (cb_RF_NXP_DNA_Authenticate_TAM2_III == null)
-				cb_RF_NXP_DNA_Authenticate_TAM2_III = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPIII_I (n_RF_NXP_DNA_Authenticate_TAM2_III));
+				cb_RF_NXP_DNA_Authenticate_TAM2_III = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIII_I (n_RF_NXP_DNA_Authenticate_TAM2_III));
 			return cb_RF_NXP_DNA_Authenticate_TAM2_III;
 		}
 
@@ -98,7 +98,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_NXP_DNA_KeyActivation_IHandler ()
 		{
 			if (cb_RF_NXP_DNA_KeyActivation_I == null)
-				cb_RF_NXP_DNA_KeyActivation_I = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPI_I (n_RF_NXP_DNA_KeyActivation_I));
+				cb_RF_NXP_DNA_KeyActivation_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_I (n_RF_NXP_DNA_KeyActivation_I));
 			return cb_RF_NXP_DNA_KeyActivation_I;
 		}
 
@@ -124,7 +124,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_NXP_DNA_KeyInsertion_ILjava_lang_String_Handler ()
 		{
 			if (cb_RF_NXP_DNA_KeyInsertion_ILjava_lang_String_ == null)
-				cb_RF_NXP_DNA_KeyInsertion_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPIL_I (n_RF_NXP_DNA_KeyInsertion_ILjava_lang_String_));
+				cb_RF_NXP_DNA_KeyInsertion_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIL_I (n_RF_NXP_DNA_KeyInsertion_ILjava_lang_String_));
 			return cb_RF_NXP_DNA_KeyInsertion_ILjava_lang_String_;
 		}
 
@@ -166,7 +166,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_NXP_DNA_KeyVerification_IHandler ()
 		{
 			if (cb_RF_NXP_DNA_KeyVerification_I == null)
-				cb_RF_NXP_DNA_KeyVerification_I = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPI_I (n_RF_NXP_DNA_KeyVerification_I));
+				cb_RF_NXP_DNA_KeyVerification_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_I (n_RF_NXP_DNA_KeyVerification_I));
 			return cb_RF_NXP_DNA_KeyVerification_I;
 		}
 
@@ -192,7 +192,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_PerformInventory_ZZZHandler ()
 		{
 			if (cb_RF_PerformInventory_ZZZ == null)
-				cb_RF_PerformInventory_ZZZ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPZZZ_I (n_RF_PerformInventory_ZZZ));
+				cb_RF_PerformInventory_ZZZ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZZZ_I (n_RF_PerformInventory_ZZZ));
 			return cb_RF_PerformInventory_ZZZ;
 		}
 
@@ -223,7 +223,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_PerformInventory_ZZZZHandler ()
 		{
 			if (cb_RF_PerformInventory_ZZZZ == null)
-				cb_RF_PerformInventory_ZZZZ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPZZZZ_I (n_RF_PerformInventory_ZZZZ));
+				cb_RF_PerformInventory_ZZZZ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZZZZ_I (n_RF_PerformInventory_ZZZZ));
 			return cb_RF_PerformInventory_ZZZZ;
 		}
 
@@ -254,7 +254,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_PerformInventoryCustom_IIILjava_lang_String_ZHandler ()
 		{
 			if (cb_RF_PerformInventoryCustom_IIILjava_lang_String_Z == null)
-				cb_RF_PerformInventoryCustom_IIILjava_lang_String_Z = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPIIILZ_I (n_RF_PerformInventoryCustom_IIILjava_lang_String_Z));
+				cb_RF_PerformInventoryCustom_IIILjava_lang_String_Z = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIIILZ_I (n_RF_PerformInventoryCustom_IIILjava_lang_String_Z));
 			return cb_RF_PerformInventoryCustom_IIILjava_lang_String_Z;
 		}
 
@@ -302,7 +302,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_PerformInventoryForLocating_Ljava_lang_String_Handler ()
 		{
 			if (cb_RF_PerformInventoryForLocating_Ljava_lang_String_ == null)
-				cb_RF_PerformInventoryForLocating_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_I (n_RF_PerformInventoryForLocating_Ljava_lang_String_));
+				cb_RF_PerformInventoryForLocating_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_I (n_RF_PerformInventoryForLocating_Ljava_lang_String_));
 			return cb_RF_PerformInventoryForLocating_Ljava_lang_String_;
 		}
 
@@ -337,7 +337,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_PerformInventoryWithLocating_ZZZHandler ()
 		{
 			if (cb_RF_PerformInventoryWithLocating_ZZZ == null)
-				cb_RF_PerformInventoryWithLocating_ZZZ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPZZZ_I (n_RF_PerformInventoryWithLocating_ZZZ));
+				cb_RF_PerformInventoryWithLocating_ZZZ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZZZ_I (n_RF_PerformInventoryWithLocating_ZZZ));
 			return cb_RF_PerformInventoryWithLocating_ZZZ;
 		}
 
@@ -365,7 +365,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_PerformInventoryWithPhaseFreq_ZZZHandler ()
 		{
 			if (cb_RF_PerformInventoryWithPhaseFreq_ZZZ == null)
-				cb_RF_PerformInventoryWithPhaseFreq_ZZZ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPZZZ_I (n_RF_PerformInventoryWithPhaseFreq_ZZZ));
+				cb_RF_PerformInventoryWithPhaseFreq_ZZZ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZZZ_I (n_RF_PerformInventoryWithPhaseFreq_ZZZ));
 			return cb_RF_PerformInventoryWithPhaseFreq_ZZZ;
 		}
 
@@ -393,7 +393,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_PerformInventoryWithRssiLimitation_ZZZIHandler ()
 		{
 			if (cb_RF_PerformInventoryWithRssiLimitation_ZZZI == null)
-				cb_RF_PerformInventoryWithRssiLimitation_ZZZI = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPZZZI_I (n_RF_PerformInventoryWithRssiLimitation_ZZZI));
+				cb_RF_PerformInventoryWithRssiLimitation_ZZZI = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZZZI_I (n_RF_PerformInventoryWithRssiLimitation_ZZZI));
 			return cb_RF_PerformInventoryWithRssiLimitation_ZZZI;
 		}
 
@@ -422,7 +422,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_READ_IIILjava_lang_String_ZHandler ()
 		{
 			if (cb_RF_READ_IIILjava_lang_String_Z == null)
-				cb_RF_READ_IIILjava_lang_String_Z = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPIIILZ_I (n_RF_READ_IIILjava_lang_String_Z));
+				cb_RF_READ_IIILjava_lang_String_Z = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIIILZ_I (n_RF_READ_IIILjava_lang_String_Z));
 			return cb_RF_READ_IIILjava_lang_String_Z;
 		}
 
@@ -464,7 +464,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_RemoveSelectionHandler ()
 		{
 			if (cb_RF_RemoveSelection == null)
-				cb_RF_RemoveSelection = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_I (n_RF_RemoveSelection));
+				cb_RF_RemoveSelection = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_RF_RemoveSelection));
 			return cb_RF_RemoveSelection;
 		}
 
@@ -488,7 +488,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_ResetConfigToFactoryDefaultsHandler ()
 		{
 			if (cb_RF_ResetConfigToFactoryDefaults == null)
-				cb_RF_ResetConfigToFactoryDefaults = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_I (n_RF_ResetConfigToFactoryDefaults));
+				cb_RF_ResetConfigToFactoryDefaults = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_RF_ResetConfigToFactoryDefaults));
 			return cb_RF_ResetConfigToFactoryDefaults;
 		}
 
@@ -509,7 +509,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_SetAccessTimeout_IHandler ()
 		{
 			if (cb_RF_SetAccessTimeout_I == null)
-				cb_RF_SetAccessTimeout_I = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPI_I (n_RF_SetAccessTimeout_I));
+				cb_RF_SetAccessTimeout_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_I (n_RF_SetAccessTimeout_I));
 			return cb_RF_SetAccessTimeout_I;
 		}
 
@@ -536,7 +536,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_SetDYNModeMinMaxMode_IHandler ()
 		{
 			if (cb_RF_SetDYNModeMinMaxMode_I == null)
-				cb_RF_SetDYNModeMinMaxMode_I = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPI_I (n_RF_SetDYNModeMinMaxMode_I));
+				cb_RF_SetDYNModeMinMaxMode_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_I (n_RF_SetDYNModeMinMaxMode_I));
 			return cb_RF_SetDYNModeMinMaxMode_I;
 		}
 
@@ -562,7 +562,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_SetDYNModeSquence_IHandler ()
 		{
 			if (cb_RF_SetDYNModeSquence_I == null)
-				cb_RF_SetDYNModeSquence_I = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPI_I (n_RF_SetDYNModeSquence_I));
+				cb_RF_SetDYNModeSquence_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_I (n_RF_SetDYNModeSquence_I));
 			return cb_RF_SetDYNModeSquence_I;
 		}
 
@@ -589,7 +589,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_SetDYNRFMode_IHandler ()
 		{
 			if (cb_RF_SetDYNRFMode_I == null)
-				cb_RF_SetDYNRFMode_I = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPI_I (n_RF_SetDYNRFMode_I));
+				cb_RF_SetDYNRFMode_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_I (n_RF_SetDYNRFMode_I));
 			return cb_RF_SetDYNRFMode_I;
 		}
 
@@ -615,7 +615,7 @@ namespace CO.KR.Bluebird.Sled {
 		static Delegate GetRF_SetDYNStartQ_IHandler ()
 		{
 			if (cb_RF_SetDYNStartQ_I == null)
-				cb_RF_SetDYNStartQ_I = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPI_I (n_RF_SetDYNStartQ_I));
+				cb_RF_SetDYNStartQ_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_I (n_RF_SetDYNStartQ_I));
 			return cb_RF_SetDYNStartQ_I;
 		}
 
