@@ -12,7 +12,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Java.Interop;
-using System;
 
 namespace CO.KR.Bluebird.Sled {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='co.kr.bluebird.sled']/interface[@name='IRfidConfig']"
