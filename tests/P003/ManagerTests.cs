@@ -8,7 +8,7 @@ using StandIn;
 using Xunit;
 
 namespace Tests.P003 {
-	/// <summary>Jobs 1-5: the SDK's manager classes on the stand-in device.</summary>
+	/// <summary>The SDK's manager classes on the stand-in device.</summary>
 	[Collection ("StandIn")]
 	public class ManagerTests {
 		const string Sdk = "com/lanbebex/sdk/";

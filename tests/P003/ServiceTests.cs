@@ -9,7 +9,7 @@ using StandIn;
 using Xunit;
 
 namespace Tests.P003 {
-	/// <summary>Jobs 6-8: AIDL clients, managed services on the Stubs, callbacks.</summary>
+	/// <summary>AIDL clients, managed services on the Stubs, callbacks.</summary>
 	[Collection ("StandIn")]
 	public class ServiceTests {
 		const string Sdk = "com/lanbebex/sdk/";
