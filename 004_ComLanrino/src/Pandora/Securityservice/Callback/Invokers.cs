@@ -1,4 +1,4 @@
-// Invokers of the interfaces declared in Binding.cs.
+// Invokers of the interfaces declared in XCSecurityCallbacks.cs.
 using System;
 using Android.Runtime;
 using Java.Interop;
