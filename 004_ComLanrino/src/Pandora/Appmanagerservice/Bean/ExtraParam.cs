@@ -64,8 +64,8 @@ namespace Com.Lanrino.Pandora.Appmanagerservice.Bean {
 			// The Java object is allocated for this.GetType() so that a managed subclass gets its
 			// own Java peer type; the handle is attached before FinishCreateInstance runs the Java
 			// constructor so that any callback it makes into managed code finds this instance.
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-			SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -82,8 +82,8 @@ namespace Com.Lanrino.Pandora.Appmanagerservice.Bean {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Parcel is passed to Java as a null reference rather than rejected here.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", this.GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
 			} finally {
 				// Keeps the managed Parcel wrapper reachable until the Java constructor returns,
