@@ -89,7 +89,7 @@ namespace ZalvaVik.GalteTec
             { 38, (BarcodeType)42 },
             { 39, (BarcodeType)43 },
             { 40, (BarcodeType)44 },
-            { 41, (BarcodeType)45 },
+            { 41, BarcodeType.PDF417 },
             { 42, (BarcodeType)46 },
             { 43, (BarcodeType)50 },
             { 44, (BarcodeType)47 },
@@ -99,7 +99,7 @@ namespace ZalvaVik.GalteTec
             { 49, (BarcodeType)57 },
             { 62, (BarcodeType)58 },
             { 50, (BarcodeType)62 },
-            { 68, (BarcodeType)55 },
+            { 68, BarcodeType.IdentPostal },
             { 52, (BarcodeType)65 },
             { 53, (BarcodeType)67 },
             { 54, (BarcodeType)66 },
@@ -113,7 +113,7 @@ namespace ZalvaVik.GalteTec
         };
 
         /// <summary>
-        /// Reverse of the map above; type 55 is absent here because it stands for the whole postal
+        /// Reverse of the map above; IdentPostal is absent here because it stands for the whole postal
         /// group handled by GetPmPostals.
         /// </summary>
         internal Dictionary<BarcodeType, int> _barcodeTypeToSymbology = new Dictionary<BarcodeType, int>() {
@@ -154,7 +154,7 @@ namespace ZalvaVik.GalteTec
             { (BarcodeType)42, 38 },
             { (BarcodeType)43, 39 },
             { (BarcodeType)44, 40 },
-            { (BarcodeType)45, 41 },
+            { BarcodeType.PDF417, 41 },
             { (BarcodeType)46, 42 },
             { (BarcodeType)50, 43 },
             { (BarcodeType)47, 44 },
@@ -246,11 +246,11 @@ namespace ZalvaVik.GalteTec
                 // On a 1D-only reader the types listed in IsBarcodeType2D are dropped from both
                 // the supported types and the symbology list.
                 var barcodeTypeToSymbology = _barcodeTypeToSymbology.Where(x => _is2D || !IsBarcodeType2D(x.Key)).ToList();
-                // Type 55 is added explicitly because it has no entry in the map; it stands for
+                // IdentPostal is added explicitly because it has no entry in the map; it stands for
                 // the postal group.
                 var barcodeTypeEnumerable = barcodeTypeToSymbology
                     .Select(x => x.Key)
-                    .Union(new[] { (BarcodeType)55 })
+                    .Union(new[] { BarcodeType.IdentPostal })
                     .Distinct();
 
                 _supportedBarcodeTypes = barcodeTypeEnumerable.ToArray();
@@ -466,8 +466,8 @@ namespace ZalvaVik.GalteTec
                     _manager.ADecodeSymSetEnable(pair, 0);
             }
 
-            // Type 55 switches the whole postal group at once.
-            if (type == (BarcodeType)55)
+            // IdentPostal switches the whole postal group at once.
+            if (type == BarcodeType.IdentPostal)
             {
                 var values = GetPmPostals();
                 foreach (var symbology in values)
@@ -516,7 +516,7 @@ namespace ZalvaVik.GalteTec
         }
 
         /// <summary>
-        /// SDK symbology ids treated together as the postal group behind BarcodeType 55.
+        /// SDK symbology ids treated together as the postal group behind BarcodeType.IdentPostal.
         /// </summary>
         private static List<int> GetPmPostals()
         {
@@ -540,7 +540,7 @@ namespace ZalvaVik.GalteTec
                 case (BarcodeType)22:
                 case (BarcodeType)42:
                 case (BarcodeType)44:
-                case (BarcodeType)45:
+                case BarcodeType.PDF417:
                 case (BarcodeType)51:
                 case (BarcodeType)57:
                     return true;

@@ -122,7 +122,7 @@ namespace ZalvaVik.GalteTec.GalteTec
         _symbologyToBarcodeType[38] = (BarcodeType)42;
         _symbologyToBarcodeType[39] = (BarcodeType)43;
         _symbologyToBarcodeType[40] = (BarcodeType)44;
-        _symbologyToBarcodeType[41] = (BarcodeType)45;
+        _symbologyToBarcodeType[41] = BarcodeType.PDF417;
         _symbologyToBarcodeType[42] = (BarcodeType)46;
         _symbologyToBarcodeType[43] = (BarcodeType)50;
         _symbologyToBarcodeType[44] = (BarcodeType)47;
@@ -132,7 +132,7 @@ namespace ZalvaVik.GalteTec.GalteTec
         _symbologyToBarcodeType[49] = (BarcodeType)57;
         _symbologyToBarcodeType[62] = (BarcodeType)58;
         _symbologyToBarcodeType[50] = (BarcodeType)62;
-        _symbologyToBarcodeType[68] = (BarcodeType)55;
+        _symbologyToBarcodeType[68] = BarcodeType.IdentPostal;
         _symbologyToBarcodeType[52] = (BarcodeType)65;
         _symbologyToBarcodeType[53] = (BarcodeType)67;
         _symbologyToBarcodeType[54] = (BarcodeType)66;
@@ -185,7 +185,7 @@ namespace ZalvaVik.GalteTec.GalteTec
         _barcodeTypeToSymbology[(BarcodeType)42] = 38;
         _barcodeTypeToSymbology[(BarcodeType)43] = 39;
         _barcodeTypeToSymbology[(BarcodeType)44] = 40;
-        _barcodeTypeToSymbology[(BarcodeType)45] = 41;
+        _barcodeTypeToSymbology[BarcodeType.PDF417] = 41;
         _barcodeTypeToSymbology[(BarcodeType)46] = 42;
         _barcodeTypeToSymbology[(BarcodeType)50] = 43;
         _barcodeTypeToSymbology[(BarcodeType)47] = 44;
@@ -195,7 +195,7 @@ namespace ZalvaVik.GalteTec.GalteTec
         _barcodeTypeToSymbology[(BarcodeType)57] = 49;
         _barcodeTypeToSymbology[(BarcodeType)58] = 62;
         _barcodeTypeToSymbology[(BarcodeType)62] = 50;
-        _barcodeTypeToSymbology[(BarcodeType)55] = 68;
+        _barcodeTypeToSymbology[BarcodeType.IdentPostal] = 68;
         _barcodeTypeToSymbology[(BarcodeType)65] = 52;
         _barcodeTypeToSymbology[(BarcodeType)67] = 53;
         _barcodeTypeToSymbology[(BarcodeType)66] = 54;
