@@ -462,8 +462,8 @@ namespace ZalvaVik.GalteTec
             // is enabled.
             if (disableOthers)
             {
-                foreach (var pair in _symbologies)
-                    _manager.ADecodeSymSetEnable(pair, 0);
+                foreach (var symbology in _symbologies)
+                    _manager.ADecodeSymSetEnable(symbology, 0);
             }
 
             // IdentPostal switches the whole postal group at once.

@@ -53,7 +53,7 @@ namespace ZalvaVik.GalteTec.GalteTec
     /// Polls up to 20 times every 50 ms (1000 / 20) and returns as soon as the check passes; after
     /// about one second it returns even if the scanner has not switched, with no error.
     /// </summary>
-    private void Wait_max1000ms_WhileSwitch(Func<bool> IsSwitch)
+    private void Wait_max1000ms_WhileSwitch(Func<bool> isSwitched)
     {
       // на случай, если сканер включают и выключают слишком часто - то ждем гарантированного переключения сканера
       int maxMs = 1000;
@@ -63,7 +63,7 @@ namespace ZalvaVik.GalteTec.GalteTec
       {
         System.Threading.Thread.Sleep(sleepMs);
         // ждем когда переключим
-        if (IsSwitch()) return;
+        if (isSwitched()) return;
       }
     }
 
@@ -261,17 +261,17 @@ namespace ZalvaVik.GalteTec.GalteTec
     /// </summary>
     public override void DisableBarcodeType(BarcodeType type)
     {
-      int SimAPI_Symbology = 0;
+      int symbology = 0;
       if (type == BarcodeType.IdentPostal)
       {
-        List<int> PmPostals = GetPmPostals();
-        foreach (var post in PmPostals)
-          _manager.ADecodeSymSetEnable(post, 0);
+        List<int> postals = GetPmPostals();
+        foreach (var postal in postals)
+          _manager.ADecodeSymSetEnable(postal, 0);
         return;
       }
       // A type with no mapping gives 0, which is passed to the manager as is.
-      SimAPI_Symbology = GetPmSymbology(type);
-      _manager.ADecodeSymSetEnable(SimAPI_Symbology, 0);
+      symbology = GetPmSymbology(type);
+      _manager.ADecodeSymSetEnable(symbology, 0);
     }
 
     public override void EnableBarcodeType(BarcodeType type, bool enableOnlyThis)
@@ -286,13 +286,13 @@ namespace ZalvaVik.GalteTec.GalteTec
       }
       if (type == BarcodeType.IdentPostal)
       {
-        List<int> PmPostals = GetPmPostals();
-        foreach (var post in PmPostals)
-          _manager.ADecodeSymSetEnable(post, 1);
+        List<int> postals = GetPmPostals();
+        foreach (var postal in postals)
+          _manager.ADecodeSymSetEnable(postal, 1);
         return;
       }
-      int SimAPI_Symbology = GetPmSymbology(type);
-      _manager.ADecodeSymSetEnable(SimAPI_Symbology, 1);
+      int symbology = GetPmSymbology(type);
+      _manager.ADecodeSymSetEnable(symbology, 1);
     }
 
     protected override void Dispose(bool disposing)
@@ -323,10 +323,10 @@ namespace ZalvaVik.GalteTec.GalteTec
       }
     }
 
-    private static int GetPmSymbology(BarcodeType pType)
+    private static int GetPmSymbology(BarcodeType type)
     {
       int result;
-      if (!_barcodeTypeToSymbology.TryGetValue(pType, out result))
+      if (!_barcodeTypeToSymbology.TryGetValue(type, out result))
         result = 0;
       return result;
     }
@@ -372,12 +372,12 @@ namespace ZalvaVik.GalteTec.GalteTec
 
         string data = _decodeResult.ToString();
         int pmSymbology = _decodeResult.SymType;
-        if (!_symbologyToBarcodeType.TryGetValue(pmSymbology, out var symbology))
-          symbology = BarcodeType.Unknown;
+        if (!_symbologyToBarcodeType.TryGetValue(pmSymbology, out var barcodeType))
+          barcodeType = BarcodeType.Unknown;
 
         // Decoding is switched off before the result is handed on, so each read ends the scan.
         barcodeScanner.TurnOff();
-        barcodeScanner.OnScan(data, symbology);
+        barcodeScanner.OnScan(data, barcodeType);
       }
     }
     #endregion
