@@ -23,7 +23,7 @@ namespace ZalvaVik.GalteTec.GalteTec
 
     private static Dictionary<int, BarcodeType> _symbologyToBarcodeType;
     private static Dictionary<BarcodeType, int> _barcodeTypeToSymbology;
-    private static Dictionary<int, int> _properties;
+    private static Dictionary<int, int> _savedSymbologyEnabled;
     private List<int> _symbologies;
 
     private ScanResultReceiver _scanReceiverObject;
@@ -77,7 +77,7 @@ namespace ZalvaVik.GalteTec.GalteTec
         _manager = new ScanManager();
         _decodeResult = new DecodeResult();
         _manager.ADecodeSetResultType(0);
-        _properties = new Dictionary<int, int>();
+        _savedSymbologyEnabled = new Dictionary<int, int>();
 
         _symbologies = (from x in typeof(ScanConst.SymbologyID).GetFields()
                         select (int)x.GetValue(null)).ToList();
@@ -310,7 +310,7 @@ namespace ZalvaVik.GalteTec.GalteTec
       foreach (var item in _barcodeTypeToSymbology)
       {
         // Keyed by scanner symbology; the snapshot covers only symbologies present in the map.
-        _properties[item.Value] = _manager.ADecodeSymGetEnable(item.Value);
+        _savedSymbologyEnabled[item.Value] = _manager.ADecodeSymGetEnable(item.Value);
       }
     }
 
@@ -319,7 +319,7 @@ namespace ZalvaVik.GalteTec.GalteTec
       foreach (var item in _barcodeTypeToSymbology)
       {
         // Throws if SaveSettings has not run since the maps were built.
-        _manager.ADecodeSymSetEnable(item.Value, _properties[item.Value]);
+        _manager.ADecodeSymSetEnable(item.Value, _savedSymbologyEnabled[item.Value]);
       }
     }
 
