@@ -39,7 +39,7 @@ namespace ZalvaVik.GalteTec
       _deviceModel = Build.Model;
       // Both handlers are chosen once from the device model at construction, so OnReceive does no
       // model checks per scan.
-      InitialzeResultOfDecodeChecker(_deviceModel);
+      InitializeResultOfDecodeChecker(_deviceModel);
       InitializeScanResultProblemHandler(_deviceModel);
     }
 
@@ -70,7 +70,7 @@ namespace ZalvaVik.GalteTec
       _scanner.Scan(data, symbologyType);
     }
 
-    private void InitialzeResultOfDecodeChecker(string deviceModel)
+    private void InitializeResultOfDecodeChecker(string deviceModel)
     {
       if (deviceModel.Equals(PM351_DEVICE_MODEL))
       {
