@@ -33,7 +33,7 @@ namespace ZalvaVik.GalteTec
         public const string MODEL_PM_450 = "PM450";
         public const string MODEL_PM_451 = "PM451";
         public const string MODEL_PM_550 = "PM550";
-        public const string MODEL_PM_PM560 = "PM560";
+        public const string MODEL_PM_560 = "PM560";
 
         #endregion
 
@@ -135,7 +135,7 @@ namespace ZalvaVik.GalteTec
                     case MODEL_PM_451:
                     case MODEL_PM_550:
                     case MODEL_PM_90:
-                    case MODEL_PM_PM560:
+                    case MODEL_PM_560:
                         {
                             return new GalteTecScanner_PM550(this);
                         }
