@@ -18,8 +18,7 @@ namespace ZalvaVik.GalteTec.GalteTec
     {
       var information = new Information();
       var serialNumber = information.SerialNumber;
-      var info = string.Format("{0}-{1}", "PM80", serialNumber);
-      return info;
+      return string.Format("{0}-{1}", "PM80", serialNumber);
     }
   }
 }
