@@ -1,895 +1,561 @@
-using Android.Runtime;
 using System;
+using System.Text;
+using Android.Runtime;
+using Java.Interop;
 
 namespace Device.Sdk
 {
-    public partial class ScanManager : global::Java.Lang.Object
-    {
-        /// <summary>
-        /// Java calls this when a Java caller reaches a managed override of
-        /// aDecodeGetExposureSettings. Both handles are borrowed from the JNI frame, so
-        /// DoNotTransfer leaves their release to the JVM.
-        /// </summary>
-        static void n_ADecodeGetExposureSettings_Ldevice_common_ExposureSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_exposureSetting)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            // A null Java argument becomes a null managed reference here. The override must
-            // therefore accept null.
-            global::Device.Common.ExposureSettings exposureSetting = global::Java.Lang.Object.GetObject<global::Device.Common.ExposureSettings> (native_exposureSetting, JniHandleOwnership.DoNotTransfer);
-            __this.ADecodeGetExposureSettings (exposureSetting);
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetExposureSettings' and count(parameter)=1 and parameter[1][@type='device.common.ExposureSettings']]"
-        [global::Android.Runtime.Register("aDecodeGetExposureSettings", "(Ldevice/common/ExposureSettings;)V", "GetADecodeGetExposureSettings_Ldevice_common_ExposureSettings_Handler")]
-        public virtual unsafe void ADecodeGetExposureSettings(global::Device.Common.ExposureSettings exposureSetting)
-        {
-            // This id must stay exactly "javaName.jniSignature". The member lookup resolves the
-            // Java method by this string, so a mismatch fails at call time, not at compile time.
-            const string __id = "aDecodeGetExposureSettings.(Ldevice/common/ExposureSettings;)V";
-            try {
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-                // A null argument is sent to Java as IntPtr.Zero, which Java sees as null. Any
-                // other argument passes its existing peer handle, so no new reference is created
-                // or freed.
-                __args [0] = new global::Java.Interop.JniArgumentValue ((exposureSetting == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exposureSetting).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-            } finally {
-                // Keeps the managed peer reachable until the Java call returns. Without it, the
-                // garbage collector could finalize the peer while Java is still using its handle.
-                global::System.GC.KeepAlive (exposureSetting);
-            }
-        }
-
-        /// <summary>
-        /// The Register connector on ADecodeGetFocusType names this method. Renaming it breaks the
-        /// Java-to-managed binding for overrides. The delegate is cached in a static so the
-        /// marshaling wrapper is built only once.
-        /// </summary>
-        static Delegate GetADecodeGetFocusTypeHandler ()
-        {
-            if (cb_aDecodeGetFocusType == null)
-                cb_aDecodeGetFocusType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ADecodeGetFocusType);
-            return cb_aDecodeGetFocusType;
-        }
-
-        /// <summary>
-        /// The result is returned as a new Java string local reference, which the JVM owns once
-        /// this returns. A null managed result becomes a Java null.
-        /// </summary>
-        static IntPtr n_ADecodeGetFocusType (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return JNIEnv.NewString (__this.ADecodeGetFocusType ());
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetFocusType' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetFocusType", "()Ljava/lang/String;", "GetADecodeGetFocusTypeHandler")]
-        public virtual unsafe string ADecodeGetFocusType()
-        {
-            // The string part of the id is the JNI descriptor "()Ljava/lang/String;". It must
-            // match the Register attribute above.
-            const string __id = "aDecodeGetFocusType.()Ljava/lang/String;";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-                // TransferLocalRef hands the returned local reference to GetString, which frees it
-                // after reading. This keeps repeated calls from filling the JNI local reference
-                // table. A Java null comes back as a null string.
-                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This is built lazily on the first registration lookup and reused afterwards. The cast to
-        /// _JniMarshal_PP_I fixes the native shape as (env, this) returning a Java int.
-        /// </summary>
-        static Delegate GetADecodeGetGroupSeparatorHandler ()
-        {
-            if (cb_aDecodeGetGroupSeparator == null)
-                cb_aDecodeGetGroupSeparator = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetGroupSeparator);
-            return cb_aDecodeGetGroupSeparator;
-        }
-
-        /// <summary>
-        /// The int passes through unchanged. Java int and C# int are both 32-bit signed.
-        /// </summary>
-        static int n_ADecodeGetGroupSeparator (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetGroupSeparator ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetGroupSeparator' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetGroupSeparator", "()I", "GetADecodeGetGroupSeparatorHandler")]
-        public virtual unsafe int ADecodeGetGroupSeparator()
-        {
-            // For primitive results no reference is involved, so there is nothing to release and
-            // the finally block stays empty.
-            const string __id = "aDecodeGetGroupSeparator.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This stays registered even though it is marked obsolete. Java subclasses overriding the
-        /// deprecated method still need a connector to reach managed code.
-        /// </summary>
-        [Obsolete]
-        static Delegate GetADecodeGetIllumLevelHandler ()
-        {
-            if (cb_aDecodeGetIllumLevel == null)
-                cb_aDecodeGetIllumLevel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetIllumLevel);
-            return cb_aDecodeGetIllumLevel;
-        }
-
-        /// <summary>
-        /// This is the same pattern as the other int callbacks. It forwards to the virtual method
-        /// so a managed override is honoured.
-        /// </summary>
-        [Obsolete]
-        static int n_ADecodeGetIllumLevel (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetIllumLevel ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetIllumLevel' and count(parameter)=0]"
-        [Obsolete ("deprecated")]
-        [global::Android.Runtime.Register("aDecodeGetIllumLevel", "()I", "GetADecodeGetIllumLevelHandler")]
-        public virtual unsafe int ADecodeGetIllumLevel()
-        {
-            // This still calls into the service for callers that use the deprecated API. The id
-            // must match the Java signature "()I".
-            const string __id = "aDecodeGetIllumLevel.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This connector stays for the deprecated aDecodeGetIllumOn so overrides still bind.
-        /// </summary>
-        [Obsolete]
-        static Delegate GetADecodeGetIllumOnHandler ()
-        {
-            if (cb_aDecodeGetIllumOn == null)
-                cb_aDecodeGetIllumOn = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetIllumOn);
-            return cb_aDecodeGetIllumOn;
-        }
-
-        /// <summary>
-        /// This forwards the Java-side call to the possibly overridden managed method.
-        /// </summary>
-        [Obsolete]
-        static int n_ADecodeGetIllumOn (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetIllumOn ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetIllumOn' and count(parameter)=0]"
-        [Obsolete ("deprecated")]
-        [global::Android.Runtime.Register("aDecodeGetIllumOn", "()I", "GetADecodeGetIllumOnHandler")]
-        public virtual unsafe int ADecodeGetIllumOn()
-        {
-            // The id's name and descriptor must match the Register attribute for the lookup to
-            // resolve.
-            const string __id = "aDecodeGetIllumOn.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The static cache means every ScanManager instance shares one delegate.
-        /// </summary>
-        static Delegate GetADecodeGetImagerPowerHandler ()
-        {
-            if (cb_aDecodeGetImagerPower == null)
-                cb_aDecodeGetImagerPower = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetImagerPower);
-            return cb_aDecodeGetImagerPower;
-        }
-
-        /// <summary>
-        /// The value is passed straight back to Java as a 32-bit int.
-        /// </summary>
-        static int n_ADecodeGetImagerPower (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetImagerPower ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetImagerPower' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetImagerPower", "()I", "GetADecodeGetImagerPowerHandler")]
-        public virtual unsafe int ADecodeGetImagerPower()
-        {
-            // Virtual dispatch lets a Java subclass's override run when this is called on its
-            // peer.
-            const string __id = "aDecodeGetImagerPower.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This connector name is the third argument of the Register attribute below and must stay
-        /// in sync with it.
-        /// </summary>
-        static Delegate GetADecodeGetIntercharacterGapSizeHandler ()
-        {
-            if (cb_aDecodeGetIntercharacterGapSize == null)
-                cb_aDecodeGetIntercharacterGapSize = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetIntercharacterGapSize);
-            return cb_aDecodeGetIntercharacterGapSize;
-        }
-
-        /// <summary>
-        /// The handle is borrowed, so DoNotTransfer avoids releasing a reference the JVM still
-        /// owns.
-        /// </summary>
-        static int n_ADecodeGetIntercharacterGapSize (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetIntercharacterGapSize ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetIntercharacterGapSize' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetIntercharacterGapSize", "()I", "GetADecodeGetIntercharacterGapSizeHandler")]
-        public virtual unsafe int ADecodeGetIntercharacterGapSize()
-        {
-            // The descriptor "()I" means no arguments and an int result, so null is passed as the
-            // argument pointer.
-            const string __id = "aDecodeGetIntercharacterGapSize.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The delegate is created once and then reused for all later lookups.
-        /// </summary>
-        static Delegate GetADecodeGetInverse1DModeHandler ()
-        {
-            if (cb_aDecodeGetInverse1DMode == null)
-                cb_aDecodeGetInverse1DMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetInverse1DMode);
-            return cb_aDecodeGetInverse1DMode;
-        }
-
-        /// <summary>
-        /// This forwards to the managed virtual method and returns its int unchanged.
-        /// </summary>
-        static int n_ADecodeGetInverse1DMode (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetInverse1DMode ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetInverse1DMode' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetInverse1DMode", "()I", "GetADecodeGetInverse1DModeHandler")]
-        public virtual unsafe int ADecodeGetInverse1DMode()
-        {
-            // The id must stay identical to the Java method name and descriptor.
-            const string __id = "aDecodeGetInverse1DMode.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The delegate is cached in a static so each lookup does not wrap it again.
-        /// </summary>
-        static Delegate GetADecodeGetLaserFocusEnableHandler ()
-        {
-            if (cb_aDecodeGetLaserFocusEnable == null)
-                cb_aDecodeGetLaserFocusEnable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetLaserFocusEnable);
-            return cb_aDecodeGetLaserFocusEnable;
-        }
-
-        /// <summary>
-        /// The int goes back to Java without conversion.
-        /// </summary>
-        static int n_ADecodeGetLaserFocusEnable (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetLaserFocusEnable ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetLaserFocusEnable' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetLaserFocusEnable", "()I", "GetADecodeGetLaserFocusEnableHandler")]
-        public virtual unsafe int ADecodeGetLaserFocusEnable()
-        {
-            // An int result comes back by value, so no JNI reference needs releasing.
-            const string __id = "aDecodeGetLaserFocusEnable.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The connector for the last-error query is created lazily and cached.
-        /// </summary>
-        static Delegate GetADecodeGetLastErrorHandler ()
-        {
-            if (cb_aDecodeGetLastError == null)
-                cb_aDecodeGetLastError = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetLastError);
-            return cb_aDecodeGetLastError;
-        }
-
-        /// <summary>
-        /// A managed override's result is returned to Java as is.
-        /// </summary>
-        static int n_ADecodeGetLastError (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetLastError ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetLastError' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetLastError", "()I", "GetADecodeGetLastErrorHandler")]
-        public virtual unsafe int ADecodeGetLastError()
-        {
-            // The value comes from the Java side on each call and is not cached here.
-            const string __id = "aDecodeGetLastError.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This follows the same lazy, cached delegate pattern as the other connectors.
-        /// </summary>
-        static Delegate GetADecodeGetLedEnableHandler ()
-        {
-            if (cb_aDecodeGetLedEnable == null)
-                cb_aDecodeGetLedEnable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetLedEnable);
-            return cb_aDecodeGetLedEnable;
-        }
-
-        /// <summary>
-        /// The borrowed handle stays owned by the JNI frame.
-        /// </summary>
-        static int n_ADecodeGetLedEnable (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetLedEnable ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetLedEnable' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetLedEnable", "()I", "GetADecodeGetLedEnableHandler")]
-        public virtual unsafe int ADecodeGetLedEnable()
-        {
-            // The id's descriptor "()I" must match the Register attribute.
-            const string __id = "aDecodeGetLedEnable.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The delegate is built once and kept for reuse.
-        /// </summary>
-        static Delegate GetADecodeGetLinearSecurityLevelHandler ()
-        {
-            if (cb_aDecodeGetLinearSecurityLevel == null)
-                cb_aDecodeGetLinearSecurityLevel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetLinearSecurityLevel);
-            return cb_aDecodeGetLinearSecurityLevel;
-        }
-
-        /// <summary>
-        /// The int passes unchanged between managed code and Java.
-        /// </summary>
-        static int n_ADecodeGetLinearSecurityLevel (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetLinearSecurityLevel ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetLinearSecurityLevel' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetLinearSecurityLevel", "()I", "GetADecodeGetLinearSecurityLevelHandler")]
-        public virtual unsafe int ADecodeGetLinearSecurityLevel()
-        {
-            // The id must equal "aDecodeGetLinearSecurityLevel.()I" for the member lookup to
-            // succeed.
-            const string __id = "aDecodeGetLinearSecurityLevel.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This uses the _JniMarshal_PP_L shape because the result is an object handle, a Java
-        /// String, not a primitive.
-        /// </summary>
-        static Delegate GetADecodeGetModuleNameHandler ()
-        {
-            if (cb_aDecodeGetModuleName == null)
-                cb_aDecodeGetModuleName = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ADecodeGetModuleName);
-            return cb_aDecodeGetModuleName;
-        }
-
-        /// <summary>
-        /// NewString creates a local reference that Java takes over on return, so nothing is freed
-        /// here.
-        /// </summary>
-        static IntPtr n_ADecodeGetModuleName (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return JNIEnv.NewString (__this.ADecodeGetModuleName ());
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetModuleName' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetModuleName", "()Ljava/lang/String;", "GetADecodeGetModuleNameHandler")]
-        public virtual unsafe string ADecodeGetModuleName()
-        {
-            // The id's descriptor "()Ljava/lang/String;" marks an object result.
-            const string __id = "aDecodeGetModuleName.()Ljava/lang/String;";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-                // The local reference is consumed and freed by GetString. A Java null yields a
-                // null managed string.
-                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The delegate is cached in a static for reuse across calls.
-        /// </summary>
-        static Delegate GetADecodeGetModuleTypeHandler ()
-        {
-            if (cb_aDecodeGetModuleType == null)
-                cb_aDecodeGetModuleType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetModuleType);
-            return cb_aDecodeGetModuleType;
-        }
-
-        /// <summary>
-        /// The int result is forwarded unchanged.
-        /// </summary>
-        static int n_ADecodeGetModuleType (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetModuleType ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetModuleType' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetModuleType", "()I", "GetADecodeGetModuleTypeHandler")]
-        public virtual unsafe int ADecodeGetModuleType()
-        {
-            // The id must match the Java name and descriptor exactly.
-            const string __id = "aDecodeGetModuleType.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This uses the object-returning marshal shape for a String result.
-        /// </summary>
-        static Delegate GetADecodeGetModuleVersionHandler ()
-        {
-            if (cb_aDecodeGetModuleVersion == null)
-                cb_aDecodeGetModuleVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ADecodeGetModuleVersion);
-            return cb_aDecodeGetModuleVersion;
-        }
-
-        /// <summary>
-        /// A null version string from an override reaches Java as null.
-        /// </summary>
-        static IntPtr n_ADecodeGetModuleVersion (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return JNIEnv.NewString (__this.ADecodeGetModuleVersion ());
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetModuleVersion' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetModuleVersion", "()Ljava/lang/String;", "GetADecodeGetModuleVersionHandler")]
-        public virtual unsafe string ADecodeGetModuleVersion()
-        {
-            // The descriptor must match the Register attribute, or lookup fails at run time.
-            const string __id = "aDecodeGetModuleVersion.()Ljava/lang/String;";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-                // TransferLocalRef releases the Java local reference after conversion.
-                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The delegate is created once and reused.
-        /// </summary>
-        static Delegate GetADecodeGetMultiScanNumberHandler ()
-        {
-            if (cb_aDecodeGetMultiScanNumber == null)
-                cb_aDecodeGetMultiScanNumber = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetMultiScanNumber);
-            return cb_aDecodeGetMultiScanNumber;
-        }
-
-        /// <summary>
-        /// The int result is forwarded unchanged.
-        /// </summary>
-        static int n_ADecodeGetMultiScanNumber (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetMultiScanNumber ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetMultiScanNumber' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetMultiScanNumber", "()I", "GetADecodeGetMultiScanNumberHandler")]
-        public virtual unsafe int ADecodeGetMultiScanNumber()
-        {
-            // The id's descriptor "()I" means no arguments are marshaled.
-            const string __id = "aDecodeGetMultiScanNumber.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This uses _JniMarshal_PP_C because the result is a Java char. That is a 16-bit UTF-16
-        /// code unit, the same width as C# char.
-        /// </summary>
-        static Delegate GetADecodeGetMultiScanSeparatorHandler ()
-        {
-            if (cb_aDecodeGetMultiScanSeparator == null)
-                cb_aDecodeGetMultiScanSeparator = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_C) n_ADecodeGetMultiScanSeparator);
-            return cb_aDecodeGetMultiScanSeparator;
-        }
-
-        /// <summary>
-        /// The char passes through with no conversion, so surrogate halves are not combined.
-        /// </summary>
-        static char n_ADecodeGetMultiScanSeparator (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetMultiScanSeparator ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetMultiScanSeparator' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetMultiScanSeparator", "()C", "GetADecodeGetMultiScanSeparatorHandler")]
-        public virtual unsafe char ADecodeGetMultiScanSeparator()
-        {
-            // The descriptor letter C, not I, must match the 16-bit char return.
-            const string __id = "aDecodeGetMultiScanSeparator.()C";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualCharMethod (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This is kept for the deprecated aDecodeGetMultipleConfirm so Java overrides still bind.
-        /// </summary>
-        [Obsolete]
-        static Delegate GetADecodeGetMultipleConfirmHandler ()
-        {
-            if (cb_aDecodeGetMultipleConfirm == null)
-                cb_aDecodeGetMultipleConfirm = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetMultipleConfirm);
-            return cb_aDecodeGetMultipleConfirm;
-        }
-
-        /// <summary>
-        /// This forwards to the obsolete virtual method.
-        /// </summary>
-        [Obsolete]
-        static int n_ADecodeGetMultipleConfirm (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetMultipleConfirm ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetMultipleConfirm' and count(parameter)=0]"
-        [Obsolete ("deprecated")]
-        [global::Android.Runtime.Register("aDecodeGetMultipleConfirm", "()I", "GetADecodeGetMultipleConfirmHandler")]
-        public virtual unsafe int ADecodeGetMultipleConfirm()
-        {
-            // The deprecated call still goes through to the service with the "()I" descriptor.
-            const string __id = "aDecodeGetMultipleConfirm.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This uses _JniMarshal_PPL_V because there is one object argument and no result.
-        /// </summary>
-        static Delegate GetADecodeGetOCRTemplates_Ldevice_common_OCRProperty_Handler ()
-        {
-            if (cb_aDecodeGetOCRTemplates_Ldevice_common_OCRProperty_ == null)
-                cb_aDecodeGetOCRTemplates_Ldevice_common_OCRProperty_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_ADecodeGetOCRTemplates_Ldevice_common_OCRProperty_);
-            return cb_aDecodeGetOCRTemplates_Ldevice_common_OCRProperty_;
-        }
-
-        /// <summary>
-        /// The OCRProperty is passed in by Java, presumably to be filled by the callee. The managed
-        /// override receives the same Java object through its peer.
-        /// </summary>
-        static void n_ADecodeGetOCRTemplates_Ldevice_common_OCRProperty_ (IntPtr jnienv, IntPtr native__this, IntPtr native_OCRTemplates)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            // The handle is borrowed, and a Java null becomes a null managed OCRTemplates.
-            global::Device.Common.OCRProperty OCRTemplates = global::Java.Lang.Object.GetObject<global::Device.Common.OCRProperty> (native_OCRTemplates, JniHandleOwnership.DoNotTransfer);
-            __this.ADecodeGetOCRTemplates (OCRTemplates);
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetOCRTemplates' and count(parameter)=1 and parameter[1][@type='device.common.OCRProperty']]"
-        [global::Android.Runtime.Register("aDecodeGetOCRTemplates", "(Ldevice/common/OCRProperty;)V", "GetADecodeGetOCRTemplates_Ldevice_common_OCRProperty_Handler")]
-        public virtual unsafe void ADecodeGetOCRTemplates(global::Device.Common.OCRProperty OCRTemplates)
-        {
-            // The id must match "(Ldevice/common/OCRProperty;)V" exactly.
-            const string __id = "aDecodeGetOCRTemplates.(Ldevice/common/OCRProperty;)V";
-            try {
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-                // Null is sent as IntPtr.Zero. Otherwise the existing peer handle is passed, so
-                // Java works on the same object the caller holds.
-                __args [0] = new global::Java.Interop.JniArgumentValue ((OCRTemplates == null) ? IntPtr.Zero : ((global::Java.Lang.Object) OCRTemplates).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-            } finally {
-                // This keeps OCRTemplates and its handle alive until the Java call has finished
-                // with it.
-                global::System.GC.KeepAlive (OCRTemplates);
-            }
-        }
-
-        /// <summary>
-        /// The delegate is created lazily and cached.
-        /// </summary>
-        static Delegate GetADecodeGetPEWEnableHandler ()
-        {
-            if (cb_aDecodeGetPEWEnable == null)
-                cb_aDecodeGetPEWEnable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetPEWEnable);
-            return cb_aDecodeGetPEWEnable;
-        }
-
-        /// <summary>
-        /// The int result is forwarded unchanged.
-        /// </summary>
-        static int n_ADecodeGetPEWEnable (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetPEWEnable ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetPEWEnable' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetPEWEnable", "()I", "GetADecodeGetPEWEnableHandler")]
-        public virtual unsafe int ADecodeGetPEWEnable()
-        {
-            // The id's descriptor must match the Register attribute.
-            const string __id = "aDecodeGetPEWEnable.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This uses _JniMarshal_PPI_I because there is one int argument and an int result.
-        /// </summary>
-        static Delegate GetADecodeGetParameter_IHandler ()
-        {
-            if (cb_aDecodeGetParameter_I == null)
-                cb_aDecodeGetParameter_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_I) n_ADecodeGetParameter_I);
-            return cb_aDecodeGetParameter_I;
-        }
-
-        /// <summary>
-        /// The tag arrives as a plain Java int, so no handle conversion is needed.
-        /// </summary>
-        static int n_ADecodeGetParameter_I (IntPtr jnienv, IntPtr native__this, int tag)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetParameter (tag);
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetParameter' and count(parameter)=1 and parameter[1][@type='int']]"
-        [global::Android.Runtime.Register("aDecodeGetParameter", "(I)I", "GetADecodeGetParameter_IHandler")]
-        public virtual unsafe int ADecodeGetParameter(int tag)
-        {
-            // The descriptor "(I)I" fixes one int argument, and __args below is sized to match.
-            const string __id = "aDecodeGetParameter.(I)I";
-            try {
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-                // The tag is passed by value, so any int is forwarded without range checks here.
-                __args [0] = new global::Java.Interop.JniArgumentValue (tag);
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This uses _JniMarshal_PPLL_I because both arrays arrive as object handles.
-        /// </summary>
-        static Delegate GetADecodeGetParameterEx_arrayIarrayIHandler ()
-        {
-            if (cb_aDecodeGetParameterEx_arrayIarrayI == null)
-                cb_aDecodeGetParameterEx_arrayIarrayI = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_I) n_ADecodeGetParameterEx_arrayIarrayI);
-            return cb_aDecodeGetParameterEx_arrayIarrayI;
-        }
-
-        /// <summary>
-        /// Java arrays do not share memory with managed arrays. GetArray copies them in, and the
-        /// override works on those copies.
-        /// </summary>
-        static int n_ADecodeGetParameterEx_arrayIarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_tags, IntPtr native_values)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            int[] tags = (int[]) JNIEnv.GetArray (native_tags, JniHandleOwnership.DoNotTransfer, typeof (int));
-            int[] values = (int[]) JNIEnv.GetArray (native_values, JniHandleOwnership.DoNotTransfer, typeof (int));
-            // The override may write into tags or values. Those writes reach Java only through the
-            // copy-back below.
-            int __ret = __this.ADecodeGetParameterEx (tags, values);
-            // The copy back is skipped for a null array, since a Java null gave no managed array
-            // to copy from.
-            if (tags != null)
-                JNIEnv.CopyArray (tags, native_tags);
-            if (values != null)
-                JNIEnv.CopyArray (values, native_values);
-            return __ret;
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetParameterEx' and count(parameter)=2 and parameter[1][@type='int[]'] and parameter[2][@type='int[]']]"
-        [global::Android.Runtime.Register("aDecodeGetParameterEx", "([I[I)I", "GetADecodeGetParameterEx_arrayIarrayIHandler")]
-        public virtual unsafe int ADecodeGetParameterEx(int[] tags, int[] values)
-        {
-            // NewArray copies each managed array into a new Java array before the call. The Java
-            // side never sees the managed arrays directly.
-            const string __id = "aDecodeGetParameterEx.([I[I)I";
-            IntPtr native_tags = JNIEnv.NewArray (tags);
-            IntPtr native_values = JNIEnv.NewArray (values);
-            try {
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-                // The argument order must stay tags then values, as in the "([I[I)I" descriptor.
-                __args [0] = new global::Java.Interop.JniArgumentValue (native_tags);
-                __args [1] = new global::Java.Interop.JniArgumentValue (native_values);
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-                return __rm;
-            } finally {
-                // Results that Java wrote into the arrays are copied back into the caller's
-                // arrays. Then the local reference is freed so repeated calls don't exhaust the
-                // local reference table. This runs in finally, so it also happens when the Java
-                // call throws.
-                if (tags != null) {
-                    JNIEnv.CopyArray (native_tags, tags);
-                    JNIEnv.DeleteLocalRef (native_tags);
-                }
-                // values gets the same copy-back and release as tags. This is the usual path for
-                // returning output values.
-                if (values != null) {
-                    JNIEnv.CopyArray (native_values, values);
-                    JNIEnv.DeleteLocalRef (native_values);
-                }
-                // Both arrays are kept reachable until the copy-back above has completed.
-                global::System.GC.KeepAlive (tags);
-                global::System.GC.KeepAlive (values);
-            }
-        }
-
-        /// <summary>
-        /// The delegate is cached so it is built only once.
-        /// </summary>
-        static Delegate GetADecodeGetPhoneDisplayModeHandler ()
-        {
-            if (cb_aDecodeGetPhoneDisplayMode == null)
-                cb_aDecodeGetPhoneDisplayMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetPhoneDisplayMode);
-            return cb_aDecodeGetPhoneDisplayMode;
-        }
-
-        /// <summary>
-        /// The int result is forwarded unchanged.
-        /// </summary>
-        static int n_ADecodeGetPhoneDisplayMode (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetPhoneDisplayMode ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetPhoneDisplayMode' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetPhoneDisplayMode", "()I", "GetADecodeGetPhoneDisplayModeHandler")]
-        public virtual unsafe int ADecodeGetPhoneDisplayMode()
-        {
-            // The id must match "aDecodeGetPhoneDisplayMode.()I".
-            const string __id = "aDecodeGetPhoneDisplayMode.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// This uses the object-returning marshal shape for a String postfix.
-        /// </summary>
-        static Delegate GetADecodeGetPostfixHandler ()
-        {
-            if (cb_aDecodeGetPostfix == null)
-                cb_aDecodeGetPostfix = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ADecodeGetPostfix);
-            return cb_aDecodeGetPostfix;
-        }
-
-        /// <summary>
-        /// The new Java string becomes owned by the JVM on return. A null postfix reaches Java as
-        /// null.
-        /// </summary>
-        static IntPtr n_ADecodeGetPostfix (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return JNIEnv.NewString (__this.ADecodeGetPostfix ());
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetPostfix' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetPostfix", "()Ljava/lang/String;", "GetADecodeGetPostfixHandler")]
-        public virtual unsafe string ADecodeGetPostfix()
-        {
-            // The descriptor must match the Register attribute, or lookup fails when called.
-            const string __id = "aDecodeGetPostfix.()Ljava/lang/String;";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-                // The local reference is freed after conversion. A Java null gives a null string,
-                // not an empty one.
-                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
-
-        /// <summary>
-        /// The delegate is created lazily and reused.
-        /// </summary>
-        static Delegate GetADecodeGetPostfixEnableHandler ()
-        {
-            if (cb_aDecodeGetPostfixEnable == null)
-                cb_aDecodeGetPostfixEnable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGetPostfixEnable);
-            return cb_aDecodeGetPostfixEnable;
-        }
-
-        /// <summary>
-        /// The int is forwarded unchanged to Java.
-        /// </summary>
-        static int n_ADecodeGetPostfixEnable (IntPtr jnienv, IntPtr native__this)
-        {
-            global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.ADecodeGetPostfixEnable ();
-        }
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetPostfixEnable' and count(parameter)=0]"
-        [global::Android.Runtime.Register("aDecodeGetPostfixEnable", "()I", "GetADecodeGetPostfixEnableHandler")]
-        public virtual unsafe int ADecodeGetPostfixEnable()
-        {
-            // The id's name and descriptor must match the Register attribute above.
-            const string __id = "aDecodeGetPostfixEnable.()I";
-            try {
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
-            } finally {
-            }
-        }
-    }
+	// Metadata.xml XPath class reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']"
+	[global::Android.Runtime.Register ("device/sdk/ScanManager", DoNotGenerateAcw=true)]
+	public partial class ScanManager : global::Java.Lang.Object {
+		/// <summary>
+		/// Each cb_ field caches the native-callable delegate for one overridable Java method. The
+		/// static field keeps the delegate reachable for as long as Java may hold a pointer into
+		/// it, and it stays null until its Get...Handler is first called.
+		/// </summary>
+		static Delegate cb_aDecodeAPIDeinit;
+		static Delegate cb_aDecodeAPIGetVersion;
+		static Delegate cb_aDecodeAPIInit;
+		static Delegate cb_aDecodeAddAction_Ldevice_common_ActionConfig_I;
+		static Delegate cb_aDecodeAddStyle_Ldevice_common_StyleConfig_;
+		static Delegate cb_aDecodeDeleteAction_II;
+		static Delegate cb_aDecodeDeleteStyle_I;
+		static Delegate cb_aDecodeEndLaserCalibration;
+		static Delegate cb_aDecodeGet1DQuietZoneLevel;
+		static Delegate cb_aDecodeGetAPIVersion;
+		static Delegate cb_aDecodeGetAction_Ldevice_common_ActionConfig_II;
+		static Delegate cb_aDecodeGetFocusType;
+		static Delegate cb_aDecodeGetGroupSeparator;
+		static Delegate cb_aDecodeGetIllumLevel;
+		static Delegate cb_aDecodeGetIllumOn;
+		static Delegate cb_aDecodeGetImagerPower;
+		static Delegate cb_aDecodeGetIntercharacterGapSize;
+		static Delegate cb_aDecodeGetInverse1DMode;
+		static Delegate cb_aDecodeGetLaserFocusEnable;
+		static Delegate cb_aDecodeGetLastError;
+		static Delegate cb_aDecodeGetLedEnable;
+		static Delegate cb_aDecodeGetLinearSecurityLevel;
+		static Delegate cb_aDecodeGetModuleName;
+		static Delegate cb_aDecodeGetModuleType;
+		static Delegate cb_aDecodeGetModuleVersion;
+		static Delegate cb_aDecodeGetMultiScanNumber;
+		static Delegate cb_aDecodeGetMultiScanSeparator;
+		static Delegate cb_aDecodeGetMultipleConfirm;
+		static Delegate cb_aDecodeGetOCRTemplates_Ldevice_common_OCRProperty_;
+		static Delegate cb_aDecodeGetPEWEnable;
+		static Delegate cb_aDecodeGetParameter_I;
+		static Delegate cb_aDecodeGetParameterEx_arrayIarrayI;
+		static Delegate cb_aDecodeGetPhoneDisplayMode;
+		static Delegate cb_aDecodeGetPostfix;
+		static Delegate cb_aDecodeGetPostfixEnable;
+		static Delegate cb_aDecodeGetPowerSaveMode;
+		static Delegate cb_aDecodeGetPowerSaveTimeOut;
+		static Delegate cb_aDecodeGetPrefix;
+		static Delegate cb_aDecodeGetPrefixEnable;
+		static Delegate cb_aDecodeGetRedundancyLevel;
+		static Delegate cb_aDecodeGetResult_Ldevice_common_DecodeResult_;
+		static Delegate cb_aDecodeGetResultAimIdEnable;
+		static Delegate cb_aDecodeGetResultSymIdEnable;
+		static Delegate cb_aDecodeGetResultType;
+		static Delegate cb_aDecodeGetSameReadDataValidation;
+		static Delegate cb_aDecodeGetScanAngle;
+		static Delegate cb_aDecodeGetScanImageMode;
+		static Delegate cb_aDecodeGetScanKeyStartUp;
+		static Delegate cb_aDecodeGetScanKeyStartUpTime;
+		static Delegate cb_aDecodeGetSecurityLevel;
+		static Delegate cb_aDecodeGetSerialNumber;
+		static Delegate cb_aDecodeGetStyle_Ldevice_common_StyleConfig_I;
+		static Delegate cb_aDecodeGetStyleTotalCount;
+		static Delegate cb_aDecodeGetSupport2D;
+		static Delegate cb_aDecodeGetTerminator;
+		static Delegate cb_aDecodeGetTriggerEnable;
+		static Delegate cb_aDecodeGetTriggerInterval;
+		static Delegate cb_aDecodeGetTriggerMode;
+		static Delegate cb_aDecodeGetTriggerTimeout;
+		static Delegate cb_aDecodeGetVibratorEnable;
+		static Delegate cb_aDecodeGetVibratorFailInterval;
+		static Delegate cb_aDecodeGetVibratorSuccessInterval;
+		static Delegate cb_aDecodeImageCapture_arrayB;
+		static Delegate cb_aDecodeImageCaptureGetHeight;
+		static Delegate cb_aDecodeImageCaptureGetWidth;
+		static Delegate cb_aDecodeImageGetLightMode;
+		static Delegate cb_aDecodeImageSetLightMode_I;
+		static Delegate cb_aDecodeImageStreamGetHeight;
+		static Delegate cb_aDecodeImageStreamGetWidth;
+		static Delegate cb_aDecodeImageStreamInit;
+		static Delegate cb_aDecodeImageStreamInitEx_Landroid_graphics_Rect_I;
+		static Delegate cb_aDecodeImageStreamRead_arrayB;
+		static Delegate cb_aDecodeImageStreamStart;
+		static Delegate cb_aDecodeImageStreamStop;
+		static Delegate cb_aDecodeImageTestMode_Z;
+		static Delegate cb_aDecodeOemInit;
+		static Delegate cb_aDecodeRestore1DSetting;
+		static Delegate cb_aDecodeSendArbitraryCommand_arrayB;
+		static Delegate cb_aDecodeSet1DQuietZoneLevel_I;
+		static Delegate cb_aDecodeSetAction_Ldevice_common_ActionConfig_II;
+		static Delegate cb_aDecodeSetAdaptiveScanningMode_I;
+		static Delegate cb_aDecodeSetAimOn_I;
+		static Delegate cb_aDecodeSetAimerBlinkEnable_I;
+		static Delegate cb_aDecodeSetAimerEnable_I;
+		static Delegate cb_aDecodeSetImagerPower_I;
+		static Delegate cb_aDecodeSetIntercharacterGapSize_I;
+		static Delegate cb_aDecodeSetInverse1DMode_I;
+		static Delegate cb_aDecodeSetLaserFocusEnable_I;
+		static Delegate cb_aDecodeSetLedEnable_I;
+		static Delegate cb_aDecodeSetLinearSecurityLevel_I;
+		static Delegate cb_aDecodeSetMultiScanNumber_I;
+		static Delegate cb_aDecodeSetMultiScanSeparator_C;
+		static Delegate cb_aDecodeSetMultipleConfirm_I;
+		static Delegate cb_aDecodeSetOCRTemplates_Ldevice_common_OCRProperty_;
+		static Delegate cb_aDecodeSetPEWEnable_I;
+		static Delegate cb_aDecodeSetParameter_II;
+		static Delegate cb_aDecodeSetParameterEx_IarrayIarrayI;
+		static Delegate cb_aDecodeSetPhoneDisplayMode_I;
+		static Delegate cb_aDecodeSetPostfix_Ljava_lang_String_;
+		static Delegate cb_aDecodeSetPostfixEnable_I;
+		static Delegate cb_aDecodeSetPowerSaveMode_I;
+		static Delegate cb_aDecodeSetPowerSaveTimeOut_I;
+		static Delegate cb_aDecodeSetPrefix_Ljava_lang_String_;
+		static Delegate cb_aDecodeSetPrefixEnable_I;
+		static Delegate cb_aDecodeSetRedundancyLevel_I;
+		static Delegate cb_aDecodeSetResultAimIdEnable_I;
+		static Delegate cb_aDecodeSetResultSymIdEnable_I;
+		static Delegate cb_aDecodeSetResultType_I;
+		static Delegate cb_aDecodeSetSameReadDataValidation_I;
+		static Delegate cb_aDecodeSetScanAngle_I;
+		static Delegate cb_aDecodeSetScanImageMode_I;
+		static Delegate cb_aDecodeSetScanKeyStartUp_I;
+		static Delegate cb_aDecodeSetScanKeyStartUpTime_I;
+		static Delegate cb_aDecodeSetSecurityLevel_I;
+		static Delegate cb_aDecodeSetStyle_Ldevice_common_StyleConfig_I;
+		static Delegate cb_aDecodeSetTerminator_I;
+		static Delegate cb_aDecodeSetTriggerEnable_I;
+		static Delegate cb_aDecodeSetTriggerInterval_I;
+		static Delegate cb_aDecodeSetTriggerMode_I;
+		static Delegate cb_aDecodeSetTriggerOn_I;
+		static Delegate cb_aDecodeSetTriggerTimeout_I;
+		static Delegate cb_aDecodeSetVibratorEnable_I;
+		static Delegate cb_aDecodeSetVibratorFailInterval_I;
+		static Delegate cb_aDecodeSetVibratorSuccessInterval_I;
+		static Delegate cb_aDecodeStartLaserCalibration;
+		static Delegate cb_aDecodeSwitchPower_I;
+		static Delegate cb_aDecodeSymGetDefaultMax_I;
+		static Delegate cb_aDecodeSymGetDefaultMin_I;
+		static Delegate cb_aDecodeSymGetEnable_I;
+		static Delegate cb_aDecodeSymGetLocalPropChain_II;
+		static Delegate cb_aDecodeSymGetLocalPropCount_I;
+		static Delegate cb_aDecodeSymGetLocalPropEnable_II;
+		static Delegate cb_aDecodeSymGetLocalPropName_II;
+		static Delegate cb_aDecodeSymGetMax_I;
+		static Delegate cb_aDecodeSymGetMin_I;
+		static Delegate cb_aDecodeSymGetMinMaxEnable_I;
+		static Delegate cb_aDecodeSymGetName_I;
+		static Delegate cb_aDecodeSymGetRangeMax_I;
+		static Delegate cb_aDecodeSymGetRangeMin_I;
+		static Delegate cb_aDecodeSymGetRedundancy_I;
+		static Delegate cb_aDecodeSymGetSymId_I;
+		static Delegate cb_aDecodeSymSetEnable_II;
+		static Delegate cb_aDecodeSymSetLocalPropEnable_III;
+		static Delegate cb_aDecodeSymSetMax_II;
+		static Delegate cb_aDecodeSymSetMin_II;
+		static Delegate cb_aDecodeSymSetRedundancy_II;
+		static Delegate cb_aDecodeSymSetSymId_IC;
+		static Delegate cb_aRegisterDecodeStateCallback_Ldevice_common_DecodeStateCallback_;
+		static Delegate cb_aUnregisterDecodeStateCallback_Ldevice_common_DecodeStateCallback_;
+		/// <summary>
+		/// This is the JNI class handle for device/sdk/ScanManager, taken from the shared member
+		/// table instead of being looked up on each call.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		/// <summary>
+		/// These attributes keep binding plumbing out of the debugger and IntelliSense. They do not
+		/// affect behavior at runtime.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			// ThresholdClass and ThresholdType tell the Java.Lang.Object base which declared
+			// binding type this is. The base uses them to tell the binding apart from managed
+			// subclasses.
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The runtime uses this constructor to wrap an existing Java instance. transfer states
+		/// whether this wrapper takes ownership of javaReference.
+		/// </summary>
+		protected ScanManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe ScanManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				// GetType() is passed rather than the binding type, so a managed subclass gets an
+				// instance of its own Java class instead of plain device/sdk/ScanManager.
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				// The handle must be set before FinishCreateInstance runs the Java constructor, so
+				// callbacks made from inside that constructor can find this peer. TransferLocalRef
+				// makes this wrapper own the new reference.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// The runtime finds this connector by the name given as the third argument of the Register
+		/// attribute on the public method. Renaming either one breaks callbacks for managed
+		/// subclasses that override it.
+		/// </summary>
+		[Obsolete]
+		static Delegate GetADecodeAPIDeinitHandler ()
+		{
+			if (cb_aDecodeAPIDeinit == null) {
+				// CreateDelegate wraps n_ADecodeAPIDeinit, so a managed exception raised inside it
+				// is marshaled back rather than unwinding across the JNI boundary.
+				// _JniMarshal_PP_V takes the env and this pointers and returns nothing.
+				cb_aDecodeAPIDeinit = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ADecodeAPIDeinit);
+			}
+			return cb_aDecodeAPIDeinit;
+		}
+
+		/// <summary>
+		/// Java calls this when aDecodeAPIDeinit reaches a managed override. DoNotTransfer is used
+		/// because the JNI reference stays owned by the caller for the length of the call.
+		/// </summary>
+		[Obsolete]
+		static void n_ADecodeAPIDeinit (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeAPIDeinit ();
+		}
+
+		/// <summary>
+		/// "()V" must match the Java method signature exactly, because the lookup string
+		/// "aDecodeAPIDeinit.()V" is built as name, dot, signature.
+		/// </summary>
+		[Obsolete ("deprecated")]
+		[Register ("aDecodeAPIDeinit", "()V", "GetADecodeAPIDeinitHandler")]
+		public virtual unsafe void ADecodeAPIDeinit ()
+		{
+			try {
+				// The virtual invoke dispatches through Java only when this object is exactly
+				// ScanManager. For a managed subclass it calls the Java implementation directly,
+				// so a base call from an override does not loop back into itself.
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("aDecodeAPIDeinit.()V", this, null);
+			} finally {
+			}
+		}
+
+		static Delegate GetADecodeAPIGetVersionHandler ()
+		{
+			if (cb_aDecodeAPIGetVersion == null) {
+				// _JniMarshal_PP_I takes the env and this pointers and returns an int, which
+				// matches "()I".
+				cb_aDecodeAPIGetVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeAPIGetVersion);
+			}
+			return cb_aDecodeAPIGetVersion;
+		}
+
+		static int n_ADecodeAPIGetVersion (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ADecodeAPIGetVersion ();
+		}
+
+		[Register ("aDecodeAPIGetVersion", "()I", "GetADecodeAPIGetVersionHandler")]
+		public virtual unsafe int ADecodeAPIGetVersion ()
+		{
+			try {
+				// The Java int is returned unchanged, with no range check or mapping on the
+				// managed side.
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeAPIGetVersion.()I", this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// The connector keeps [Obsolete] to match the deprecated Java method, so builds that
+		/// reference it still warn.
+		/// </summary>
+		[Obsolete]
+		static Delegate GetADecodeAPIInitHandler ()
+		{
+			if (cb_aDecodeAPIInit == null) {
+				cb_aDecodeAPIInit = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ADecodeAPIInit);
+			}
+			return cb_aDecodeAPIInit;
+		}
+
+		[Obsolete]
+		static void n_ADecodeAPIInit (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeAPIInit ();
+		}
+
+		[Obsolete ("deprecated")]
+		[Register ("aDecodeAPIInit", "()V", "GetADecodeAPIInitHandler")]
+		public virtual unsafe void ADecodeAPIInit ()
+		{
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("aDecodeAPIInit.()V", this, null);
+			} finally {
+			}
+		}
+
+		static Delegate GetADecodeAddAction_Ldevice_common_ActionConfig_IHandler ()
+		{
+			if (cb_aDecodeAddAction_Ldevice_common_ActionConfig_I == null) {
+				// In _JniMarshal_PPLI_V, the letters after the underscore give the native shape:
+				// env pointer, this pointer, one object reference, one int, and a void return. It
+				// has to match the "(Ldevice/common/ActionConfig;I)V" signature.
+				cb_aDecodeAddAction_Ldevice_common_ActionConfig_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_ADecodeAddAction_Ldevice_common_ActionConfig_I);
+			}
+			return cb_aDecodeAddAction_Ldevice_common_ActionConfig_I;
+		}
+
+		static void n_ADecodeAddAction_Ldevice_common_ActionConfig_I (IntPtr jnienv, IntPtr native__this, IntPtr native_actionInfo, int styleOrder)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// DoNotTransfer leaves the reference with Java. A null Java argument arrives here as
+			// null.
+			global::Device.Common.ActionConfig actionInfo = global::Java.Lang.Object.GetObject<global::Device.Common.ActionConfig> (native_actionInfo, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeAddAction (actionInfo, styleOrder);
+		}
+
+		[Register ("aDecodeAddAction", "(Ldevice/common/ActionConfig;I)V", "GetADecodeAddAction_Ldevice_common_ActionConfig_IHandler")]
+		public virtual unsafe void ADecodeAddAction (global::Device.Common.ActionConfig actionInfo, int styleOrder)
+		{
+			try {
+				// The stack array holds exactly one slot per Java parameter, in signature order:
+				// the object first, then the int.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				// A null actionInfo is sent as IntPtr.Zero, so the Java method receives null
+				// rather than this wrapper throwing.
+				__args [0] = new JniArgumentValue (actionInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) actionInfo).Handle);
+				__args [1] = new JniArgumentValue (styleOrder);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("aDecodeAddAction.(Ldevice/common/ActionConfig;I)V", this, __args);
+			} finally {
+				// KeepAlive holds the wrapper until the Java call returns, so its handle cannot be
+				// collected while the call is still using it.
+				GC.KeepAlive (actionInfo);
+			}
+		}
+
+		static Delegate GetADecodeAddStyle_Ldevice_common_StyleConfig_Handler ()
+		{
+			if (cb_aDecodeAddStyle_Ldevice_common_StyleConfig_ == null) {
+				cb_aDecodeAddStyle_Ldevice_common_StyleConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_ADecodeAddStyle_Ldevice_common_StyleConfig_);
+			}
+			return cb_aDecodeAddStyle_Ldevice_common_StyleConfig_;
+		}
+
+		static void n_ADecodeAddStyle_Ldevice_common_StyleConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_styleInfo)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Device.Common.StyleConfig styleInfo = global::Java.Lang.Object.GetObject<global::Device.Common.StyleConfig> (native_styleInfo, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeAddStyle (styleInfo);
+		}
+
+		[Register ("aDecodeAddStyle", "(Ldevice/common/StyleConfig;)V", "GetADecodeAddStyle_Ldevice_common_StyleConfig_Handler")]
+		public virtual unsafe void ADecodeAddStyle (global::Device.Common.StyleConfig styleInfo)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (styleInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) styleInfo).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("aDecodeAddStyle.(Ldevice/common/StyleConfig;)V", this, __args);
+			} finally {
+				// KeepAlive keeps styleInfo reachable until the Java call has finished reading its
+				// handle.
+				GC.KeepAlive (styleInfo);
+			}
+		}
+
+		static Delegate GetADecodeDeleteAction_IIHandler ()
+		{
+			if (cb_aDecodeDeleteAction_II == null) {
+				cb_aDecodeDeleteAction_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_V) n_ADecodeDeleteAction_II);
+			}
+			return cb_aDecodeDeleteAction_II;
+		}
+
+		static void n_ADecodeDeleteAction_II (IntPtr jnienv, IntPtr native__this, int styleOrder, int actionOrder)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeDeleteAction (styleOrder, actionOrder);
+		}
+
+		[Register ("aDecodeDeleteAction", "(II)V", "GetADecodeDeleteAction_IIHandler")]
+		public virtual unsafe void ADecodeDeleteAction (int styleOrder, int actionOrder)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				// The argument order must stay styleOrder then actionOrder to match "(II)V".
+				// Swapping them still compiles but would address a different action.
+				__args [0] = new JniArgumentValue (styleOrder);
+				__args [1] = new JniArgumentValue (actionOrder);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("aDecodeDeleteAction.(II)V", this, __args);
+			} finally {
+			}
+		}
+
+		static Delegate GetADecodeDeleteStyle_IHandler ()
+		{
+			if (cb_aDecodeDeleteStyle_I == null) {
+				cb_aDecodeDeleteStyle_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_ADecodeDeleteStyle_I);
+			}
+			return cb_aDecodeDeleteStyle_I;
+		}
+
+		static void n_ADecodeDeleteStyle_I (IntPtr jnienv, IntPtr native__this, int styleOrder)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeDeleteStyle (styleOrder);
+		}
+
+		[Register ("aDecodeDeleteStyle", "(I)V", "GetADecodeDeleteStyle_IHandler")]
+		public virtual unsafe void ADecodeDeleteStyle (int styleOrder)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (styleOrder);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("aDecodeDeleteStyle.(I)V", this, __args);
+			} finally {
+			}
+		}
+
+		static Delegate GetADecodeEndLaserCalibrationHandler ()
+		{
+			if (cb_aDecodeEndLaserCalibration == null) {
+				cb_aDecodeEndLaserCalibration = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ADecodeEndLaserCalibration);
+			}
+			return cb_aDecodeEndLaserCalibration;
+		}
+
+		static void n_ADecodeEndLaserCalibration (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeEndLaserCalibration ();
+		}
+
+		[Register ("aDecodeEndLaserCalibration", "()V", "GetADecodeEndLaserCalibrationHandler")]
+		public virtual unsafe void ADecodeEndLaserCalibration ()
+		{
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("aDecodeEndLaserCalibration.()V", this, null);
+			} finally {
+			}
+		}
+
+		static Delegate GetADecodeGet1DQuietZoneLevelHandler ()
+		{
+			if (cb_aDecodeGet1DQuietZoneLevel == null) {
+				cb_aDecodeGet1DQuietZoneLevel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_ADecodeGet1DQuietZoneLevel);
+			}
+			return cb_aDecodeGet1DQuietZoneLevel;
+		}
+
+		static int n_ADecodeGet1DQuietZoneLevel (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ADecodeGet1DQuietZoneLevel ();
+		}
+
+		[Register ("aDecodeGet1DQuietZoneLevel", "()I", "GetADecodeGet1DQuietZoneLevelHandler")]
+		public virtual unsafe int ADecodeGet1DQuietZoneLevel ()
+		{
+			try {
+				// The level is passed through as the raw Java int.
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("aDecodeGet1DQuietZoneLevel.()I", this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+		static Delegate GetADecodeGetAPIVersionHandler ()
+		{
+			if (cb_aDecodeGetAPIVersion == null) {
+				cb_aDecodeGetAPIVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ADecodeGetAPIVersion);
+			}
+			return cb_aDecodeGetAPIVersion;
+		}
+
+		static IntPtr n_ADecodeGetAPIVersion (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// NewString creates a new Java string whose local reference is returned to the Java
+			// caller as the method result.
+			return JNIEnv.NewString (__this.ADecodeGetAPIVersion ());
+		}
+
+		[Register ("aDecodeGetAPIVersion", "()Ljava/lang/String;", "GetADecodeGetAPIVersionHandler")]
+		public virtual unsafe string ADecodeGetAPIVersion ()
+		{
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("aDecodeGetAPIVersion.()Ljava/lang/String;", this, null);
+				// TransferLocalRef releases the local reference after the text has been copied
+				// into a managed string. A Java null comes back as a null string.
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate GetADecodeGetAction_Ldevice_common_ActionConfig_IIHandler ()
+		{
+			if (cb_aDecodeGetAction_Ldevice_common_ActionConfig_II == null) {
+				cb_aDecodeGetAction_Ldevice_common_ActionConfig_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_V) n_ADecodeGetAction_Ldevice_common_ActionConfig_II);
+			}
+			return cb_aDecodeGetAction_Ldevice_common_ActionConfig_II;
+		}
+
+		static void n_ADecodeGetAction_Ldevice_common_ActionConfig_II (IntPtr jnienv, IntPtr native__this, IntPtr native_actionInfo, int styleOrder, int actionOrder)
+		{
+			global::Device.Sdk.ScanManager __this = global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// actionInfo is the same Java object the caller passed in, wrapped without taking
+			// ownership, alongside the style and action order indexes.
+			global::Device.Common.ActionConfig actionInfo = global::Java.Lang.Object.GetObject<global::Device.Common.ActionConfig> (native_actionInfo, JniHandleOwnership.DoNotTransfer);
+			__this.ADecodeGetAction (actionInfo, styleOrder, actionOrder);
+		}
+
+		/// <summary>
+		/// Every read calls Java getInstance again. The property holds no managed cache, so
+		/// repeated reads cross JNI each time.
+		/// </summary>
+		public static unsafe global::Device.Sdk.ScanManager Instance {
+			[Register ("getInstance", "()Ldevice/sdk/ScanManager;", "")]
+			get {
+				try {
+					// The static invoke passes no argument array, because getInstance takes no
+					// parameters.
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("getInstance.()Ldevice/sdk/ScanManager;", null);
+					// TransferLocalRef gives the returned local reference to the wrapper lookup. A
+					// null from getInstance yields null here.
+					return global::Java.Lang.Object.GetObject<global::Device.Sdk.ScanManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+	}
 }
