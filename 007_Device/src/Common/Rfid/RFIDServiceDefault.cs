@@ -1,367 +1,544 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Device.Common.Rfid;
 
-namespace Device.Common.Rfid {
+namespace Device.Common.Rfid
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']"
+	[global::Android.Runtime.Register ("device/common/rfid/IRFIDService$Default", DoNotGenerateAcw=true)]
+	public partial class RFIDServiceDefault : global::Java.Lang.Object, global::Device.Common.Rfid.IRFIDService
+	{
+		/// <summary>
+		/// Each field caches the marshalling delegate for one Java method. The suffix spells out
+		/// the JNI parameter types so overloads get distinct fields, and each stays null until
+		/// first requested.
+		/// </summary>
+		static Delegate cb_cmdGetAntPower_Ldevice_common_rfid_AntPower_;
+		static Delegate cb_cmdGetAntSelect_Ldevice_common_rfid_AntSelect_;
+		static Delegate cb_cmdGetAvailableRegion;
+		static Delegate cb_cmdGetBTDeviceName;
+		static Delegate cb_cmdGetBTFwVersion;
+		static Delegate cb_cmdGetBTMacAddress;
+		static Delegate cb_cmdGetBTPwrClass;
+		static Delegate cb_cmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_;
+		static Delegate cb_cmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_;
+		static Delegate cb_cmdGetBatteryLevel;
+		static Delegate cb_cmdGetBatteryState;
+		static Delegate cb_cmdGetBatteryTemp;
+		static Delegate cb_cmdGetBatteryVolt;
+		static Delegate cb_cmdGetBuzzerVolume;
+		static Delegate cb_cmdGetChannelState_Ldevice_common_rfid_ChannelState_;
+		static Delegate cb_cmdGetChargingState;
+		static Delegate cb_cmdGetConnectStateReport;
+		static Delegate cb_cmdGetCountry;
+		static Delegate cb_cmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_;
+		static Delegate cb_cmdGetDataFormat;
+		static Delegate cb_cmdGetFastID;
+		static Delegate cb_cmdGetFilterDuplicateTags;
+		static Delegate cb_cmdGetFwVersion;
+		static Delegate cb_cmdGetHwVersion;
+		static Delegate cb_cmdGetInventParam_Ldevice_common_rfid_ParamOfInvent_;
+		static Delegate cb_cmdGetInventoryReportFormat_Ldevice_common_rfid_ReportFormatOfInvent_;
+		static Delegate cb_cmdGetInventoryReportFormat_ext_Ldevice_common_rfid_ReportFormatOfInvent_ext_;
+		static Delegate cb_cmdGetLBTState;
+		static Delegate cb_cmdGetLcdOff;
+		static Delegate cb_cmdGetLinkProfile;
+		static Delegate cb_cmdGetMaxPower;
+		static Delegate cb_cmdGetMultiTagList;
+		static Delegate cb_cmdGetMultiTagList_ext_I;
+		static Delegate cb_cmdGetOSVersion;
+		static Delegate cb_cmdGetOemInfo;
+		static Delegate cb_cmdGetOpMode_Ldevice_common_rfid_ModeOfInvent_;
+		static Delegate cb_cmdGetParameter_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_cmdGetPrefix;
+		static Delegate cb_cmdGetReaderStateReport_Ldevice_common_rfid_StatusEvent_;
+		static Delegate cb_cmdGetResultType;
+		static Delegate cb_cmdGetSelectMask_Ldevice_common_rfid_SelConfig_;
+		static Delegate cb_cmdGetStatusWord;
+		static Delegate cb_cmdGetSuffix;
+		static Delegate cb_cmdGetSuffix1;
+		static Delegate cb_cmdGetSuffix2;
+		static Delegate cb_cmdGetSuspendTimeout;
+		static Delegate cb_cmdGetTagFocus;
+		static Delegate cb_cmdGetTerminatorType;
+		static Delegate cb_cmdGetTimer;
+		static Delegate cb_cmdGetTriggerMode;
+		static Delegate cb_cmdGetTxCycle_Ldevice_common_rfid_TxCycle_;
+		static Delegate cb_cmdGetTxDataFormat;
+		static Delegate cb_cmdGetTxPower;
+		static Delegate cb_cmdGetVibration;
+		static Delegate cb_cmdHeartBeat_I;
+		static Delegate cb_cmdKillTag_Ldevice_common_rfid_AccessTag_;
+		static Delegate cb_cmdLockTag_IILdevice_common_rfid_AccessTag_;
+		static Delegate cb_cmdOpenInterface1;
+		static Delegate cb_cmdOpenInterface2;
+		static Delegate cb_cmdPauseTx;
+		static Delegate cb_cmdPermLockTag_IILdevice_common_rfid_AccessTag_;
+		static Delegate cb_cmdReadTag_Ldevice_common_rfid_AccessTag_;
+		static Delegate cb_cmdSetAntPower_Ldevice_common_rfid_AntPower_;
+		static Delegate cb_cmdSetAntSelect_Ldevice_common_rfid_AntSelect_;
+		static Delegate cb_cmdSetBTConfig_ILjava_lang_String_;
+		static Delegate cb_cmdSetBTDefault;
+		static Delegate cb_cmdSetBTPwrClass_I;
+		static Delegate cb_cmdSetBatteryEvent_Ldevice_common_rfid_BattEvent_;
+		static Delegate cb_cmdSetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_;
+		static Delegate cb_cmdSetBuzzerVolume_I;
+		static Delegate cb_cmdSetChannelState_Ldevice_common_rfid_ChannelState_;
+		static Delegate cb_cmdSetClearReport_I;
+		static Delegate cb_cmdSetConnectStateReport_I;
+		static Delegate cb_cmdSetCountry_I;
+		static Delegate cb_cmdSetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_;
+		static Delegate cb_cmdSetDataCase_I;
+		static Delegate cb_cmdSetDataFormat_I;
+		static Delegate cb_cmdSetDefaultParameter;
+		static Delegate cb_cmdSetDeviceBaudrate_I;
+		static Delegate cb_cmdSetDislink;
+		static Delegate cb_cmdSetFastID_I;
+		static Delegate cb_cmdSetFilterDuplicateTags_I;
+		static Delegate cb_cmdSetInventParam_Ldevice_common_rfid_ParamOfInvent_;
+		static Delegate cb_cmdSetInventoryReportFormat_Ldevice_common_rfid_ReportFormatOfInvent_;
+		static Delegate cb_cmdSetInventoryReportFormat_ext_Ldevice_common_rfid_ReportFormatOfInvent_ext_;
+		static Delegate cb_cmdSetInventoryTarget_I;
+		static Delegate cb_cmdSetLBTState_I;
+		static Delegate cb_cmdSetLcdOff_I;
+		static Delegate cb_cmdSetLinkProfile_I;
+		static Delegate cb_cmdSetMultiTagList_IILjava_lang_String_;
+		static Delegate cb_cmdSetMultiTagSearch;
+		static Delegate cb_cmdSetOSUpdate;
+		static Delegate cb_cmdSetOpMode_Ldevice_common_rfid_ModeOfInvent_;
+		static Delegate cb_cmdSetPrefix_Ljava_lang_String_;
+		static Delegate cb_cmdSetQValue_I;
+		static Delegate cb_cmdSetReaderStateReport_Ldevice_common_rfid_StatusEvent_;
+		static Delegate cb_cmdSetRegion_Ljava_lang_String_;
+		static Delegate cb_cmdSetReportBatteryState_I;
+		static Delegate cb_cmdSetResultType_I;
+		static Delegate cb_cmdSetSelectMask_Ldevice_common_rfid_SelConfig_;
+		static Delegate cb_cmdSetSession_I;
+		static Delegate cb_cmdSetSingleTagSearch_ILjava_lang_String_II;
+		static Delegate cb_cmdSetSuffix_Ljava_lang_String_;
+		static Delegate cb_cmdSetSuffix1_Ljava_lang_String_;
+		static Delegate cb_cmdSetSuffix2_Ljava_lang_String_;
+		static Delegate cb_cmdSetSuspendTimeout_I;
+		static Delegate cb_cmdSetTagFocus_I;
+		static Delegate cb_cmdSetTerminatorType_I;
+		static Delegate cb_cmdSetTimer_I;
+		static Delegate cb_cmdSetTriggerMode_I;
+		static Delegate cb_cmdSetTxCycle_Ldevice_common_rfid_TxCycle_;
+		static Delegate cb_cmdSetTxDataFormat_I;
+		static Delegate cb_cmdSetTxPower_I;
+		static Delegate cb_cmdSetVibration_I;
+		static Delegate cb_cmdStartInventory;
+		static Delegate cb_cmdStartInventory_ext_III;
+		static Delegate cb_cmdStopOperation;
+		static Delegate cb_cmdUploadTagData_II;
+		static Delegate cb_cmdWildcardTagSearch_ILjava_lang_String_;
+		static Delegate cb_cmdWriteTag_Ldevice_common_rfid_AccessTag_;
+		static Delegate cb_connectBluetooth_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_disconnectBluetooth;
+		static Delegate cb_isDetected;
+		static Delegate cb_isSuspended;
+		static Delegate cb_open_I;
+		static Delegate cb_sendTextCommand_Ljava_lang_String_;
+		static Delegate cb_updateFirmware_arrayBLjava_lang_String_I;
 
-	public partial class RFIDServiceDefault : global::Java.Lang.Object, global::Device.Common.Rfid.IRFIDService {
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetAllChannel' and count(parameter)=0]"
-		[Register ("cmdGetAllChannel", "()Ljava/lang/String;", "GetCmdGetAllChannelHandler")]
-		public virtual unsafe string? CmdGetAllChannel ()
+		/// <summary>
+		/// JNI handle of the bound Java class, shared by every instance.
+		/// </summary>
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			// Member cache holding the bound Java class and the method IDs looked up through it.
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			// ThresholdClass and ThresholdType both come from the same member cache, so they
+			// always describe the same binding.
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Used to wrap a Java object that already exists. The transfer argument says whether this
+		/// wrapper takes over releasing the given reference.
+		/// </summary>
+		protected RFIDServiceDefault (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
-			// The key is the Java method name, a dot, then its JNI signature, and it must match
-			// the Register attribute because the member lookup uses this string. In
-			// "()Ljava/lang/String;" the empty parentheses mean no parameters, and the rest means
-			// a java.lang.String return.
-			const string __id = "cmdGetAllChannel.()Ljava/lang/String;";
+		}
+
+		/// <summary>
+		/// Binds to the Java no-argument constructor, signature "()V".
+		/// </summary>
+		[Register (".ctor", "()V", "")]
+		public unsafe RFIDServiceDefault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A non-zero handle means this object is already bound to a Java instance. Returning
+			// here keeps the constructor from creating and binding a second one.
+			if (Handle != IntPtr.Zero)
+				return;
+
 			try {
-				// With no parameters, a null argument pointer is passed instead of an empty
-				// buffer.
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				// TransferLocalRef gives GetString ownership of the local reference returned by
-				// the call, and GetString releases it after reading, so __rm.Handle must not be
-				// used after this line. The nullable return type allows for a Java null result.
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				// GetType() rather than the declared type makes a subclass get an instance of its
+				// own Java peer class, so calls from Java reach its overrides.
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				// The handle must be set before FinishCreateInstance runs the Java constructor, so
+				// a call back from that constructor can find this object. TransferLocalRef hands
+				// the local reference to this wrapper, which then owns its release.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
 		}
 
+		static Delegate cb_isOpened;
 #pragma warning disable 0169
 		/// <summary>
-		/// The Register attribute on CmdGetAntPower names this handler by string, so renaming it
-		/// breaks registration of the Java-to-managed callback without any compile error.
+		/// This handler is found by name through the connector string in the Register attribute,
+		/// never by a direct call, so renaming it breaks the hookup from Java. The delegate is
+		/// built on first request and then reused from the static field.
 		/// </summary>
-		static Delegate GetCmdGetAntPower_Ldevice_common_rfid_AntPower_Handler ()
+		static Delegate GetIsOpenedHandler ()
 		{
-			if (cb_cmdGetAntPower_Ldevice_common_rfid_AntPower_ == null)
-				cb_cmdGetAntPower_Ldevice_common_rfid_AntPower_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CmdGetAntPower_Ldevice_common_rfid_AntPower_);
-			return cb_cmdGetAntPower_Ldevice_common_rfid_AntPower_;
+			if (cb_isOpened == null)
+				cb_isOpened = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsOpened);
+			return cb_isOpened;
 		}
 
 		/// <summary>
-		/// This is the entry point Java reaches when it invokes cmdGetAntPower on a peer of this
-		/// class. Managed code never calls it directly; it is reached only through the cached
-		/// delegate.
+		/// Entry point when Java calls isOpened on this peer. DoNotTransfer is used because the JNI
+		/// reference belongs to the calling frame and must not be released here.
 		/// </summary>
-		static int n_CmdGetAntPower_Ldevice_common_rfid_AntPower_ (IntPtr jnienv, IntPtr native__this, IntPtr native_antPower)
+		static bool n_IsOpened (IntPtr jnienv, IntPtr native__this)
 		{
-			// The incoming pointers are local references owned by the JNI call frame, so
-			// DoNotTransfer leaves their release to the JVM. Taking ownership here would delete
-			// references the caller still holds. The null-forgiving operator relies on Java
-			// calling this only on a live peer instance.
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The argument may be a Java null, in which case the override receives null. This is
-			// why the parameter is declared nullable.
-			global::Device.Common.Rfid.AntPower? antPower = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.AntPower> (native_antPower, JniHandleOwnership.DoNotTransfer);
-			// Calling the virtual member means a managed subclass override also handles calls that
-			// arrive from Java, not only calls made from C#.
-			int __ret = __this.CmdGetAntPower (antPower);
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Goes through the virtual property, so a managed override answers Java callers
+			// instead of the Java default.
+			return __this.IsOpened;
+		}
+#pragma warning restore 0169
+
+		/// <summary>
+		/// The JNI signature "()Z" means no arguments and a boolean result. It must match the Java
+		/// method exactly, or the method lookup fails at runtime.
+		/// </summary>
+		public virtual unsafe bool IsOpened {
+			[Register ("isOpened", "()Z", "GetIsOpenedHandler")]
+			get {
+				// The id has the form name.signature. It is the key the member cache uses to look
+				// up the Java method ID once and reuse it.
+				const string __id = "isOpened.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate cb_isTryingConnect;
+#pragma warning disable 0169
+		static Delegate GetIsTryingConnectHandler ()
+		{
+			if (cb_isTryingConnect == null)
+				cb_isTryingConnect = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsTryingConnect);
+			return cb_isTryingConnect;
+		}
+
+		static bool n_IsTryingConnect (IntPtr jnienv, IntPtr native__this)
+		{
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsTryingConnect;
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe bool IsTryingConnect {
+			[Register ("isTryingConnect", "()Z", "GetIsTryingConnectHandler")]
+			get {
+				const string __id = "isTryingConnect.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate cb_RegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_;
+#pragma warning disable 0169
+		static Delegate GetRegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_Handler ()
+		{
+			if (cb_RegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_ == null)
+				cb_RegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_);
+			return cb_RegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_;
+		}
+
+		static bool n_RegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
+		{
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The callback arrives as a Java reference and is mapped to a managed wrapper. The !
+			// only silences the nullability warning, so a Java null still reaches
+			// RegisterRFIDCallback as null.
+			Device.Common.Rfid.IRFIDCallback callback = global::Java.Lang.Object.GetObject<Device.Common.Rfid.IRFIDCallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
+			bool __ret = __this.RegisterRFIDCallback (callback);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetAntPower' and count(parameter)=1 and parameter[1][@type='device.common.rfid.AntPower']]"
-		[Register ("cmdGetAntPower", "(Ldevice/common/rfid/AntPower;)I", "GetCmdGetAntPower_Ldevice_common_rfid_AntPower_Handler")]
-		public virtual unsafe int CmdGetAntPower (global::Device.Common.Rfid.AntPower? antPower)
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/method[@name='RegisterRFIDCallback' and count(parameter)=1 and parameter[1][@type='device.common.rfid.IRFIDCallback']]"
+		[Register ("RegisterRFIDCallback", "(Ldevice/common/rfid/IRFIDCallback;)Z", "GetRegisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_Handler")]
+		public virtual unsafe bool RegisterRFIDCallback (global::Device.Common.Rfid.IRFIDCallback? callback)
 		{
-			const string __id = "cmdGetAntPower.(Ldevice/common/rfid/AntPower;)I";
+			const string __id = "RegisterRFIDCallback.(Ldevice/common/rfid/IRFIDCallback;)Z";
 			try {
-				// There is one slot per Java parameter, and the count must equal the parameters in
-				// "(Ldevice/common/rfid/AntPower;)I". The stack buffer needs no heap allocation
-				// and is gone when the method returns.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// A null argument is sent as IntPtr.Zero, which Java sees as null. Otherwise the
-				// existing peer's raw handle is passed as is, so this call creates no new
-				// reference that would need deleting.
-				__args [0] = new JniArgumentValue ((antPower == null) ? IntPtr.Zero : ((global::Java.Lang.Object) antPower).Handle);
-				// An int comes back by value, so nothing needs releasing. The finally block exists
-				// only for the KeepAlive.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				// One slot per Java parameter, in signature order. Stack memory needs no freeing,
+				// which is why the finally block only keeps the callback alive.
+				var __args = stackalloc JniArgumentValue [1];
+				// Null becomes a Java null. The cast requires every callback implementation to
+				// derive from Java.Lang.Object; any other implementor throws InvalidCastException
+				// here.
+				__args [0] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
-				// KeepAlive keeps the managed wrapper reachable until the JNI call has returned.
-				// Without it the collector could finalize antPower after its Handle was read, and
-				// the Java side would be working with a reference that is being released.
-				global::System.GC.KeepAlive (antPower);
+				// Only the raw handle sits in the argument buffer, so without this the callback
+				// wrapper could be collected mid-call and the reference Java is using released.
+				global::System.GC.KeepAlive (callback);
 			}
 		}
 
+		static Delegate cb_UnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_;
 #pragma warning disable 0169
-		static Delegate GetCmdGetAntSelect_Ldevice_common_rfid_AntSelect_Handler ()
+		static Delegate GetUnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_Handler ()
 		{
-			if (cb_cmdGetAntSelect_Ldevice_common_rfid_AntSelect_ == null)
-				cb_cmdGetAntSelect_Ldevice_common_rfid_AntSelect_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CmdGetAntSelect_Ldevice_common_rfid_AntSelect_);
-			return cb_cmdGetAntSelect_Ldevice_common_rfid_AntSelect_;
+			if (cb_UnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_ == null)
+				cb_UnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_UnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_);
+			return cb_UnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_;
 		}
 
-		static int n_CmdGetAntSelect_Ldevice_common_rfid_AntSelect_ (IntPtr jnienv, IntPtr native__this, IntPtr native_antSelect)
+		static bool n_UnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Device.Common.Rfid.AntSelect? antSelect = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.AntSelect> (native_antSelect, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.CmdGetAntSelect (antSelect);
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Same mapping as in registration, so unregistering a null callback also reaches the
+			// managed method as null.
+			Device.Common.Rfid.IRFIDCallback callback = global::Java.Lang.Object.GetObject<Device.Common.Rfid.IRFIDCallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
+			bool __ret = __this.UnregisterRFIDCallback (callback);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetAntSelect' and count(parameter)=1 and parameter[1][@type='device.common.rfid.AntSelect']]"
-		[Register ("cmdGetAntSelect", "(Ldevice/common/rfid/AntSelect;)I", "GetCmdGetAntSelect_Ldevice_common_rfid_AntSelect_Handler")]
-		public virtual unsafe int CmdGetAntSelect (global::Device.Common.Rfid.AntSelect? antSelect)
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/method[@name='UnregisterRFIDCallback' and count(parameter)=1 and parameter[1][@type='device.common.rfid.IRFIDCallback']]"
+		[Register ("UnregisterRFIDCallback", "(Ldevice/common/rfid/IRFIDCallback;)Z", "GetUnregisterRFIDCallback_Ldevice_common_rfid_IRFIDCallback_Handler")]
+		public virtual unsafe bool UnregisterRFIDCallback (global::Device.Common.Rfid.IRFIDCallback? callback)
 		{
-			const string __id = "cmdGetAntSelect.(Ldevice/common/rfid/AntSelect;)I";
+			const string __id = "UnregisterRFIDCallback.(Ldevice/common/rfid/IRFIDCallback;)Z";
 			try {
-				// The buffer size of one matches the single AntSelect parameter in the signature.
-				// Adding a parameter needs both a larger buffer and a new signature.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((antSelect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) antSelect).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
-				global::System.GC.KeepAlive (antSelect);
+				// Same reason as in RegisterRFIDCallback: the wrapper must outlive the Java call
+				// that uses its handle.
+				global::System.GC.KeepAlive (callback);
 			}
 		}
 
+		static Delegate cb_asBinder;
 #pragma warning disable 0169
-		/// <summary>
-		/// PP_L means JNIEnv and this go in, and an object reference (the string) comes out,
-		/// matching "()Ljava/lang/String;".
-		/// </summary>
-		static Delegate GetCmdGetAvailableRegionHandler ()
+		static Delegate GetAsBinderHandler ()
 		{
-			if (cb_cmdGetAvailableRegion == null)
-				cb_cmdGetAvailableRegion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_CmdGetAvailableRegion);
-			return cb_cmdGetAvailableRegion;
+			if (cb_asBinder == null)
+				cb_asBinder = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_AsBinder);
+			return cb_asBinder;
 		}
 
-		static IntPtr n_CmdGetAvailableRegion (IntPtr jnienv, IntPtr native__this)
+		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// NewString creates a local reference that becomes the JNI return value. It is not
-			// deleted here because the JVM takes it over when the call returns.
-			return global::Android.Runtime.JNIEnv.NewString (__this.CmdGetAvailableRegion ());
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Java expects a local reference it owns. A null binder becomes a zero handle, which
+			// Java sees as null.
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetAvailableRegion' and count(parameter)=0]"
-		[Register ("cmdGetAvailableRegion", "()Ljava/lang/String;", "GetCmdGetAvailableRegionHandler")]
-		public virtual unsafe string? CmdGetAvailableRegion ()
+		[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
+		public virtual unsafe global::Android.OS.IBinder? AsBinder ()
 		{
-			const string __id = "cmdGetAvailableRegion.()Ljava/lang/String;";
+			const string __id = "asBinder.()Landroid/os/IBinder;";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				// Ownership of the returned local reference passes to GetString, as in
-				// CmdGetAllChannel, so the handle is dead after this line.
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				// TransferLocalRef gives the returned local reference to the wrapper, so nothing
+				// here may delete it again. A zero handle yields null.
+				return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
+		static Delegate cb_close;
 #pragma warning disable 0169
-		static Delegate GetCmdGetBTDeviceNameHandler ()
+		static Delegate GetCloseHandler ()
 		{
-			if (cb_cmdGetBTDeviceName == null)
-				cb_cmdGetBTDeviceName = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_CmdGetBTDeviceName);
-			return cb_cmdGetBTDeviceName;
+			if (cb_close == null)
+				cb_close = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Close);
+			return cb_close;
 		}
 
-		static IntPtr n_CmdGetBTDeviceName (IntPtr jnienv, IntPtr native__this)
+		static void n_Close (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.NewString (__this.CmdGetBTDeviceName ());
+			// The Java close call is routed through the virtual method, so an override runs for
+			// Java callers too.
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.Close ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBTDeviceName' and count(parameter)=0]"
-		[Register ("cmdGetBTDeviceName", "()Ljava/lang/String;", "GetCmdGetBTDeviceNameHandler")]
-		public virtual unsafe string? CmdGetBTDeviceName ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/method[@name='close' and count(parameter)=0]"
+		[Register ("close", "()V", "GetCloseHandler")]
+		public virtual unsafe void Close ()
 		{
-			const string __id = "cmdGetBTDeviceName.()Ljava/lang/String;";
+			const string __id = "close.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
 
+		static Delegate cb_cmdBTFWUpdate;
 #pragma warning disable 0169
-		static Delegate GetCmdGetBTFwVersionHandler ()
+		static Delegate GetCmdBTFWUpdateHandler ()
 		{
-			if (cb_cmdGetBTFwVersion == null)
-				cb_cmdGetBTFwVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_CmdGetBTFwVersion);
-			return cb_cmdGetBTFwVersion;
+			if (cb_cmdBTFWUpdate == null)
+				cb_cmdBTFWUpdate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdBTFWUpdate);
+			return cb_cmdBTFWUpdate;
 		}
 
-		static IntPtr n_CmdGetBTFwVersion (IntPtr jnienv, IntPtr native__this)
+		static int n_CmdBTFWUpdate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.NewString (__this.CmdGetBTFwVersion ());
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The int from the managed method goes back to Java unchanged.
+			return __this.CmdBTFWUpdate ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBTFwVersion' and count(parameter)=0]"
-		[Register ("cmdGetBTFwVersion", "()Ljava/lang/String;", "GetCmdGetBTFwVersionHandler")]
-		public virtual unsafe string? CmdGetBTFwVersion ()
+		[Register ("cmdBTFWUpdate", "()I", "GetCmdBTFWUpdateHandler")]
+		public virtual unsafe int CmdBTFWUpdate ()
 		{
-			const string __id = "cmdGetBTFwVersion.()Ljava/lang/String;";
+			const string __id = "cmdBTFWUpdate.()I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetBTMacAddressHandler ()
-		{
-			if (cb_cmdGetBTMacAddress == null)
-				cb_cmdGetBTMacAddress = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_CmdGetBTMacAddress);
-			return cb_cmdGetBTMacAddress;
-		}
-
-		static IntPtr n_CmdGetBTMacAddress (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.NewString (__this.CmdGetBTMacAddress ());
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBTMacAddress' and count(parameter)=0]"
-		[Register ("cmdGetBTMacAddress", "()Ljava/lang/String;", "GetCmdGetBTMacAddressHandler")]
-		public virtual unsafe string? CmdGetBTMacAddress ()
-		{
-			const string __id = "cmdGetBTMacAddress.()Ljava/lang/String;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetBTPwrClassHandler ()
-		{
-			if (cb_cmdGetBTPwrClass == null)
-				cb_cmdGetBTPwrClass = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetBTPwrClass);
-			return cb_cmdGetBTPwrClass;
-		}
-
-		/// <summary>
-		/// Primitive results such as this int cross JNI unchanged. There is no conversion step like
-		/// the NewString used by the string callbacks.
-		/// </summary>
-		static int n_CmdGetBTPwrClass (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetBTPwrClass ();
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBTPwrClass' and count(parameter)=0]"
-		[Register ("cmdGetBTPwrClass", "()I", "GetCmdGetBTPwrClassHandler")]
-		public virtual unsafe int CmdGetBTPwrClass ()
-		{
-			const string __id = "cmdGetBTPwrClass.()I";
-			try {
+				// The int result of the Java method is returned as is. This wrapper gives no
+				// meaning to any particular value.
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				return __rm;
 			} finally {
 			}
 		}
 
+		static Delegate cb_cmdBlockErase_Ldevice_common_rfid_AccessTag_;
 #pragma warning disable 0169
-		/// <summary>
-		/// BattEvent and BattEvent_ext are distinct Java parameter types. Each variant has its own
-		/// signature, cache field and handler, so the two must never share a delegate.
-		/// </summary>
-		static Delegate GetCmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_Handler ()
+		static Delegate GetCmdBlockErase_Ldevice_common_rfid_AccessTag_Handler ()
 		{
-			if (cb_cmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_ == null)
-				cb_cmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_);
-			return cb_cmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_;
+			if (cb_cmdBlockErase_Ldevice_common_rfid_AccessTag_ == null)
+				cb_cmdBlockErase_Ldevice_common_rfid_AccessTag_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CmdBlockErase_Ldevice_common_rfid_AccessTag_);
+			return cb_cmdBlockErase_Ldevice_common_rfid_AccessTag_;
 		}
 
-		static int n_CmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_battEvent)
+		static int n_CmdBlockErase_Ldevice_common_rfid_AccessTag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_acsTag)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Device.Common.Rfid.BattEvent? battEvent = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.BattEvent> (native_battEvent, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.CmdGetBatteryEvent (battEvent);
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The ! does not guard against a null tag from Java; CmdBlockErase then receives null.
+			Device.Common.Rfid.AccessTag acsTag = global::Java.Lang.Object.GetObject<Device.Common.Rfid.AccessTag> (native_acsTag, JniHandleOwnership.DoNotTransfer)!;
+			int __ret = __this.CmdBlockErase (acsTag);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBatteryEvent' and count(parameter)=1 and parameter[1][@type='device.common.rfid.BattEvent']]"
-		[Register ("cmdGetBatteryEvent", "(Ldevice/common/rfid/BattEvent;)I", "GetCmdGetBatteryEvent_Ldevice_common_rfid_BattEvent_Handler")]
-		public virtual unsafe int CmdGetBatteryEvent (global::Device.Common.Rfid.BattEvent? battEvent)
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/method[@name='cmdBlockErase' and count(parameter)=1 and parameter[1][@type='device.common.rfid.AccessTag']]"
+		[Register ("cmdBlockErase", "(Ldevice/common/rfid/AccessTag;)I", "GetCmdBlockErase_Ldevice_common_rfid_AccessTag_Handler")]
+		public virtual unsafe int CmdBlockErase (global::Device.Common.Rfid.AccessTag acsTag)
 		{
-			const string __id = "cmdGetBatteryEvent.(Ldevice/common/rfid/BattEvent;)I";
+			const string __id = "cmdBlockErase.(Ldevice/common/rfid/AccessTag;)I";
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((battEvent == null) ? IntPtr.Zero : ((global::Java.Lang.Object) battEvent).Handle);
+				var __args = stackalloc JniArgumentValue [1];
+				// The parameter is declared non-nullable, yet a null still goes through as a Java
+				// null rather than throwing here.
+				__args [0] = new JniArgumentValue ((acsTag == null) ? IntPtr.Zero : ((global::Java.Lang.Object) acsTag).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
-				global::System.GC.KeepAlive (battEvent);
+				// Keeps the tag wrapper alive while Java reads the tag through its raw handle.
+				global::System.GC.KeepAlive (acsTag);
 			}
 		}
 
+		static Delegate cb_cmdBlockWrite_Ldevice_common_rfid_AccessTag_;
 #pragma warning disable 0169
-		static Delegate GetCmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_Handler ()
+		static Delegate GetCmdBlockWrite_Ldevice_common_rfid_AccessTag_Handler ()
 		{
-			// This cache field is separate from the BattEvent one, and mixing them up would route
-			// Java calls to the wrong override.
-			if (cb_cmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_ == null)
-				cb_cmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_);
-			return cb_cmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_;
+			if (cb_cmdBlockWrite_Ldevice_common_rfid_AccessTag_ == null)
+				cb_cmdBlockWrite_Ldevice_common_rfid_AccessTag_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CmdBlockWrite_Ldevice_common_rfid_AccessTag_);
+			return cb_cmdBlockWrite_Ldevice_common_rfid_AccessTag_;
 		}
 
-		/// <summary>
-		/// The argument is wrapped as BattEvent_ext. Wrapping it as BattEvent would produce a peer
-		/// of the wrong managed type for this signature.
-		/// </summary>
-		static int n_CmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_ (IntPtr jnienv, IntPtr native__this, IntPtr native_battEvent_ext)
+		static int n_CmdBlockWrite_Ldevice_common_rfid_AccessTag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_acsTag)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Device.Common.Rfid.BattEvent_ext? battEvent_ext = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.BattEvent_ext> (native_battEvent_ext, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.CmdGetBatteryEvent_ext (battEvent_ext);
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Same as block erase: a Java null tag reaches CmdBlockWrite as null.
+			Device.Common.Rfid.AccessTag acsTag = global::Java.Lang.Object.GetObject<Device.Common.Rfid.AccessTag> (native_acsTag, JniHandleOwnership.DoNotTransfer)!;
+			int __ret = __this.CmdBlockWrite (acsTag);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBatteryEvent_ext' and count(parameter)=1 and parameter[1][@type='device.common.rfid.BattEvent_ext']]"
-		[Register ("cmdGetBatteryEvent_ext", "(Ldevice/common/rfid/BattEvent_ext;)I", "GetCmdGetBatteryEvent_ext_Ldevice_common_rfid_BattEvent_ext_Handler")]
-		public virtual unsafe int CmdGetBatteryEvent_ext (global::Device.Common.Rfid.BattEvent_ext? battEvent_ext)
+		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService']/method[@name='cmdBlockWrite' and count(parameter)=1 and parameter[1][@type='device.common.rfid.AccessTag']]"
+		[Register ("cmdBlockWrite", "(Ldevice/common/rfid/AccessTag;)I", "GetCmdBlockWrite_Ldevice_common_rfid_AccessTag_Handler")]
+		public virtual unsafe int CmdBlockWrite (global::Device.Common.Rfid.AccessTag acsTag)
 		{
-			const string __id = "cmdGetBatteryEvent_ext.(Ldevice/common/rfid/BattEvent_ext;)I";
+			const string __id = "cmdBlockWrite.(Ldevice/common/rfid/AccessTag;)I";
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((battEvent_ext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) battEvent_ext).Handle);
+				var __args = stackalloc JniArgumentValue [1];
+				// Same null handling as block erase; the tag is passed by handle only.
+				__args [0] = new JniArgumentValue ((acsTag == null) ? IntPtr.Zero : ((global::Java.Lang.Object) acsTag).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
-				global::System.GC.KeepAlive (battEvent_ext);
+				// Keeps the tag alive for the length of the Java call, as in block erase.
+				global::System.GC.KeepAlive (acsTag);
 			}
 		}
 
+		static Delegate cb_cmdClearAllMultiTagList;
 #pragma warning disable 0169
-		static Delegate GetCmdGetBatteryLevelHandler ()
+		static Delegate GetCmdClearAllMultiTagListHandler ()
 		{
-			if (cb_cmdGetBatteryLevel == null)
-				cb_cmdGetBatteryLevel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetBatteryLevel);
-			return cb_cmdGetBatteryLevel;
+			if (cb_cmdClearAllMultiTagList == null)
+				cb_cmdClearAllMultiTagList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdClearAllMultiTagList);
+			return cb_cmdClearAllMultiTagList;
 		}
 
-		static int n_CmdGetBatteryLevel (IntPtr jnienv, IntPtr native__this)
+		static int n_CmdClearAllMultiTagList (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetBatteryLevel ();
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CmdClearAllMultiTagList ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBatteryLevel' and count(parameter)=0]"
-		[Register ("cmdGetBatteryLevel", "()I", "GetCmdGetBatteryLevelHandler")]
-		public virtual unsafe int CmdGetBatteryLevel ()
+		[Register ("cmdClearAllMultiTagList", "()I", "GetCmdClearAllMultiTagListHandler")]
+		public virtual unsafe int CmdClearAllMultiTagList ()
 		{
-			const string __id = "cmdGetBatteryLevel.()I";
+			const string __id = "cmdClearAllMultiTagList.()I";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				return __rm;
@@ -369,173 +546,63 @@ namespace Device.Common.Rfid {
 			}
 		}
 
+		static Delegate cb_cmdClearMultiTagList_II;
 #pragma warning disable 0169
-		static Delegate GetCmdGetBatteryStateHandler ()
+		static Delegate GetCmdClearMultiTagList_IIHandler ()
 		{
-			if (cb_cmdGetBatteryState == null)
-				cb_cmdGetBatteryState = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetBatteryState);
-			return cb_cmdGetBatteryState;
+			if (cb_cmdClearMultiTagList_II == null)
+				cb_cmdClearMultiTagList_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_I) n_CmdClearMultiTagList_II);
+			return cb_cmdClearMultiTagList_II;
 		}
 
-		static int n_CmdGetBatteryState (IntPtr jnienv, IntPtr native__this)
+		/// <summary>
+		/// Java ints arrive as plain int values with no conversion or range check.
+		/// </summary>
+		static int n_CmdClearMultiTagList_II (IntPtr jnienv, IntPtr native__this, int index, int length)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetBatteryState ();
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Index and length are forwarded unchanged, so any range rule is left to the called
+			// method.
+			return __this.CmdClearMultiTagList (index, length);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBatteryState' and count(parameter)=0]"
-		[Register ("cmdGetBatteryState", "()I", "GetCmdGetBatteryStateHandler")]
-		public virtual unsafe int CmdGetBatteryState ()
+		[Register ("cmdClearMultiTagList", "(II)I", "GetCmdClearMultiTagList_IIHandler")]
+		public virtual unsafe int CmdClearMultiTagList (int index, int length)
 		{
-			const string __id = "cmdGetBatteryState.()I";
+			const string __id = "cmdClearMultiTagList.(II)I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetBatteryTempHandler ()
-		{
-			// PP_D makes the native entry return a JNI double, matching the "()D" signature of
-			// cmdGetBatteryTemp.
-			if (cb_cmdGetBatteryTemp == null)
-				cb_cmdGetBatteryTemp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_D) n_CmdGetBatteryTemp);
-			return cb_cmdGetBatteryTemp;
-		}
-
-		static double n_CmdGetBatteryTemp (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetBatteryTemp ();
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBatteryTemp' and count(parameter)=0]"
-		[Register ("cmdGetBatteryTemp", "()D", "GetCmdGetBatteryTempHandler")]
-		public virtual unsafe double CmdGetBatteryTemp ()
-		{
-			const string __id = "cmdGetBatteryTemp.()D";
-			try {
-				// The invoke variant follows the return letter of the signature: Object for L,
-				// Int32 for I, Double for D, Void for V. This call must stay paired with the D in
-				// "()D".
-				var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-				return __rm;
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetBatteryVoltHandler ()
-		{
-			if (cb_cmdGetBatteryVolt == null)
-				cb_cmdGetBatteryVolt = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetBatteryVolt);
-			return cb_cmdGetBatteryVolt;
-		}
-
-		static int n_CmdGetBatteryVolt (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetBatteryVolt ();
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBatteryVolt' and count(parameter)=0]"
-		[Register ("cmdGetBatteryVolt", "()I", "GetCmdGetBatteryVoltHandler")]
-		public virtual unsafe int CmdGetBatteryVolt ()
-		{
-			const string __id = "cmdGetBatteryVolt.()I";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetBuzzerVolumeHandler ()
-		{
-			if (cb_cmdGetBuzzerVolume == null)
-				cb_cmdGetBuzzerVolume = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetBuzzerVolume);
-			return cb_cmdGetBuzzerVolume;
-		}
-
-		static int n_CmdGetBuzzerVolume (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetBuzzerVolume ();
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetBuzzerVolume' and count(parameter)=0]"
-		[Register ("cmdGetBuzzerVolume", "()I", "GetCmdGetBuzzerVolumeHandler")]
-		public virtual unsafe int CmdGetBuzzerVolume ()
-		{
-			const string __id = "cmdGetBuzzerVolume.()I";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetChannelState_Ldevice_common_rfid_ChannelState_Handler ()
-		{
-			if (cb_cmdGetChannelState_Ldevice_common_rfid_ChannelState_ == null)
-				cb_cmdGetChannelState_Ldevice_common_rfid_ChannelState_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CmdGetChannelState_Ldevice_common_rfid_ChannelState_);
-			return cb_cmdGetChannelState_Ldevice_common_rfid_ChannelState_;
-		}
-
-		static int n_CmdGetChannelState_Ldevice_common_rfid_ChannelState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_channelState)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Device.Common.Rfid.ChannelState? channelState = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.ChannelState> (native_channelState, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.CmdGetChannelState (channelState);
-			return __ret;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetChannelState' and count(parameter)=1 and parameter[1][@type='device.common.rfid.ChannelState']]"
-		[Register ("cmdGetChannelState", "(Ldevice/common/rfid/ChannelState;)I", "GetCmdGetChannelState_Ldevice_common_rfid_ChannelState_Handler")]
-		public virtual unsafe int CmdGetChannelState (global::Device.Common.Rfid.ChannelState? channelState)
-		{
-			const string __id = "cmdGetChannelState.(Ldevice/common/rfid/ChannelState;)I";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// A null channelState reaches Java as null. The int result is whatever the Java
-				// method returns, passed through unchanged.
-				__args [0] = new JniArgumentValue ((channelState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) channelState).Handle);
+				// Index first, then length, matching "(II)". Swapping them still compiles but
+				// sends the values to the wrong Java parameters.
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (index);
+				__args [1] = new JniArgumentValue (length);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
-				global::System.GC.KeepAlive (channelState);
 			}
 		}
 
+		static Delegate cb_cmdClearTagData;
 #pragma warning disable 0169
-		static Delegate GetCmdGetChargingStateHandler ()
+		static Delegate GetCmdClearTagDataHandler ()
 		{
-			if (cb_cmdGetChargingState == null)
-				cb_cmdGetChargingState = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetChargingState);
-			return cb_cmdGetChargingState;
+			if (cb_cmdClearTagData == null)
+				cb_cmdClearTagData = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdClearTagData);
+			return cb_cmdClearTagData;
 		}
 
-		static int n_CmdGetChargingState (IntPtr jnienv, IntPtr native__this)
+		static int n_CmdClearTagData (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetChargingState ();
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CmdClearTagData ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetChargingState' and count(parameter)=0]"
-		[Register ("cmdGetChargingState", "()I", "GetCmdGetChargingStateHandler")]
-		public virtual unsafe int CmdGetChargingState ()
+		[Register ("cmdClearTagData", "()I", "GetCmdClearTagDataHandler")]
+		public virtual unsafe int CmdClearTagData ()
 		{
-			const string __id = "cmdGetChargingState.()I";
+			const string __id = "cmdClearTagData.()I";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				return __rm;
@@ -543,26 +610,26 @@ namespace Device.Common.Rfid {
 			}
 		}
 
+		static Delegate cb_cmdDisconnectDevice;
 #pragma warning disable 0169
-		static Delegate GetCmdGetConnectStateReportHandler ()
+		static Delegate GetCmdDisconnectDeviceHandler ()
 		{
-			if (cb_cmdGetConnectStateReport == null)
-				cb_cmdGetConnectStateReport = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetConnectStateReport);
-			return cb_cmdGetConnectStateReport;
+			if (cb_cmdDisconnectDevice == null)
+				cb_cmdDisconnectDevice = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdDisconnectDevice);
+			return cb_cmdDisconnectDevice;
 		}
 
-		static int n_CmdGetConnectStateReport (IntPtr jnienv, IntPtr native__this)
+		static int n_CmdDisconnectDevice (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetConnectStateReport ();
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CmdDisconnectDevice ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetConnectStateReport' and count(parameter)=0]"
-		[Register ("cmdGetConnectStateReport", "()I", "GetCmdGetConnectStateReportHandler")]
-		public virtual unsafe int CmdGetConnectStateReport ()
+		[Register ("cmdDisconnectDevice", "()I", "GetCmdDisconnectDeviceHandler")]
+		public virtual unsafe int CmdDisconnectDevice ()
 		{
-			const string __id = "cmdGetConnectStateReport.()I";
+			const string __id = "cmdDisconnectDevice.()I";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				return __rm;
@@ -570,169 +637,49 @@ namespace Device.Common.Rfid {
 			}
 		}
 
+		static Delegate cb_cmdDoReboot;
 #pragma warning disable 0169
-		static Delegate GetCmdGetCountryHandler ()
+		static Delegate GetCmdDoRebootHandler ()
 		{
-			if (cb_cmdGetCountry == null)
-				cb_cmdGetCountry = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetCountry);
-			return cb_cmdGetCountry;
+			if (cb_cmdDoReboot == null)
+				cb_cmdDoReboot = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_CmdDoReboot);
+			return cb_cmdDoReboot;
 		}
 
-		static int n_CmdGetCountry (IntPtr jnienv, IntPtr native__this)
+		static void n_CmdDoReboot (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetCountry ();
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Nothing is returned to Java, so any outcome of the reboot is not reported through
+			// this call.
+			__this.CmdDoReboot ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetCountry' and count(parameter)=0]"
-		[Register ("cmdGetCountry", "()I", "GetCmdGetCountryHandler")]
-		public virtual unsafe int CmdGetCountry ()
+		[Register ("cmdDoReboot", "()V", "GetCmdDoRebootHandler")]
+		public virtual unsafe void CmdDoReboot ()
 		{
-			const string __id = "cmdGetCountry.()I";
+			const string __id = "cmdDoReboot.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
 
+		static Delegate cb_cmdGetAllChannel;
 #pragma warning disable 0169
-		static Delegate GetCmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_Handler ()
+		static Delegate GetCmdGetAllChannelHandler ()
 		{
-			// PPL_V means one object argument and a void return, so the native entry hands nothing
-			// back to Java.
-			if (cb_cmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_ == null)
-				cb_cmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_CmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_);
-			return cb_cmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_;
+			if (cb_cmdGetAllChannel == null)
+				cb_cmdGetAllChannel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_CmdGetAllChannel);
+			return cb_cmdGetAllChannel;
 		}
 
-		/// <summary>
-		/// Nothing is returned to Java here, so no reference is created on the way out, unlike the
-		/// string callbacks.
-		/// </summary>
-		static void n_CmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_customIntentConfig)
+		static IntPtr n_CmdGetAllChannel (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Device.Common.Rfid.CustomIntentConfig? customIntentConfig = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.CustomIntentConfig> (native_customIntentConfig, JniHandleOwnership.DoNotTransfer);
-			__this.CmdGetCustomIntentConfig (customIntentConfig);
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetCustomIntentConfig' and count(parameter)=1 and parameter[1][@type='device.common.rfid.CustomIntentConfig']]"
-		[Register ("cmdGetCustomIntentConfig", "(Ldevice/common/rfid/CustomIntentConfig;)V", "GetCmdGetCustomIntentConfig_Ldevice_common_rfid_CustomIntentConfig_Handler")]
-		public virtual unsafe void CmdGetCustomIntentConfig (global::Device.Common.Rfid.CustomIntentConfig? customIntentConfig)
-		{
-			const string __id = "cmdGetCustomIntentConfig.(Ldevice/common/rfid/CustomIntentConfig;)V";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((customIntentConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) customIntentConfig).Handle);
-				// A void call has no result handle to take over or release.
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			} finally {
-				// The argument must outlive the call even though no value comes back, for the same
-				// reason as in CmdGetAntPower.
-				global::System.GC.KeepAlive (customIntentConfig);
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetDataFormatHandler ()
-		{
-			if (cb_cmdGetDataFormat == null)
-				cb_cmdGetDataFormat = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetDataFormat);
-			return cb_cmdGetDataFormat;
-		}
-
-		static int n_CmdGetDataFormat (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetDataFormat ();
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetDataFormat' and count(parameter)=0]"
-		[Register ("cmdGetDataFormat", "()I", "GetCmdGetDataFormatHandler")]
-		public virtual unsafe int CmdGetDataFormat ()
-		{
-			const string __id = "cmdGetDataFormat.()I";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetFastIDHandler ()
-		{
-			if (cb_cmdGetFastID == null)
-				cb_cmdGetFastID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetFastID);
-			return cb_cmdGetFastID;
-		}
-
-		static int n_CmdGetFastID (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetFastID ();
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetFastID' and count(parameter)=0]"
-		[Register ("cmdGetFastID", "()I", "GetCmdGetFastIDHandler")]
-		public virtual unsafe int CmdGetFastID ()
-		{
-			const string __id = "cmdGetFastID.()I";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetFilterDuplicateTagsHandler ()
-		{
-			if (cb_cmdGetFilterDuplicateTags == null)
-				cb_cmdGetFilterDuplicateTags = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_CmdGetFilterDuplicateTags);
-			return cb_cmdGetFilterDuplicateTags;
-		}
-
-		static int n_CmdGetFilterDuplicateTags (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.CmdGetFilterDuplicateTags ();
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='device.common.rfid']/interface[@name='IRFIDService.Default']/method[@name='cmdGetFilterDuplicateTags' and count(parameter)=0]"
-		[Register ("cmdGetFilterDuplicateTags", "()I", "GetCmdGetFilterDuplicateTagsHandler")]
-		public virtual unsafe int CmdGetFilterDuplicateTags ()
-		{
-			const string __id = "cmdGetFilterDuplicateTags.()I";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetCmdGetFwVersionHandler ()
-		{
-			if (cb_cmdGetFwVersion == null)
-				cb_cmdGetFwVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_CmdGetFwVersion);
-			return cb_cmdGetFwVersion;
-		}
-
-		/// <summary>
-		/// Returning IntPtr is the JNI form of a java.lang.String result; the managed string never
-		/// crosses the boundary directly.
-		/// </summary>
-		static IntPtr n_CmdGetFwVersion (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<global::Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.NewString (__this.CmdGetFwVersion ());
+			Device.Common.Rfid.RFIDServiceDefault __this = global::Java.Lang.Object.GetObject<Device.Common.Rfid.RFIDServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The managed result is copied into a new Java string, handed back as a local
+			// reference the Java caller owns.
+			return JNIEnv.NewString (__this.CmdGetAllChannel ());
 		}
 #pragma warning restore 0169
 	}
