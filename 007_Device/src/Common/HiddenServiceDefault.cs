@@ -972,9 +972,9 @@ namespace Device.Common {
 		}
 
 		/// <summary>
-		/// The Java byte[] is copied into a managed array for the override. Step 862 copies it back
-		/// so that any in-place change the override made reaches the Java caller's array. Java code
-		/// that expects to see a changed array depends on that copy-back.
+		/// The Java byte[] is copied into a managed array for the override. The CopyArray after the
+		/// call copies it back so that any in-place change the override made reaches the Java
+		/// caller's array. Java code that expects to see a changed array depends on that copy-back.
 		/// </summary>
 		static bool n_CheckPassword_arrayBILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hash, int userID, IntPtr native_keyID)
 		{
@@ -2565,8 +2565,8 @@ namespace Device.Common {
 		public virtual unsafe bool SetCustomBootScreenLogoBmp (byte[] buffer, int length)
 		{
 			const string __id = "setCustomBootScreenLogoBmp.([BI)Z";
-			// Java receives a copy of buffer. Step 2339 writes Java's view back into the managed
-			// array afterwards.
+			// Java receives a copy of buffer. The finally block writes Java's view back into the
+			// managed array afterwards.
 			IntPtr native_buffer = JNIEnv.NewArray (buffer);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
