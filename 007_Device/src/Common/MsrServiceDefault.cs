@@ -275,10 +275,10 @@ namespace Device.Common
         static int n_Msr_Open_Ldevice_common_IMsrResultCallback_(IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Device.Common.MsrServiceDefault>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            // b0 is null when Java passed null. The callback reference stays owned by the Java
+            // _callback is null when Java passed null. The callback reference stays owned by the Java
             // caller.
-            var b0 = global::Java.Lang.Object.GetObject<global::Device.Common.IMsrResultCallback>(native__callback, JniHandleOwnership.DoNotTransfer);
-            int __ret = __this.Msr_Open(b0);
+            var _callback = global::Java.Lang.Object.GetObject<global::Device.Common.IMsrResultCallback>(native__callback, JniHandleOwnership.DoNotTransfer);
+            int __ret = __this.Msr_Open(_callback);
             return __ret;
         }
 #pragma warning restore 0169
