@@ -27,7 +27,7 @@ namespace Tests.P007 {
 			public override void OnNotifyReceivedPacket (RecvPacket packet) => Got.Add (packet);
 		}
 
-		// Job 1: scanner settings written through ScanManager are read back.
+		// Scanner settings written through ScanManager are read back.
 		[Fact]
 		public void ScannerSettingsRoundTrip ()
 		{
@@ -40,7 +40,7 @@ namespace Tests.P007 {
 			Assert.Equal (new [] { 1, 1, 2, 0, 1 }, new [] { scan.ADecodeGetDecodeEnable (), scan.ADecodeGetTriggerEnable (), scan.ADecodeGetResultType (), scan.ADecodeSymGetEnable (25), scan.ADecodeSymGetEnable (26) });
 		}
 
-		// Job 1: a managed decode-state callback receives the device's callback through its connector.
+		// A managed decode-state callback receives the device's callback through its connector.
 		[Fact]
 		public void DecodeStateCallbackReceivesState ()
 		{
@@ -51,7 +51,7 @@ namespace Tests.P007 {
 			Assert.Equal (new [] { 4 }, callback.Got);
 		}
 
-		// Job 2: device settings round-trip through Control.Instance.
+		// Device settings round-trip through Control.Instance.
 		[Fact]
 		public void ControlSettingsRoundTrip ()
 		{
@@ -62,7 +62,7 @@ namespace Tests.P007 {
 			Assert.Equal ((30000, "ntp.example.org", true), (control.ScreenOffTimeout, control.NtpServer, control.IsWifiApEnabled));
 		}
 
-		// Job 2: actions reach the device with their arguments; lists cross both ways.
+		// Actions reach the device with their arguments; lists cross both ways.
 		[Fact]
 		public void ControlActionsReachDevice ()
 		{
@@ -76,7 +76,7 @@ namespace Tests.P007 {
 			Assert.Equal (new [] { "C" }, control.WifiSsidsFromWhiteLists);
 		}
 
-		// Job 3: the serial number as the device is preset.
+		// The serial number as the device is preset.
 		[Fact]
 		public void InformationSerialNumber ()
 		{
@@ -84,7 +84,7 @@ namespace Tests.P007 {
 			Assert.Equal ("PM80-0042", new Information ().SerialNumber);
 		}
 
-		// Job 4: RFID settings round-trip (Java names are capitalised: SetTxPower / GetTxPower).
+		// RFID settings round-trip (Java names are capitalised: SetTxPower / GetTxPower).
 		[Fact]
 		public void RfidSettingsRoundTrip ()
 		{
@@ -96,7 +96,7 @@ namespace Tests.P007 {
 			Assert.Equal ((27, "\n", 1, 2), (rfid.TxPower, rfid.Suffix, rfid.FilterDuplicateTags, rfid.ResultType));
 		}
 
-		// Job 4: tag access calls reach the device with their arguments.
+		// Tag access calls reach the device with their arguments.
 		[Fact]
 		public void RfidTagAccessReachesDevice ()
 		{
@@ -112,7 +112,7 @@ namespace Tests.P007 {
 			Assert.Equal (new object [] { 8, "E200" }, JavaSide.LastCall ("WildcardSearch").Args);
 		}
 
-		// Job 4: a managed RFID callback receives fired events (int, none, object) and unregistering stops them.
+		// A managed RFID callback receives fired events (int, none, object) and unregistering stops them.
 		[Fact]
 		public void RfidCallbackReceivesEvents ()
 		{

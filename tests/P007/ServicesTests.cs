@@ -10,7 +10,7 @@ using StandIn;
 using Xunit;
 
 namespace Tests.P007 {
-	/// <summary>Job 5: the AIDL services (clients through the Invokers, managed Stubs, Defaults).</summary>
+	/// <summary>The AIDL services (clients through the Invokers, managed Stubs, Defaults).</summary>
 	[Collection ("StandIn")]
 	public class ServicesTests {
 		// The device's service objects, as a client receives them from bindService.
